@@ -1,0 +1,93 @@
+using System;
+using System.Diagnostics;
+using Microsoft.QualityTools.Testing.Fakes;
+using Microsoft.QualityTools.Testing.Fakes.Stubs;
+
+namespace LayeredSkin.DirectUI.Fakes
+{
+    /// <summary>
+    /// Stub type of LayeredSkin.DirectUI.DuiControlEventArgs 
+    /// </summary>
+    [StubClass(typeof(LayeredSkin.DirectUI.DuiControlEventArgs))]
+    [DebuggerDisplay("Stub of DuiControlEventArgs")]
+    [DebuggerNonUserCode]
+    public class StubDuiControlEventArgs : LayeredSkin.DirectUI.DuiControlEventArgs, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<LayeredSkin.DirectUI.DuiControlEventArgs>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+    {
+        /// <summary>
+        /// Defaults to false. Nothing in this class reads it apart from the CallBase property.
+        /// </summary>
+        bool ___callBase;
+
+        IStubBehavior ___instanceBehavior;
+
+        /// <summary>
+        ///   Initializes a new instance of the 
+        ///   <see cref = "LayeredSkin.DirectUI.Fakes.StubDuiControlEventArgs" /> stub class.
+        /// </summary>
+        /// <param name="control">The control.</param>
+        public StubDuiControlEventArgs(LayeredSkin.DirectUI.DuiBaseControl control) : 
+                base(control)
+        {
+            // Runs after the base constructor has taken control. The method body is empty, so
+            // nothing else is set up.
+            this.InitializeStub();
+        }
+
+        /// <summary>
+        ///   Gets or sets a value indicating whether the <see cref = "T:System.Object" /> methods should be directed to the base class implementation.
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+
+        void InitializeStub()
+        {
+        }
+
+        /// <summary>
+        ///   Sets the instance behavior.
+        /// </summary>
+        /// <value>The instance behavior.</value>
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                // A null field falls back to the behavior current for the test context, so
+                // assigning null restores the shared default.
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set
+            {
+                this.___instanceBehavior = value;
+            }
+        }
+
+        IStubObserver ___instanceObserver;
+
+        /// <summary>
+        ///   Sets the instance observer.
+        /// </summary>
+        /// <value>The instance observer.</value>
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                // A null field defers to the current observer, so assigning null restores the
+                // shared observer rather than disabling it.
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set
+            {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}
