@@ -1,0 +1,50 @@
+// Replacement of the faked library LayeredSkin, written from its callers in 001_LayeredSkin/src.
+using System;
+using System.Drawing;
+
+namespace LayeredSkin.Animations
+{
+    public interface IEffects : IDisposable
+    {
+        bool CanDesc { get; }
+        bool IsAsc { set; }
+        bool IsFinal { get; }
+        new void Dispose();
+        Bitmap DoEffect();
+        void Reset();
+        string Name { get; }
+        Bitmap Original { get; set; }
+    }
+
+    public class AnimationEventArgs : EventArgs
+    {
+        public AnimationEventArgs(Bitmap current, int index, bool final)
+        {
+            CurrentFrame = current;
+            CurrentIndex = index;
+            IsFinal = final;
+        }
+
+        public Bitmap CurrentFrame { get; set; }
+        public int CurrentIndex { get; set; }
+        public bool IsFinal { get; set; }
+    }
+
+    public class Animation
+    {
+        public Animation() { }
+
+        public Animation(IEffects effect) { Effect = effect; }
+
+        public IEffects Effect { get; set; }
+
+        public event EventHandler<AnimationEventArgs> AnimationEnd, AnimationStarted, FrameChanged;
+        public event EventHandler AnimationEnded, AnimationStart;
+
+        protected virtual void OnAnimationEnd(AnimationEventArgs e) { AnimationEnd?.Invoke(this, e); }
+        protected virtual void OnAnimationEnded(EventArgs e) { AnimationEnded?.Invoke(this, e); }
+        protected virtual void OnAnimationStart(EventArgs e) { AnimationStart?.Invoke(this, e); }
+        protected virtual void OnAnimationStarted(AnimationEventArgs e) { AnimationStarted?.Invoke(this, e); }
+        protected virtual void OnFrameChanged(AnimationEventArgs e) { FrameChanged?.Invoke(this, e); }
+    }
+}
