@@ -140,7 +140,7 @@ namespace LayeredSkin.Fakes
                 // receiver, and base.Instance ties the replacement to the one object this shim
                 // wraps. Other AxCode objects keep running their own Dispose unless
                 // AllInstances.Dispose is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "Dispose", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode>(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "Dispose", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -168,7 +168,7 @@ namespace LayeredSkin.Fakes
             {
                 // Handle is read as a uint, and the Type array names typeof(uint) as its return
                 // type, so the replacement must return uint as well.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "get_Handle", typeof(uint), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, uint>(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "get_Handle", typeof(uint), new global::System.Type[0]);
             }
         }
         
@@ -227,7 +227,7 @@ namespace LayeredSkin.Fakes
                 // only, so a handler passed in never reaches the real event unless the replacement
                 // forwards it. The remove accessor is a separate registration; a test that shims
                 // add but not remove still sends removals to the real event.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), ((global::LayeredSkin.AxCode)(this.Instance)), "add_OnLoadExternalResourceByFullPath", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, global::LayeredSkin.AxCode.OnLoadExternalResourceByFullPathEventHandler>(value)), typeof(global::LayeredSkin.AxCode), ((global::LayeredSkin.AxCode)(this.Instance)), "add_OnLoadExternalResourceByFullPath", typeof(void), new global::System.Type[] {
                         typeof(global::LayeredSkin.AxCode.OnLoadExternalResourceByFullPathEventHandler)});
             }
         }
@@ -238,7 +238,7 @@ namespace LayeredSkin.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_OnLoadExternalResourceByFullPath", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), ((global::LayeredSkin.AxCode)(this.Instance)), "remove_OnLoadExternalResourceByFullPath", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, global::LayeredSkin.AxCode.OnLoadExternalResourceByFullPathEventHandler>(value)), typeof(global::LayeredSkin.AxCode), ((global::LayeredSkin.AxCode)(this.Instance)), "remove_OnLoadExternalResourceByFullPath", typeof(void), new global::System.Type[] {
                         typeof(global::LayeredSkin.AxCode.OnLoadExternalResourceByFullPathEventHandler)});
             }
         }
@@ -251,7 +251,7 @@ namespace LayeredSkin.Fakes
             {
                 // Same pattern for OnSendData: add and remove are registered separately, each tied
                 // to this object through this.Instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), ((global::LayeredSkin.AxCode)(this.Instance)), "add_OnSendData", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, global::LayeredSkin.AxCode.OnSendDataHandler>(value)), typeof(global::LayeredSkin.AxCode), ((global::LayeredSkin.AxCode)(this.Instance)), "add_OnSendData", typeof(void), new global::System.Type[] {
                         typeof(global::LayeredSkin.AxCode.OnSendDataHandler)});
             }
         }
@@ -262,8 +262,24 @@ namespace LayeredSkin.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_OnSendData", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), ((global::LayeredSkin.AxCode)(this.Instance)), "remove_OnSendData", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, global::LayeredSkin.AxCode.OnSendDataHandler>(value)), typeof(global::LayeredSkin.AxCode), ((global::LayeredSkin.AxCode)(this.Instance)), "remove_OnSendData", typeof(void), new global::System.Type[] {
                         typeof(global::LayeredSkin.AxCode.OnSendDataHandler)});
+            }
+        }
+        
+        /// <summary>Sets the shim of AxCode.Pj7wb013s6(Int32, Int32, UInt32, Int32)</summary>
+        public Delegates.LayeredSkinDelegates.Ref1Func5<int, int, uint, int, int> InternalGetInt32Int32Int32RefUInt32Int32
+        {
+            [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Pj7wb013s6", 36)]
+            set
+            {
+                // Uncurrify has no form for ref delegates of the Delegates alias, so the wrapper
+                // puts the AxCode back as the first argument and passes the ref parameter through.
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(value == null ? null : new Delegates.LayeredSkinDelegates.Ref2Func6<global::LayeredSkin.AxCode, int, int, uint, int, int>((global::LayeredSkin.AxCode @this, int p1, ref int _01, uint _02, int _03) => value(p1, ref _01, _02, _03))), typeof(global::LayeredSkin.AxCode), base.Instance, "Pj7wb013s6", typeof(int), new global::System.Type[] {
+                        typeof(int),
+                        typeof(int).MakeByRefType(),
+                        typeof(uint),
+                        typeof(int)});
             }
         }
         
@@ -276,7 +292,7 @@ namespace LayeredSkin.Fakes
                 // A non-public instance member, so it uses SetShimNonPublicInstance and 36 rather
                 // than the public pairing; otherwise it is tied to this one object the same way as
                 // Dispose.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "Q8bwBR1T61", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode>(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "Q8bwBR1T61", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -300,7 +316,7 @@ namespace LayeredSkin.Fakes
                 // The getter and setter of SoundEnabled are separate methods; shimming the setter
                 // alone does not change what the getter returns, so a test that needs a consistent
                 // value sets both.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "get_SoundEnabled", typeof(bool), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, bool>(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "get_SoundEnabled", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -310,7 +326,7 @@ namespace LayeredSkin.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SoundEnabled", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "set_SoundEnabled", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, bool>(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "set_SoundEnabled", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -321,7 +337,7 @@ namespace LayeredSkin.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_SoundVolume", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "get_SoundVolume", typeof(int), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, int>(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "get_SoundVolume", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -333,7 +349,7 @@ namespace LayeredSkin.Fakes
             {
                 // Whatever checks the real SoundVolume setter makes are skipped once it is
                 // replaced, so the delegate receives any int the caller passes.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "set_SoundVolume", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode, int>(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "set_SoundVolume", typeof(void), new global::System.Type[] {
                         typeof(int)});
             }
         }
@@ -359,7 +375,7 @@ namespace LayeredSkin.Fakes
             {
                 // Only this object's StopMinimizeMemoryTimer is replaced; other instances still
                 // run the real method unless AllInstances.StopMinimizeMemoryTimer is set.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "StopMinimizeMemoryTimer", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.AxCode>(value)), typeof(global::LayeredSkin.AxCode), base.Instance, "StopMinimizeMemoryTimer", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -571,8 +587,6 @@ namespace LayeredSkin.Fakes
             /// <summary>Sets the shim of AxCode.Pj7wb013s6(Int32, Int32, UInt32, Int32)</summary>
             public static Delegates.LayeredSkinDelegates.Ref2Func6<global::LayeredSkin.AxCode, int, int, uint, int, int> InternalGetInt32Int32Int32RefUInt32Int32
             {
-                // This member is offered only under AllInstances, with no per-instance counterpart
-                // in the outer class, so a test cannot limit its replacement to one object.
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Pj7wb013s6", 36)]
                 set
                 {

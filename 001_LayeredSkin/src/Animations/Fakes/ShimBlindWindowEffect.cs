@@ -1,4 +1,5 @@
 namespace LayeredSkin.Animations.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
     
     
@@ -40,7 +41,7 @@ namespace LayeredSkin.Animations.Fakes {
                 // Uncurrify turns the instance-free delegate into one that takes the object as its
                 // first argument. Passing base.Instance limits the detour to that one object,
                 // while other instances keep running real code.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "get_CanDesc", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, bool>(), typeof(BlindWindowEffect), base.Instance, "get_CanDesc", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -61,14 +62,14 @@ namespace LayeredSkin.Animations.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "Dispose", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect>(), typeof(BlindWindowEffect), base.Instance, "Dispose", typeof(void), new System.Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Bitmap> DoEffect {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoEffect", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "DoEffect", typeof(System.Drawing.Bitmap), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, System.Drawing.Bitmap>(), typeof(BlindWindowEffect), base.Instance, "DoEffect", typeof(System.Drawing.Bitmap), new System.Type[0]);
             }
         }
         
@@ -96,7 +97,7 @@ namespace LayeredSkin.Animations.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsAscGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsAsc", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "get_IsAsc", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, bool>(), typeof(BlindWindowEffect), base.Instance, "get_IsAsc", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -105,7 +106,7 @@ namespace LayeredSkin.Animations.Fakes {
             set {
                 // The single bool in the type array selects the one-argument setter. The getter is
                 // registered separately under its own name.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "set_IsAsc", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, bool>(), typeof(BlindWindowEffect), base.Instance, "set_IsAsc", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -113,14 +114,14 @@ namespace LayeredSkin.Animations.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsFinalGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsFinal", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "get_IsFinal", typeof(bool), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, bool>(), typeof(BlindWindowEffect), base.Instance, "get_IsFinal", typeof(bool), new System.Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsFinalSetBoolean {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsFinal", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "set_IsFinal", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, bool>(), typeof(BlindWindowEffect), base.Instance, "set_IsFinal", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -161,14 +162,14 @@ namespace LayeredSkin.Animations.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<float> LineHeightGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_LineHeight", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "get_LineHeight", typeof(float), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, float>(), typeof(BlindWindowEffect), base.Instance, "get_LineHeight", typeof(float), new System.Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float> LineHeightSetSingle {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LineHeight", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "set_LineHeight", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, float>(), typeof(BlindWindowEffect), base.Instance, "set_LineHeight", typeof(void), new System.Type[] {
                             typeof(float)});
             }
         }
@@ -176,7 +177,7 @@ namespace LayeredSkin.Animations.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> NameGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Name", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "get_Name", typeof(string), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, string>(), typeof(BlindWindowEffect), base.Instance, "get_Name", typeof(string), new System.Type[0]);
             }
         }
         
@@ -190,14 +191,14 @@ namespace LayeredSkin.Animations.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Bitmap> OriginalGet {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Original", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "get_Original", typeof(System.Drawing.Bitmap), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, System.Drawing.Bitmap>(), typeof(BlindWindowEffect), base.Instance, "get_Original", typeof(System.Drawing.Bitmap), new System.Type[0]);
             }
         }
         
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Bitmap> OriginalSetBitmap {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Original", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "set_Original", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect, System.Drawing.Bitmap>(), typeof(BlindWindowEffect), base.Instance, "set_Original", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Bitmap)});
             }
         }
@@ -222,7 +223,7 @@ namespace LayeredSkin.Animations.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Reset", 20)]
             set {
                 // As with Dispose, the detour fully replaces the real Reset for this object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(BlindWindowEffect), base.Instance, "Reset", typeof(void), new System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<BlindWindowEffect>(), typeof(BlindWindowEffect), base.Instance, "Reset", typeof(void), new System.Type[0]);
             }
         }
         

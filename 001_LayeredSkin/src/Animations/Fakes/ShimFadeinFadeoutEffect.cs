@@ -1,6 +1,5 @@
 using System;
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 
 namespace LayeredSkin.Animations.Fakes

@@ -282,7 +282,7 @@ namespace LayeredSkin.Animations.Fakes
         /// <summary>
         /// 绑定挡板到目标实例。
         ///</summary>
-        public ShimGradualCurtainEffect Bind(LayeredSkin.IEffects target)
+        public ShimGradualCurtainEffect Bind(LayeredSkin.Animations.IEffects target)
         {
             if ((target == null))
             {
@@ -292,7 +292,7 @@ namespace LayeredSkin.Animations.Fakes
             }
             // The shimmed instance's IEffects members are redirected to target. The target
             // object's own implementation then answers calls made through that interface.
-            ShimRuntime.Bind<GradualCurtainEffect, ShimGradualCurtainEffect, LayeredSkin.IEffects>(this, target);
+            ShimRuntime.Bind<GradualCurtainEffect, ShimGradualCurtainEffect, LayeredSkin.Animations.IEffects>(this, target);
             // The same shim is returned so that binds and shim assignments can be chained.
             return this;
         }

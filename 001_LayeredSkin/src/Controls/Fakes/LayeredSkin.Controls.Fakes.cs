@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace LayeredSkin.Controls.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     public partial class ShimLayeredFlashBox : global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<global::LayeredSkin.Controls.LayeredFlashBox> {
 
         /// <summary>

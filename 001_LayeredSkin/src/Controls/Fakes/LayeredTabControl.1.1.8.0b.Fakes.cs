@@ -87,7 +87,7 @@ namespace LayeredSkin.Controls.Fakes {
         /// below. This one takes the Control.ControlCollection nested type, so the array names that
         /// nested type exactly.
         /// </summary>
-        public FakesDelegates.Action<ControlCollection> ProcessControlsControlCollection {
+        public FakesDelegates.Action<System.Windows.Forms.Control.ControlCollection> ProcessControlsControlCollection {
             [ShimMethodAttribute("M5BwaBTa3h", 36)]
             set {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)(FakesExtensions.Uncurrify<LayeredTabControl, System.Windows.Forms.Control.ControlCollection>(value))), typeof(LayeredTabControl), Instance, "M5BwaBTa3h", typeof(void), new System.Type[] {

@@ -1,7 +1,6 @@
 namespace LayeredSkin.Controls.Fakes {
     using System;
     using System.Diagnostics;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using LayeredSkin;
@@ -413,14 +412,14 @@ namespace LayeredSkin.Controls.Fakes {
         /// <remarks>
         /// Requires that the shim has been bound to a target object using <see cref="M:LayeredSkin.Controls.Fakes.ShimLayeredButton.Bind(LayeredSkin.ILayered)"/>.
         /// </remarks>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<ControlStates> ControlStateGet {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LayeredSkin.DirectUI.ControlStates> ControlStateGet {
             // ControlStates is a type from this library. The getter is matched by that exact
             // return type.
             [ShimMethod("get_ControlState", 20)]
             set {
                 // Only calls on the instance held by this shim are redirected. Other buttons still
                 // report their own state.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, ControlStates>(value))), typeof(LayeredButton), base.Instance, "get_ControlState", typeof(ControlStates));
+                ShimRuntime.SetShimPublicInstance(((Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, LayeredSkin.DirectUI.ControlStates>(value))), typeof(LayeredButton), base.Instance, "get_ControlState", typeof(LayeredSkin.DirectUI.ControlStates));
             }
         }
         
@@ -430,12 +429,12 @@ namespace LayeredSkin.Controls.Fakes {
         /// <remarks>
         /// Requires that the shim has been bound to a target object using <see cref="M:LayeredSkin.Controls.Fakes.ShimLayeredButton.Bind(LayeredSkin.ILayered)"/>.
         /// </remarks>
-        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<ControlStates> ControlStateSetControlStates {
+        public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredSkin.DirectUI.ControlStates> ControlStateSetControlStates {
             // This shims the ControlState setter. It is separate from the getter above, so a test
             // replacing one can still observe the real other.
             [ShimMethod("set_ControlState", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, ControlStates> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, ControlStates>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.DirectUI.ControlStates> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, LayeredSkin.DirectUI.ControlStates>(value);
                 System.Type c = typeof(LayeredButton);
                 LayeredButton d = base.Instance;
                 string e = "set_ControlState";
@@ -443,7 +442,7 @@ namespace LayeredSkin.Controls.Fakes {
                 System.Type[] a = new System.Type[1];
                 // One entry, ControlStates, because the setter's only declared parameter is the
                 // new value.
-                a[0] = typeof(ControlStates);
+                a[0] = typeof(LayeredSkin.DirectUI.ControlStates);
                 ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
             }
         }
@@ -2142,25 +2141,25 @@ namespace LayeredSkin.Controls.Fakes {
             }
             
             /// <summary>Sets the static implementation of the get_ControlState method.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LayeredButton, ControlStates> ControlStateGet {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LayeredButton, LayeredSkin.DirectUI.ControlStates> ControlStateGet {
                 // This shims the ControlState getter for every button.
                 [ShimMethod("get_ControlState", 20)]
                 set {
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(LayeredButton), null, "get_ControlState", typeof(ControlStates));
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(value)), typeof(LayeredButton), null, "get_ControlState", typeof(LayeredSkin.DirectUI.ControlStates));
                 }
             }
             
             /// <summary>Sets the static implementation of the set_ControlState method.</summary>
-            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, ControlStates> ControlStateSetControlStates {
+            public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.DirectUI.ControlStates> ControlStateSetControlStates {
                 // This shims the ControlState setter for every button.
                 [ShimMethod("set_ControlState", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, ControlStates> b = value;
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.DirectUI.ControlStates> b = value;
                     System.Type c = typeof(LayeredButton);
                     string d = "set_ControlState";
                     System.Type e = typeof(void);
                     System.Type[] a = new System.Type[1];
-                    a[0] = typeof(ControlStates);
+                    a[0] = typeof(LayeredSkin.DirectUI.ControlStates);
                     ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
                 }
             }

@@ -8,13 +8,7 @@ using System.Security.Policy;
 using System.Security.Permissions;
 using System.Xml.Serialization;
 using LayeredSkin;
-using LayeredSkin.WinAPI;
-using LayeredSkin.DirectUI.Types;
 using LayeredSkin.DirectUI;
-using LayeredSkin.Dialog;
-using LayeredSkin.Effects;
-using LayeredSkin.Config;
-using LayeredSkin.Properties;
 using LayeredSkin.Controls;
 
 namespace LayeredSkin.Controls.Fakes

@@ -1,6 +1,7 @@
 namespace LayeredSkin.Controls.Fakes
 {
     using LayeredSkin.Controls;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;

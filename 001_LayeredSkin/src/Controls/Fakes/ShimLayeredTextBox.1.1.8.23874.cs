@@ -1,8 +1,6 @@
 namespace LayeredSkin.Controls.Fakes {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
-    using Microsoft.QualityTools.Testing.Fakes.Wrappers;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -1,6 +1,5 @@
 namespace LayeredSkin.Controls.Fakes
 {
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     using System.ComponentModel;

@@ -10,7 +10,7 @@ namespace LayeredSkin.Controls.Fakes
     using System.Windows.Forms;
 
     /// <summary>Stub type of LayeredSkin.Controls.LayeredToolStripDropDown</summary>
-    public partial class StubLayeredToolStripDropDown : LayeredToolStripDropDown, IStub<LayeredToolStripDropDown>
+    public partial class StubLayeredToolStripDropDown : LayeredToolStripDropDown, IStub<LayeredToolStripDropDown>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>Sets the stub of ScrollableControl.AdjustFormScrollbars(Boolean displayScrollbars)</summary>
         protected override void AdjustFormScrollbars(bool displayScrollbars)

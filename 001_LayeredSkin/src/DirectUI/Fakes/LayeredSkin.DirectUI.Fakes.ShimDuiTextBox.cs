@@ -1,7 +1,6 @@
 namespace LayeredSkin.DirectUI.Fakes
 {
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;
     
@@ -59,7 +58,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // The delegate has no receiver parameter. It is passed through Uncurrify and then
                 // registered against this.Instance, so it affects only that object's AutoHeight
                 // getter, not other text boxes.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "get_AutoHeight", typeof(bool), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, bool>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "get_AutoHeight", typeof(bool), new global::System.Type[0]);
             }
         }
         
@@ -69,7 +68,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_AutoHeight", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "set_AutoHeight", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, bool>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "set_AutoHeight", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -111,7 +110,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // BInKadCMNL is a non-public instance method, so this uses the non-public instance
                 // variant and still binds to this.Instance. The char and Keys order must match the
                 // target.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "BInKadCMNL", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, char, global::System.Windows.Forms.Keys>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "BInKadCMNL", typeof(void), new global::System.Type[] {
                             typeof(char),
                             typeof(global::System.Windows.Forms.Keys)});
             }
@@ -182,7 +181,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // Returns Color by value. The registered return type must be Color itself, not
                 // object, or the getter is not found.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "get_CaretColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, global::System.Drawing.Color>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "get_CaretColor", typeof(global::System.Drawing.Color), new global::System.Type[0]);
             }
         }
         
@@ -192,7 +191,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_CaretColor", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "set_CaretColor", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, global::System.Drawing.Color>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "set_CaretColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -205,7 +204,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // Replaces only the getter, for this.Instance. The setter below is a separate
                 // member, so shimming one leaves the other running real code.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "get_CaretIndex", typeof(int), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, int>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "get_CaretIndex", typeof(int), new global::System.Type[0]);
             }
         }
         
@@ -217,7 +216,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // Shimming the setter alone keeps the real getter, so a read after a shimmed write
                 // returns whatever the real code produces.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "set_CaretIndex", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, int>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "set_CaretIndex", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -247,7 +246,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // Replacing the add accessor sends subscriptions made on this instance to the
                 // delegate instead. Handlers then stay off the real ControlAdded list unless the
                 // delegate adds them itself.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "add_ControlAdded", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, System.EventHandler<LayeredSkin.DirectUI.DuiControlEventArgs>>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "add_ControlAdded", typeof(void), new global::System.Type[] {
                             typeof(System.EventHandler<global::LayeredSkin.DirectUI.DuiControlEventArgs>)});
             }
         }
@@ -260,7 +259,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // Shim this together with the add accessor when a test checks unsubscription.
                 // Otherwise removals reach the real event while additions never did.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "remove_ControlAdded", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, System.EventHandler<LayeredSkin.DirectUI.DuiControlEventArgs>>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "remove_ControlAdded", typeof(void), new global::System.Type[] {
                             typeof(System.EventHandler<global::LayeredSkin.DirectUI.DuiControlEventArgs>)});
             }
         }
@@ -274,7 +273,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // Same pattern as ControlAdded. The parameter type must be the closed generic
                 // EventHandler of DuiControlEventArgs, not plain EventHandler, for the lookup to
                 // match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "add_ControlRemoved", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, System.EventHandler<LayeredSkin.DirectUI.DuiControlEventArgs>>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "add_ControlRemoved", typeof(void), new global::System.Type[] {
                             typeof(System.EventHandler<global::LayeredSkin.DirectUI.DuiControlEventArgs>)});
             }
         }
@@ -285,7 +284,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ControlRemoved", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "remove_ControlRemoved", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, System.EventHandler<LayeredSkin.DirectUI.DuiControlEventArgs>>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "remove_ControlRemoved", typeof(void), new global::System.Type[] {
                             typeof(System.EventHandler<global::LayeredSkin.DirectUI.DuiControlEventArgs>)});
             }
         }
@@ -298,7 +297,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // Copy takes and returns nothing, hence the empty Type array. Any replacement
                 // fully takes over the command for this instance.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "Copy", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "Copy", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -310,7 +309,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // Like Copy, a delegate here replaces the whole Cut command for this.Instance
                 // alone.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "Cut", typeof(void), new global::System.Type[0]);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "Cut", typeof(void), new global::System.Type[0]);
             }
         }
         
@@ -348,7 +347,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // Only the protected Dispose(bool) overload is replaced, for this.Instance alone.
                 // A delegate that does nothing here also skips whatever clean-up the real overload
                 // performs for that object.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, bool>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "Dispose", typeof(void), new global::System.Type[] {
                             typeof(bool)});
             }
         }
@@ -361,7 +360,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // DockChanged uses the non-generic EventHandler. Mixing it up with the generic
                 // form used by ControlAdded and ControlRemoved would miss the accessor.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "add_DockChanged", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, System.EventHandler>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "add_DockChanged", typeof(void), new global::System.Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -372,7 +371,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_DockChanged", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "remove_DockChanged", typeof(void), new global::System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::System.Delegate)(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiTextBox, System.EventHandler>(value))), typeof(global::LayeredSkin.DirectUI.DuiTextBox), this.Instance, "remove_DockChanged", typeof(void), new global::System.Type[] {
                             typeof(System.EventHandler)});
             }
         }

@@ -2,7 +2,6 @@ namespace LayeredSkin.DirectUI.Fakes
 {
     using LayeredSkin.DirectUI;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;

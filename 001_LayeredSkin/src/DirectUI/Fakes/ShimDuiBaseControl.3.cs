@@ -22,7 +22,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // the receiving instance. Passing this.Instance below limits the detour to that
                 // one control, so other DuiBaseControl objects keep their real
                 // remove_FocusedChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
                 // The runtime locates the target by the accessor name, the return type and the
                 // parameter type list. All three must match the real member exactly, or the shim
                 // cannot be bound to it. Event accessors are addressed through their compiler
@@ -43,7 +43,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Focused", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Focused", typeof(bool), new global::System.Type[]
                 {
                 });
@@ -59,7 +59,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_FontChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_FontChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
@@ -76,7 +76,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_FontChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_FontChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
@@ -93,7 +93,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[]
                 {
                 });
@@ -109,7 +109,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Font", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_Font", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Font)
@@ -126,7 +126,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ForeColorChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_ForeColorChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
@@ -143,7 +143,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ForeColorChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_ForeColorChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
@@ -159,7 +159,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ForeColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[]
                 {
                 });
@@ -175,7 +175,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ForeColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_ForeColor", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Color)
@@ -269,7 +269,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Handle", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.IntPtr> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.IntPtr> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.IntPtr>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Handle", typeof(global::System.IntPtr), new global::System.Type[]
                 {
                 });
@@ -284,7 +284,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Height", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, int> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, int>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Height", typeof(int), new global::System.Type[]
                 {
                 });
@@ -300,7 +300,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Height", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, int> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, int> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, int>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_Height", typeof(void), new global::System.Type[]
                 {
                     typeof(int)
@@ -317,7 +317,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HostControl", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Windows.Forms.Control> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Windows.Forms.Control> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Windows.Forms.Control>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_HostControl", typeof(global::System.Windows.Forms.Control), new global::System.Type[]
                 {
                 });
@@ -351,7 +351,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ImageAttribute", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_ImageAttribute", typeof(global::System.Drawing.Imaging.ImageAttributes), new global::System.Type[]
                 {
                 });
@@ -366,7 +366,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ImageAttribute", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_ImageAttribute", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Imaging.ImageAttributes)
@@ -379,7 +379,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Invalidate", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl>();
                 // The empty type array is what picks the parameterless Invalidate overload rather
                 // than the Rectangle overload, which has the same name.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "Invalidate", typeof(void), new global::System.Type[]
@@ -397,7 +397,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Invalidate", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Rectangle> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Rectangle> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Rectangle>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "Invalidate", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Rectangle)
@@ -414,7 +414,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_Invalidated", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_Invalidated", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>)
@@ -431,7 +431,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_Invalidated", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_Invalidated", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>)
@@ -447,7 +447,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsMouseDown", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMouseDown", typeof(bool), new global::System.Type[]
                 {
                 });
@@ -462,7 +462,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsMouseEnter", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMouseEnter", typeof(bool), new global::System.Type[]
                 {
                 });
@@ -477,7 +477,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsMoveParentPaint", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMoveParentPaint", typeof(bool), new global::System.Type[]
                 {
                 });
@@ -493,7 +493,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsMoveParentPaint", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_IsMoveParentPaint", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)

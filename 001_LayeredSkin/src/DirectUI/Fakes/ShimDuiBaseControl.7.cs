@@ -4,7 +4,6 @@ namespace LayeredSkin.DirectUI.Fakes
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Drawing;

@@ -33,7 +33,7 @@ namespace LayeredSkin.DirectUI.Fakes
             }
             // The link is recorded by the Fakes runtime against this shim object; no field on the
             // shim itself changes.
-            ShimRuntime.Bind(this, target);
+            ShimRuntime.Bind<global::LayeredSkin.DirectUI.DuiChar, ShimDuiChar, global::System.IDisposable>(this, target);
             // Returning the same shim lets a test chain Bind with further delegate assignments in
             // one expression.
             return this;

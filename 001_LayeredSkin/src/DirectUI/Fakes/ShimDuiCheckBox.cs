@@ -2,6 +2,7 @@
 
 namespace LayeredSkin.DirectUI.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
     
     

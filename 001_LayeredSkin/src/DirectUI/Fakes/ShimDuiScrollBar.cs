@@ -1,5 +1,6 @@
 namespace LayeredSkin.DirectUI.Fakes
 {
+    using Microsoft.QualityTools.Testing.Fakes;
     using System;
     
     
@@ -591,7 +592,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // the DuiScrollBar first and ignores it. base.Instance limits the detour to this
                 // one object; other DuiScrollBar objects keep the real getter or their own
                 // detours.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ArrowHeight", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ArrowHeight", typeof(int));
             }
         }
         
@@ -607,7 +608,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // Action<DuiScrollBar, int>, and the instance is dropped before the test's
                 // delegate runs. The Type array names only int because the instance is the
                 // implicit this, not a declared parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowHeight", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
@@ -623,7 +624,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // Color is a value type, so the delegate's result is returned by value each time
                 // the property is read.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ArrowHoverColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ArrowHoverColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -635,7 +636,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHoverColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // This detours set_ArrowHoverColor for this instance only. The getter is a
                 // separate member and is not affected.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowHoverColor", typeof(void), new global::System.Type[] {
@@ -653,7 +654,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // Getter and setter are separate detours, as for every property here. Replacing
                 // only this getter leaves set_ArrowNormalColor running the real code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ArrowNormalColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ArrowNormalColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -665,7 +666,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowNormalColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // The Type array holds System.Drawing.Color, the declared type of the property.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowNormalColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
@@ -686,7 +687,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // copied exactly. SetShimNonPublicInstance is used because the member is not
                 // public, and base.Instance makes only this object return the delegate's
                 // Rectangle.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "JEJcrp1iQL", typeof(global::System.Drawing.Rectangle));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Rectangle>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "JEJcrp1iQL", typeof(global::System.Drawing.Rectangle));
             }
         }
         
@@ -700,7 +701,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // The value returned here is not checked against SmallChange, Minimum or Maximum;
                 // whatever the delegate returns is what callers on this instance see.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_LargeChange", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_LargeChange", typeof(int));
             }
         }
         
@@ -712,7 +713,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LargeChange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // A detoured set_LargeChange receives the value the caller passed; the control's
                 // own handling of that value is skipped.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_LargeChange", typeof(void), new global::System.Type[] {
@@ -731,7 +732,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // The detoured Maximum is returned as the delegate gives it. Nothing compares it
                 // against Minimum or Value, so the test's delegate must keep those consistent if
                 // the code under test relies on their order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_Maximum", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_Maximum", typeof(int));
             }
         }
         
@@ -743,7 +744,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Maximum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // Replacing set_Maximum means the value a test assigns is handed to the delegate
                 // and not stored, unless the delegate stores it. A later read of Maximum then
                 // still runs whatever get_Maximum does.
@@ -761,7 +762,7 @@ namespace LayeredSkin.DirectUI.Fakes
             set
             {
                 // As with Maximum, the detoured Minimum is not checked against Maximum or Value.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_Minimum", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_Minimum", typeof(int));
             }
         }
         
@@ -773,7 +774,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Minimum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // The Type array selects set_Minimum(int). The instance argument is supplied by
                 // the runtime and is not listed.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Minimum", typeof(void), new global::System.Type[] {
@@ -789,7 +790,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnKeyDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.KeyEventArgs> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.KeyEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.KeyEventArgs>();
                 // OnKeyDown is non-public, hence SetShimNonPublicInstance. The detour replaces the
                 // method for this instance, so anything the real method would go on to call does
                 // not run unless the delegate calls it.
@@ -806,7 +807,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>();
                 // The Type array names MouseEventArgs, which picks OnMouseDown(MouseEventArgs).
                 // The detour receives the same event-args object the caller passed.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseDown", typeof(void), new global::System.Type[] {
@@ -822,7 +823,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseLeave", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs>();
                 // OnMouseLeave takes plain EventArgs, not MouseEventArgs, so its Type array
                 // differs from the other mouse handlers.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseLeave", typeof(void), new global::System.Type[] {
@@ -838,7 +839,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseMove", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>();
                 // Mouse-move events can arrive many times per gesture. A detour here runs on every
                 // call for this instance while the context is open.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseMove", typeof(void), new global::System.Type[] {
@@ -854,7 +855,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseUp", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>();
                 // Replacing OnMouseUp alone while leaving OnMouseDown real can leave any press
                 // state that OnMouseDown sets unfinished. Detour the pair together when a test
                 // drives a full click.
@@ -871,7 +872,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPrePaint", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PaintEventArgs> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PaintEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PaintEventArgs>();
                 // The detour receives the PaintEventArgs as passed in. For this instance, only
                 // what the delegate draws through its Graphics is drawn by this method.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnPrePaint", typeof(void), new global::System.Type[] {
@@ -887,7 +888,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPreviewKeyDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PreviewKeyDownEventArgs> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PreviewKeyDownEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PreviewKeyDownEventArgs>();
                 // PreviewKeyDown is detoured separately from KeyDown. Replacing one does not
                 // change whether the other runs.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnPreviewKeyDown", typeof(void), new global::System.Type[] {
@@ -903,7 +904,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnValueChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs>();
                 // OnValueChanged is a separate member from the ValueChanged accessors. Detouring
                 // it changes what runs when the control calls OnValueChanged, but it does not
                 // change which handlers are registered.
@@ -922,7 +923,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // The getter returns the delegate's Orientation for this instance without
                 // consulting the value last passed to the setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_Orientation", typeof(global::System.Windows.Forms.Orientation));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.Orientation>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_Orientation", typeof(global::System.Windows.Forms.Orientation));
             }
         }
         
@@ -934,7 +935,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Orientation", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.Orientation> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.Orientation> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.Orientation>();
                 // The Type array names System.Windows.Forms.Orientation, matching the property's
                 // declared type.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Orientation", typeof(void), new global::System.Type[] {
@@ -952,7 +953,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // This affects only reads on this instance. Other scroll bars keep their own hover
                 // color.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ScrollBarHoverColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ScrollBarHoverColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -964,7 +965,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarHoverColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // The setter detour replaces the real body, so whatever the real setter does
                 // beyond storing the color does not happen for this instance.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarHoverColor", typeof(void), new global::System.Type[] {
@@ -983,7 +984,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // The string must stay get_ScrollBarLenght exactly as the property is named in the
                 // library. A string that differs by one letter names a different member, and the
                 // lookup will not find it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ScrollBarLenght", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ScrollBarLenght", typeof(int));
             }
         }
         
@@ -995,7 +996,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarLenght", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // The same exact-name rule applies to set_ScrollBarLenght. The Type array names
                 // int, the property's type.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarLenght", typeof(void), new global::System.Type[] {
@@ -1013,7 +1014,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // The name string is get_ScrollBarNormalColor, the runtime name of the property
                 // getter. The C# property name alone would not be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ScrollBarNormalColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ScrollBarNormalColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -1025,7 +1026,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarNormalColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // This pairs with the getter above; the two can be detoured independently.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarNormalColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
@@ -1042,7 +1043,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // The delegate's Color is what callers on this instance read for
                 // ScrollBarPressColor.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ScrollBarPressColor", typeof(global::System.Drawing.Color));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_ScrollBarPressColor", typeof(global::System.Drawing.Color));
             }
         }
         
@@ -1054,7 +1055,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarPressColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // The Type array names Color, which selects set_ScrollBarPressColor(Color).
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarPressColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
@@ -1071,7 +1072,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // SmallChange is detoured on its own, separately from LargeChange. Both must be
                 // replaced if a test needs control over both step sizes.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_SmallChange", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_SmallChange", typeof(int));
             }
         }
         
@@ -1083,7 +1084,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SmallChange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // Only calls on this instance reach the delegate; other DuiScrollBar objects keep
                 // their own SmallChange setter.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_SmallChange", typeof(void), new global::System.Type[] {
@@ -1099,7 +1100,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ValueChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler>();
                 // Detouring the add accessor means handlers given with += on this instance go to
                 // the test's delegate, and the control's own add accessor does not run for them.
                 global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "add_ValueChanged", typeof(void), new global::System.Type[] {
@@ -1115,7 +1116,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ValueChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler>();
                 // Add and remove are separate members. Detouring one leaves the other running the
                 // control's own code, so a test that replaces either one usually needs to replace
                 // both.
@@ -1135,7 +1136,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // Only reads of Value on this instance are detoured. The set_Value detour below is
                 // independent, so a test that replaces just one of the two sees the real code for
                 // the other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_Value", typeof(int));
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "get_Value", typeof(int));
             }
         }
         
@@ -1147,7 +1148,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify();
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // A detoured set_Value replaces the whole setter body. Any range check against
                 // Minimum and Maximum and any call to OnValueChanged that the real setter makes
                 // will not run unless the delegate does them itself.

@@ -2,7 +2,6 @@ namespace LayeredSkin.DirectUI.Fakes {
     using System;
     using System.Diagnostics.CodeAnalysis;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instrumentation;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     
     

@@ -7,7 +7,7 @@ namespace LayeredSkin.DirectUI.Fakes
     using System.Drawing;
     using System.Drawing.Drawing2D;
     
-    using Microsoft.QualityTools.Testing.Fakes.FakesDelegates;
+    using Microsoft.QualityTools.Testing.Fakes;
 
     /// <summary>
     /// Stub type of LayeredSkin.DirectUI.DuiBorderRender
@@ -22,12 +22,12 @@ namespace LayeredSkin.DirectUI.Fakes
         /// <summary>
         /// Sets the stub of DuiBorderRender.CreateBorder(Rectangle rect)
         /// </summary>
-        public Func<Rectangle, GraphicsPath> CreateBorderRectangle;
+        public FakesDelegates.Func<Rectangle, GraphicsPath> CreateBorderRectangle;
 
         /// <summary>
         /// Sets the stub of DuiBorderRender.RenderBorder(Graphics g, GraphicsPath path)
         /// </summary>
-        public Action<Graphics, GraphicsPath> RenderBorderGraphicsGraphicsPath;
+        public FakesDelegates.Action<Graphics, GraphicsPath> RenderBorderGraphicsGraphicsPath;
 
         private bool ___callBase;
         private IStubBehavior ___instanceBehavior;
@@ -71,7 +71,7 @@ namespace LayeredSkin.DirectUI.Fakes
             // whether or not a delegate replaces it.
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof(DuiBorderRender), new Func<Rectangle, GraphicsPath>(this.CreateBorder), rect);
+                observer.Enter(typeof(DuiBorderRender), new FakesDelegates.Func<Rectangle, GraphicsPath>(this.CreateBorder), rect);
             // The delegate is read into a local once, so a reassignment between the null check and
             // the call cannot invoke null.
             var func = this.CreateBorderRectangle;
@@ -116,7 +116,7 @@ namespace LayeredSkin.DirectUI.Fakes
         {
             var observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
-                observer.Enter(typeof(DuiBorderRender), new Action<Graphics, GraphicsPath>(this.RenderBorder), g, path);
+                observer.Enter(typeof(DuiBorderRender), new FakesDelegates.Action<Graphics, GraphicsPath>(this.RenderBorder), g, path);
             var action = this.RenderBorderGraphicsGraphicsPath;
             if (action != null)
             {

@@ -121,5 +121,45 @@ namespace LayeredSkin.DirectUI.Fakes
                 this.___instanceObserver = value;
             }
         }
+        
+        /// <summary>
+        /// Sets the stub of FilletBorderRender.CreateBorder(Rectangle rect)
+        /// </summary>
+        public override GraphicsPath CreateBorder(Rectangle rect)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+                observer.Enter(typeof(FilletBorderRender), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle, GraphicsPath>(this.CreateBorder), rect);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle, GraphicsPath> func = this.CreateBorderRectangle;
+            if ((object)func != null)
+                return func(rect);
+            if (this.___callBase)
+                return base.CreateBorder(rect);
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            return behavior.Result<StubFilletBorderRender, GraphicsPath>(this, "CreateBorder");
+        }
+        
+        /// <summary>
+        /// Sets the stub of FilletBorderRender.RenderBorder(Graphics g, GraphicsPath gp)
+        /// </summary>
+        public override void RenderBorder(Graphics g, GraphicsPath gp)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+                observer.Enter(typeof(FilletBorderRender), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics, GraphicsPath>(this.RenderBorder), g, gp);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics, GraphicsPath> action = this.RenderBorderGraphicsGraphicsPath;
+            if ((object)action != null)
+            {
+                action(g, gp);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RenderBorder(g, gp);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubFilletBorderRender>(this, "RenderBorder");
+        }
     }
 }

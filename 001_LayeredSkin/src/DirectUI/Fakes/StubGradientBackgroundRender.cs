@@ -113,5 +113,28 @@ namespace LayeredSkin.DirectUI.Fakes
                 this.___instanceObserver = value;
             }
         }
+        
+        /// <summary>
+        /// Sets the stub of GradientBackgroundRender.RenderBackground(Graphics g, DuiBaseControl ctrl, Rectangle rectangle)
+        /// </summary>
+        public override void RenderBackground(Graphics g, DuiBaseControl ctrl, Rectangle rectangle)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+                observer.Enter(typeof(GradientBackgroundRender), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics, DuiBaseControl, Rectangle>(this.RenderBackground), g, ctrl, rectangle);
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics, DuiBaseControl, Rectangle> action = this.RenderBackgroundGraphicsDuiBaseControlRectangle;
+            if ((object)action != null)
+            {
+                action(g, ctrl, rectangle);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RenderBackground(g, ctrl, rectangle);
+                return;
+            }
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubGradientBackgroundRender>(this, "RenderBackground");
+        }
     }
 }

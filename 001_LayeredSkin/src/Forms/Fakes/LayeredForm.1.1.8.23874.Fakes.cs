@@ -1,4 +1,5 @@
 namespace LayeredSkin.Forms.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.ComponentModel;
@@ -22,7 +23,7 @@ namespace LayeredSkin.Forms.Fakes {
                 // its first argument, so the replacement only fires when the call's receiver is
                 // the instance this shim wraps; other LayeredForm objects keep their own
                 // behaviour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Imaging.ImageAttributes>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "set_ImageAttribute", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Imaging.ImageAttributes>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Imaging.ImageAttributes>())), typeof(LayeredForm), base.Instance, "set_ImageAttribute", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Imaging.ImageAttributes)});
             }
         }
@@ -34,7 +35,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // An empty parameter array selects the parameterless Invalidate overload only; the
                 // Rectangle overload is registered separately below under the same method name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "Invalidate", typeof(void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm>())), typeof(LayeredForm), base.Instance, "Invalidate", typeof(void), new Type[0]);
             }
         }
         
@@ -45,7 +46,7 @@ namespace LayeredSkin.Forms.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Invalidate", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Rectangle>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "Invalidate", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Rectangle>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Rectangle>())), typeof(LayeredForm), base.Instance, "Invalidate", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
         }
@@ -101,7 +102,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // The shape of an event handler, sender then EventArgs, so a replacement can stand
                 // in where this private method is hooked to an event.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "JyiPqREMJe", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs>())), typeof(LayeredForm), base.Instance, "JyiPqREMJe", typeof(void), new Type[] {
                             typeof(object),
                             typeof(global::System.EventArgs)});
             }
@@ -127,7 +128,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // The Graphics comes from the caller; a replacement should not dispose it, since
                 // the caller may keep drawing on it afterwards.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "L40PUjGytw", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>())), typeof(LayeredForm), base.Instance, "L40PUjGytw", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Graphics),
                             typeof(global::System.Drawing.Rectangle)});
             }
@@ -140,7 +141,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // The parameterless LayeredPaint; the overload taking a Rectangle is registered
                 // separately under the same name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "LayeredPaint", typeof(void), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm>())), typeof(LayeredForm), base.Instance, "LayeredPaint", typeof(void), new Type[0]);
             }
         }
 
@@ -152,7 +153,7 @@ namespace LayeredSkin.Forms.Fakes {
                 // Replaces the add accessor of LayeredPaintEvent, so handlers subscribed while
                 // this shim is active reach the replacement delegate and are never stored by the
                 // form unless the replacement stores them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventHandler<global::System.Windows.Forms.PaintEventArgs>>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "add_LayeredPaintEvent", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventHandler<global::System.Windows.Forms.PaintEventArgs>>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventHandler<global::System.Windows.Forms.PaintEventArgs>>())), typeof(LayeredForm), base.Instance, "add_LayeredPaintEvent", typeof(void), new Type[] {
                             typeof(global::System.EventHandler<global::System.Windows.Forms.PaintEventArgs>)});
             }
         }
@@ -164,7 +165,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // Replaces the remove accessor; if only add or only remove is shimmed, subscribe
                 // and unsubscribe no longer act on the same list.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventHandler<global::System.Windows.Forms.PaintEventArgs>>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "remove_LayeredPaintEvent", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventHandler<global::System.Windows.Forms.PaintEventArgs>>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventHandler<global::System.Windows.Forms.PaintEventArgs>>())), typeof(LayeredForm), base.Instance, "remove_LayeredPaintEvent", typeof(void), new Type[] {
                             typeof(global::System.EventHandler<global::System.Windows.Forms.PaintEventArgs>)});
             }
         }
@@ -176,12 +177,12 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // The Rectangle parameter is the only thing that separates this overload from the
                 // parameterless LayeredPaint shim.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Rectangle>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "LayeredPaint", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Rectangle>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Rectangle>())), typeof(LayeredForm), base.Instance, "LayeredPaint", typeof(void), new Type[] {
                             typeof(global::System.Drawing.Rectangle)});
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> AssignObjectObject
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> Lq00JmGBX7glsnKNZ48ObjectObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Lq00JmGBX7glsnKNZ48", 40)]
             set
@@ -236,7 +237,7 @@ namespace LayeredSkin.Forms.Fakes {
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> InvokeObject
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> MElW7MGL7HWC55clW7HObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("MElW7MGL7HWC55clW7H", 40)]
             set
@@ -256,7 +257,7 @@ namespace LayeredSkin.Forms.Fakes {
                 // The enum type nested in LayeredForm is given as the return type; the getter and
                 // setter of MoveMode are shimmed separately, so replacing one leaves the other
                 // reading or writing the real field.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.Forms.LayeredForm, global::LayeredSkin.Forms.LayeredForm.MoveModes>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "get_MoveMode", typeof(global::LayeredSkin.Forms.LayeredForm.MoveModes), new Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.Forms.LayeredForm, global::LayeredSkin.Forms.LayeredForm.MoveModes>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::LayeredSkin.Forms.LayeredForm.MoveModes>())), typeof(LayeredForm), base.Instance, "get_MoveMode", typeof(global::LayeredSkin.Forms.LayeredForm.MoveModes), new Type[0]);
             }
         }
 
@@ -267,12 +268,12 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // With only the setter shimmed, values written are lost unless the replacement
                 // keeps them, and the real getter keeps returning the old mode.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::LayeredSkin.Forms.LayeredForm.MoveModes>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "set_MoveMode", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::LayeredSkin.Forms.LayeredForm.MoveModes>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::LayeredSkin.Forms.LayeredForm.MoveModes>())), typeof(LayeredForm), base.Instance, "set_MoveMode", typeof(void), new Type[] {
                             typeof(global::LayeredSkin.Forms.LayeredForm.MoveModes)});
             }
         }
         
-        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> GetInt32Object
+        public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> NlGfkbGSIGFZyjd6q5TObject
         {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NlGfkbGSIGFZyjd6q5T", 40)]
             set
@@ -313,7 +314,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // Replacing an On... handler means the base Form handler and the event subscribers
                 // are reached only if the replacement calls them itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnBackgroundImageChanged", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>())), typeof(LayeredForm), base.Instance, "OnBackgroundImageChanged", typeof(void), new Type[] {
                             typeof(global::System.EventArgs)});
             }
         }
@@ -323,7 +324,7 @@ namespace LayeredSkin.Forms.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnBackgroundImageLayoutChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnBackgroundImageLayoutChanged", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>())), typeof(LayeredForm), base.Instance, "OnBackgroundImageLayoutChanged", typeof(void), new Type[] {
                             typeof(global::System.EventArgs)});
             }
         }
@@ -335,7 +336,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // CancelEventArgs is passed by reference, so setting Cancel in the replacement
                 // still stops the close in the code that raised it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.ComponentModel.CancelEventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnClosing", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.ComponentModel.CancelEventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.ComponentModel.CancelEventArgs>())), typeof(LayeredForm), base.Instance, "OnClosing", typeof(void), new Type[] {
                             typeof(global::System.ComponentModel.CancelEventArgs)});
             }
         }
@@ -347,7 +348,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // Replacing this handler skips whatever the form does for each newly added child
                 // control.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.ControlEventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnControlAdded", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.ControlEventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.ControlEventArgs>())), typeof(LayeredForm), base.Instance, "OnControlAdded", typeof(void), new Type[] {
                             typeof(global::System.Windows.Forms.ControlEventArgs)});
             }
         }
@@ -359,7 +360,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // This is the handler behind LayeredPaintEvent; a replacement decides alone
                 // whether subscribers added through that event are raised.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnLayeredPaint", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>())), typeof(LayeredForm), base.Instance, "OnLayeredPaint", typeof(void), new Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -371,7 +372,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // Replacing OnLoad skips the setup the form does at load and the raising of the
                 // Load event.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnLoad", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>())), typeof(LayeredForm), base.Instance, "OnLoad", typeof(void), new Type[] {
                             typeof(global::System.EventArgs)});
             }
         }
@@ -383,7 +384,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // Mouse-down handling tied to MoveMode happens here; a replacement without a base
                 // call leaves the window not moving on drag.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.MouseEventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnMouseDown", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.MouseEventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.MouseEventArgs>())), typeof(LayeredForm), base.Instance, "OnMouseDown", typeof(void), new Type[] {
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -395,7 +396,7 @@ namespace LayeredSkin.Forms.Fakes {
             {
                 // Background painting and OnPaint below are shimmed apart, so a test can replace
                 // one and keep the real other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnPaintBackground", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>())), typeof(LayeredForm), base.Instance, "OnPaintBackground", typeof(void), new Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -405,7 +406,7 @@ namespace LayeredSkin.Forms.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>)(value.Uncurrify())), typeof(LayeredForm), base.Instance, "OnPaint", typeof(void), new Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>)(value.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Windows.Forms.PaintEventArgs>())), typeof(LayeredForm), base.Instance, "OnPaint", typeof(void), new Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }

@@ -158,7 +158,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // Uncurrify lets the test pass a delegate without the form parameter. The runtime
                 // supplies Instance as the receiver, which limits the detour to this shim's form.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "CloseDwm", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm>(value), typeof(LayeredWindowForm), Instance, "CloseDwm", typeof(void), new System.Type[] {
                             });
             }
         }
@@ -185,7 +185,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Windows.Forms.CreateParams> CreateParamsGet {
             [ShimMethodAttribute("get_CreateParams", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "get_CreateParams", typeof(System.Windows.Forms.CreateParams), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm, System.Windows.Forms.CreateParams>(value), typeof(LayeredWindowForm), Instance, "get_CreateParams", typeof(System.Windows.Forms.CreateParams), new System.Type[] {
                             });
             }
         }
@@ -218,7 +218,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> EnabledDWMGet {
             [ShimMethodAttribute("get_EnabledDWM", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "get_EnabledDWM", typeof(bool), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm, bool>(value), typeof(LayeredWindowForm), Instance, "get_EnabledDWM", typeof(bool), new System.Type[] {
                             });
             }
         }
@@ -226,7 +226,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> EnabledDWMSetBoolean {
             [ShimMethodAttribute("set_EnabledDWM", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "set_EnabledDWM", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm, bool>(value), typeof(LayeredWindowForm), Instance, "set_EnabledDWM", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -238,7 +238,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action EnabledDwm {
             [ShimMethodAttribute("EnabledDwm", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "EnabledDwm", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm>(value), typeof(LayeredWindowForm), Instance, "EnabledDwm", typeof(void), new System.Type[] {
                             });
             }
         }
@@ -268,7 +268,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> IsLayeredWindowFormGet {
             [ShimMethodAttribute("get_IsLayeredWindowForm", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "get_IsLayeredWindowForm", typeof(bool), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm, bool>(value), typeof(LayeredWindowForm), Instance, "get_IsLayeredWindowForm", typeof(bool), new System.Type[] {
                             });
             }
         }
@@ -276,7 +276,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsLayeredWindowFormSetBoolean {
             [ShimMethodAttribute("set_IsLayeredWindowForm", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "set_IsLayeredWindowForm", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm, bool>(value), typeof(LayeredWindowForm), Instance, "set_IsLayeredWindowForm", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -321,7 +321,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> OnLoadEventArgs {
             [ShimMethodAttribute("OnLoad", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "OnLoad", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm, System.EventArgs>(value), typeof(LayeredWindowForm), Instance, "OnLoad", typeof(void), new System.Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -355,7 +355,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Bitmap> UpdateLayeredWindowBitmap {
             [ShimMethodAttribute("UpdateLayeredWindow", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "UpdateLayeredWindow", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm, System.Drawing.Bitmap>(value), typeof(LayeredWindowForm), Instance, "UpdateLayeredWindow", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Bitmap)});
             }
         }
@@ -367,7 +367,7 @@ namespace LayeredSkin.Forms.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Bitmap, double> UpdateLayeredWindowBitmapDouble {
             [ShimMethodAttribute("UpdateLayeredWindow", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify(value), typeof(LayeredWindowForm), Instance, "UpdateLayeredWindow", typeof(void), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredWindowForm, System.Drawing.Bitmap, double>(value), typeof(LayeredWindowForm), Instance, "UpdateLayeredWindow", typeof(void), new System.Type[] {
                             typeof(System.Drawing.Bitmap),
                             typeof(double)});
             }
@@ -456,6 +456,23 @@ namespace LayeredSkin.Forms.Fakes {
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredWindowForm), "qUBDt0HBr2rnbnd2Y2B", typeof(void), new System.Type[] {
                             typeof(object),
                             typeof(object)});
+            }
+        }
+        
+        /// <summary>
+        /// Per-instance twin of the AllInstances detour of the same name. Uncurrify has no form for
+        /// this ref delegate, so the wrapper puts the form back as the first argument.
+        /// </summary>
+        public Microsoft.QualityTools.Testing.Fakes.Delegates.LayeredSkinDelegates.Ref1Ref2Ref4Ref5Action6<System.IntPtr, System.Drawing.Point, System.Drawing.Size, System.IntPtr, System.Drawing.Point, LayeredSkin.NativeMethods.BLENDFUNCTION> s34EzsKjevIntPtrPointRefSizeRefIntPtrPointRefNativeMethodsBLENDFUNCTIONRef {
+            [ShimMethodAttribute("s34EzsKjev", 36)]
+            set {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value == null ? null : new Microsoft.QualityTools.Testing.Fakes.Delegates.LayeredSkinDelegates.Ref2Ref3Ref5Ref6Action7<LayeredWindowForm, System.IntPtr, System.Drawing.Point, System.Drawing.Size, System.IntPtr, System.Drawing.Point, LayeredSkin.NativeMethods.BLENDFUNCTION>((LayeredWindowForm @this, System.IntPtr p1, ref System.Drawing.Point _01, ref System.Drawing.Size _02, System.IntPtr _03, ref System.Drawing.Point _04, ref LayeredSkin.NativeMethods.BLENDFUNCTION _05) => value(p1, ref _01, ref _02, _03, ref _04, ref _05)), typeof(LayeredWindowForm), Instance, "s34EzsKjev", typeof(void), new System.Type[] {
+                            typeof(System.IntPtr),
+                            typeof(System.Drawing.Point).MakeByRefType(),
+                            typeof(System.Drawing.Size).MakeByRefType(),
+                            typeof(System.IntPtr),
+                            typeof(System.Drawing.Point).MakeByRefType(),
+                            typeof(LayeredSkin.NativeMethods.BLENDFUNCTION).MakeByRefType()});
             }
         }
         
@@ -571,10 +588,9 @@ namespace LayeredSkin.Forms.Fakes {
             }
             
             /// <summary>
-            /// This member exists only at the all-instances level here. Counting the form as
-            /// position 0, the parameters at positions 2, 3, 5 and 6 (Point, Size, Point,
-            /// BLENDFUNCTION) are passed by reference, and the delegate type mirrors that. Values
-            /// the delegate writes to those arguments reach the caller.
+            /// Counting the form as position 0, the parameters at positions 2, 3, 5 and 6 (Point,
+            /// Size, Point, BLENDFUNCTION) are passed by reference, and the delegate type mirrors
+            /// that. Values the delegate writes to those arguments reach the caller.
             /// </summary>
             public static Microsoft.QualityTools.Testing.Fakes.Delegates.LayeredSkinDelegates.Ref2Ref3Ref5Ref6Action7<LayeredWindowForm, System.IntPtr, System.Drawing.Point, System.Drawing.Size, System.IntPtr, System.Drawing.Point, LayeredSkin.NativeMethods.BLENDFUNCTION> s34EzsKjevIntPtrPointRefSizeRefIntPtrPointRefNativeMethodsBLENDFUNCTIONRef {
                 [ShimMethodAttribute("s34EzsKjev", 36)]

@@ -3,7 +3,6 @@ namespace LayeredSkin.Forms.Fakes
     using LayeredSkin.Forms;
     using System;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     

@@ -425,22 +425,20 @@ namespace LayeredSkin.Forms.Fakes
             /// The getter and setter are separate shims. Replacing only the setter leaves reads
             /// served by the real getter.
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LayeredForm, MoveModes> MoveModeGet
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<LayeredForm, global::LayeredSkin.Forms.LayeredForm.MoveModes> MoveModeGet
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("get_MoveMode", 20)]
                 set
                 {
-                    // MoveModes is named without a namespace prefix, unlike the other types here,
-                    // so it resolves through the usings and the enclosing namespaces.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Forms.LayeredForm), null, "get_MoveMode", typeof(MoveModes), new global::System.Type[0]);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Forms.LayeredForm), null, "get_MoveMode", typeof(global::LayeredSkin.Forms.LayeredForm.MoveModes), new global::System.Type[0]);
                 }
             }
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredForm, MoveModes> MoveModeSetMoveModes
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredForm, global::LayeredSkin.Forms.LayeredForm.MoveModes> MoveModeSetMoveModes
             {
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_MoveMode", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Forms.LayeredForm), null, "set_MoveMode", typeof(void), new global::System.Type[1] { typeof(MoveModes) });
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Forms.LayeredForm), null, "set_MoveMode", typeof(void), new global::System.Type[1] { typeof(global::LayeredSkin.Forms.LayeredForm.MoveModes) });
                 }
             }
         }

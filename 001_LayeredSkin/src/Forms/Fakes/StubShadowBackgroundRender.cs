@@ -68,5 +68,26 @@ namespace LayeredSkin.Forms.Fakes
                 this.___instanceObserver = value;
             }
         }
+        
+        /// <summary>Sets the stub of ShadowBackgroundRender.RenderBackground(Graphics g, LayeredForm parentForm, Rectangle updatedBounds)</summary>
+        public override void RenderBackground(Graphics g, LayeredForm parentForm, Rectangle updatedBounds)
+        {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((object)observer != null)
+                observer.Enter(typeof(ShadowBackgroundRender), new FakesDelegates.Action<Graphics, LayeredForm, Rectangle>(this.RenderBackground), g, parentForm, updatedBounds);
+            FakesDelegates.Action<Graphics, LayeredForm, Rectangle> action = this.RenderBackgroundGraphicsLayeredFormRectangle;
+            if ((object)action != null)
+            {
+                action(g, parentForm, updatedBounds);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.RenderBackground(g, parentForm, updatedBounds);
+                return;
+            }
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubShadowBackgroundRender>(this, "RenderBackground");
+        }
     }
 }
