@@ -14,7 +14,7 @@ namespace LayeredSkin.Fakes.Tests
     {
         // Every [ShimMethod] setter of every Shim class, in every part: the detour it records must be found
         // under the member its attribute names (name and kind), with the delegate's parameter types, for
-        // its receiver (the shim's instance, else every instance), on the shimmed type or one of its bases.
+        // its receiver (the shim's instance only, else every instance), on the shimmed type or one of its bases.
         [Fact]
         public void EverySetterRecordsTheMemberItsAttributeNames()
         {
@@ -41,10 +41,13 @@ namespace LayeredSkin.Fakes.Tests
                     using (ShimsContext.Create())
                     {
                         setter.Invoke(shim, new object[] { value });
-                        bool found = false;
-                        for (Type type = shimmed; type != null && !found; type = type.BaseType)
-                            found = ShimRuntime.GetShim(type, attribute.Name, attribute.Flags, receiver, types) != null;
-                        if (!found) wrong.Add(shimType.FullName + "." + property.Name);
+                        object other = shim == null ? null : shimType.GetProperty("Instance").GetValue(Activator.CreateInstance(shimType));
+                        if (other != null) GC.SuppressFinalize(other);
+                        Type found = null;
+                        for (Type type = shimmed; type != null && found == null; type = type.BaseType)
+                            if (ShimRuntime.GetShim(type, attribute.Name, attribute.Flags, receiver, types) != null) found = type;
+                        if (found == null || other != null && ShimRuntime.GetShim(found, attribute.Name, attribute.Flags, other, types) != null)
+                            wrong.Add(shimType.FullName + "." + property.Name);
                     }
                 }
             Assert.Empty(wrong);
