@@ -18,25 +18,25 @@ namespace LayeredSkin.Animations
 
     public class AnimationEventArgs : EventArgs
     {
+        private readonly Bitmap current;
+        private readonly int index;
+        private readonly bool final;
+
         public AnimationEventArgs(Bitmap current, int index, bool final)
         {
-            CurrentFrame = current;
-            CurrentIndex = index;
-            IsFinal = final;
+            this.current = current;
+            this.index = index;
+            this.final = final;
         }
-
-        public Bitmap CurrentFrame { get; set; }
-        public int CurrentIndex { get; set; }
-        public bool IsFinal { get; set; }
     }
 
     public class Animation
     {
         public Animation() { }
 
-        public Animation(IEffects effect) { Effect = effect; }
+        private readonly IEffects effect;
 
-        public IEffects Effect { get; set; }
+        public Animation(IEffects effect) { this.effect = effect; }
 
         public event EventHandler<AnimationEventArgs> AnimationEnd, AnimationStarted, FrameChanged;
         public event EventHandler AnimationEnded, AnimationStart;

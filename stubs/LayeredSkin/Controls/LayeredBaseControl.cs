@@ -12,10 +12,13 @@ namespace LayeredSkin.Controls
     {
         Bitmap canvas;
 
-        public virtual Bitmap Canvas { get { return canvas ?? (canvas = new Bitmap(Math.Max(1, Width), Math.Max(1, Height))); } set { canvas = value; } }
+        public virtual Bitmap Canvas { get { return canvas ?? (canvas = NewCanvas(this)); } set { canvas = value; } }
         public ImageAttributes ImageAttribute { get; set; }
         public event EventHandler<PaintEventArgs> LayeredPaintEvent;
         public void DisposeCanvas() { canvas?.Dispose(); canvas = null; }
+
+        // A canvas is a bitmap of the control's current size, at least 1x1.
+        internal static Bitmap NewCanvas(Control control) => new Bitmap(Math.Max(1, control.Width), Math.Max(1, control.Height));
     }
 
     public class LayeredButton : LayeredBaseControl { }
@@ -39,7 +42,7 @@ namespace LayeredSkin.Controls
         Bitmap canvas;
         DuiBaseControl dui;
 
-        public virtual Bitmap Canvas { get { return canvas ?? (canvas = new Bitmap(Math.Max(1, Width), Math.Max(1, Height))); } set { canvas = value; } }
+        public virtual Bitmap Canvas { get { return canvas ?? (canvas = LayeredBaseControl.NewCanvas(this)); } set { canvas = value; } }
         public ImageAttributes ImageAttribute { get; set; }
         public event EventHandler<PaintEventArgs> LayeredPaintEvent;
         public event EventHandler<InvalidateEventArgs> LayeredInvalidated;
@@ -54,7 +57,7 @@ namespace LayeredSkin.Controls
         Bitmap canvas;
         DuiBaseControl dui;
 
-        public Bitmap Canvas { get { return canvas ?? (canvas = new Bitmap(Math.Max(1, Width), Math.Max(1, Height))); } set { canvas = value; } }
+        public Bitmap Canvas { get { return canvas ?? (canvas = LayeredBaseControl.NewCanvas(this)); } set { canvas = value; } }
         public ImageAttributes ImageAttribute { get; set; }
         public event EventHandler<PaintEventArgs> LayeredPaintEvent;
         public void DisposeCanvas() { canvas?.Dispose(); canvas = null; }

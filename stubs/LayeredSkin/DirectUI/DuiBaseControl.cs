@@ -48,9 +48,9 @@ namespace LayeredSkin.DirectUI
 
     public class DuiControlEventArgs : EventArgs
     {
-        public DuiControlEventArgs(DuiBaseControl control) { Control = control; }
+        public DuiControlEventArgs(DuiBaseControl control) { this.control = control; }
 
-        public DuiBaseControl Control { get; set; }
+        private readonly DuiBaseControl control;
     }
 
     public class DuiMouseEventArgs : MouseEventArgs
