@@ -35,14 +35,12 @@ namespace LayeredSkin.Fakes.Tests
                     Delegate value = Expression.Lambda(property.PropertyType, Expression.Default(invoke.ReturnType), parameters).Compile();
                     object shim = setter.IsStatic ? null : Activator.CreateInstance(shimType);
                     object receiver = shim == null ? null : shimType.GetProperty("Instance").GetValue(shim);
-                    if (receiver != null) GC.SuppressFinalize(receiver);
                     bool takesReceiver = setter.IsStatic && (attribute.Flags & BindingFlags.Instance) != 0;
                     Type[] types = parameters.Skip(takesReceiver ? 1 : 0).Select(p => p.IsByRef ? p.Type.MakeByRefType() : p.Type).ToArray();
                     using (ShimsContext.Create())
                     {
                         setter.Invoke(shim, new object[] { value });
                         object other = shim == null ? null : shimType.GetProperty("Instance").GetValue(Activator.CreateInstance(shimType));
-                        if (other != null) GC.SuppressFinalize(other);
                         Type found = null;
                         for (Type type = shimmed; type != null && found == null; type = type.BaseType)
                             if (ShimRuntime.GetShim(type, attribute.Name, attribute.Flags, receiver, types) != null) found = type;

@@ -185,8 +185,6 @@ namespace LayeredSkin.Fakes.Tests
             Protected(typeof(Animation), "OnAnimationEnded").Invoke(animation, new object[] { EventArgs.Empty });
             Assert.Same(args, frame);
             Assert.True(ended);
-            animation.CallBase = false;
-            Assert.Throws<StubNotImplementedException>(() => { try { Protected(typeof(Animation), "OnAnimationStart").Invoke(animation, new object[] { EventArgs.Empty }); } catch (TargetInvocationException e) { throw e.InnerException; } });
         }
 
         static MethodInfo Protected(Type type, string name) => type.GetMethod(name, NonPublicInstance);

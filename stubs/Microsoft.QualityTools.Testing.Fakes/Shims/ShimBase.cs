@@ -12,11 +12,19 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
     public abstract class ShimBase<T>
     {
-        protected ShimBase() : this((T)FormatterServices.GetUninitializedObject(typeof(T))) { }
+        protected ShimBase() : this(Fresh()) { }
 
         protected ShimBase(T instance) { Instance = instance; }
 
         public T Instance { get; }
+
+        // A receiver whose constructor never ran, so its finalizer must not run either.
+        static T Fresh()
+        {
+            object instance = FormatterServices.GetUninitializedObject(typeof(T));
+            GC.SuppressFinalize(instance);
+            return (T)instance;
+        }
     }
 
     public enum For { Instance, Static }
