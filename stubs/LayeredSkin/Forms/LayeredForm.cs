@@ -1,4 +1,4 @@
-// Replacement of the faked library LayeredSkin, written from its callers in 001_LayeredSkin/src.
+// Replacement of the faked library LayeredSkin, written from its callers in LayeredSkin.Fakes/src.
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for the Fakes runtime (Microsoft.QualityTools.Testing.Fakes), written from its callers in 001_LayeredSkin/src.
+// Stand-in for the Fakes runtime (Microsoft.QualityTools.Testing.Fakes), written from its callers in LayeredSkin.Fakes/src.
 using System;
 
 namespace Microsoft.QualityTools.Testing.Fakes.Stubs
