@@ -13,10 +13,10 @@ using static LayeredSkin.Fakes.Tests.Host;
 
 namespace LayeredSkin.Fakes.Tests
 {
-    // One short test a job of ../shared/PLAN.md, as a user of the Fakes assembly writes it.
+    // One short test a job, as a user of the Fakes assembly writes it.
     public class JobTests
     {
-        [Fact] // J1
+        [Fact]
         public void StaticMembersPublicAndNonPublicAreShimmed()
         {
             object seen = null;
@@ -30,7 +30,7 @@ namespace LayeredSkin.Fakes.Tests
             Assert.Equal("x", seen);
         }
 
-        [Fact] // J2
+        [Fact]
         public void EveryInstanceShimAnswersForAnyButton()
         {
             using (var button = new LayeredButton())
@@ -41,7 +41,7 @@ namespace LayeredSkin.Fakes.Tests
             }
         }
 
-        [Fact] // J3
+        [Fact]
         public void InstanceShimGetsItsReceiverAdded()
         {
             using (var form = new LayeredForm())
@@ -52,7 +52,7 @@ namespace LayeredSkin.Fakes.Tests
             }
         }
 
-        [Fact] // J4
+        [Fact]
         public void ConstructorAndStaticConstructorAreShimmed()
         {
             ImageEffects built = null;
@@ -69,7 +69,7 @@ namespace LayeredSkin.Fakes.Tests
             Assert.True(initialised);
         }
 
-        [Fact] // J5
+        [Fact]
         public void BindRoutesOnlyThatInterfacesMembersToTheTarget()
         {
             var canvas = new Bitmap(2, 2);
@@ -82,7 +82,7 @@ namespace LayeredSkin.Fakes.Tests
             }
         }
 
-        [Fact] // J6
+        [Fact]
         public void BehavioursDecideForUnshimmedMembers()
         {
             using (var form = new LayeredForm())
@@ -95,7 +95,7 @@ namespace LayeredSkin.Fakes.Tests
             }
         }
 
-        [Fact] // J7
+        [Fact]
         public void InterfaceStubsRunTheirDelegates()
         {
             var frame = new Bitmap(1, 1);
@@ -106,7 +106,7 @@ namespace LayeredSkin.Fakes.Tests
             Assert.Equal("zoom", effects.Name);
         }
 
-        [Fact] // J8
+        [Fact]
         public void ClassStubRunsItsDelegateElseTheLibrarysMember()
         {
             using (var tabs = Built(() => new StubLayeredTabControl { CallBase = true }))

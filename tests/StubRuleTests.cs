@@ -74,7 +74,7 @@ namespace LayeredSkin.Fakes.Tests
             }
         }
 
-        [Fact] // Controls: the four class stubs whose core piece was missing
+        [Fact] // Controls: the button, check button, drag bar and drop-down stubs
         public void ButtonCheckButtonDragBarAndDropDownStubsRunTheirDelegatesAndBase()
         {
             var canvas = new Bitmap(1, 1);
@@ -118,7 +118,7 @@ namespace LayeredSkin.Fakes.Tests
             }
         }
 
-        [Fact] // DirectUI: the render members whose overrides were missing, and what the library draws
+        [Fact] // DirectUI: the border and gradient render members, and what the library draws
         public void BorderAndGradientRendersRunTheirDelegatesElsePaint()
         {
             GraphicsPath seen = null;

@@ -8,7 +8,7 @@ namespace LayeredSkin.Fakes.Tests
 {
     public class YanShiWriteTests
     {
-        [Fact] // J9
+        [Fact]
         public void UserInfoKeepsItsStringsAndLogCategoryFollowsDeclarationOrder()
         {
             var user = new UserInfo { UserName = "writer", Age = "30" };
