@@ -25,19 +25,19 @@ namespace LayeredSkin.Controls.Fakes {
             // context throws.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("AxQyD832NE0mD4jRWCR", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "AxQyD832NE0mD4jRWCR";
-                System.Type local3 = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "AxQyD832NE0mD4jRWCR";
+                System.Type returnType = typeof(void);
                 // The array holds one entry per parameter, in declaration order. The runtime finds
                 // the target by name, return type and this exact list, so if any entry is wrong or
                 // out of order, no method matches.
-                System.Type[] local4 = new System.Type[2];
-                local4[0] = typeof(object);
-                local4[1] = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(bool);
                 // The target method is non-public, so it is looked up by its exact name string.
                 // Renaming the method on the control leaves this lookup without a match.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -49,14 +49,14 @@ namespace LayeredSkin.Controls.Fakes {
             // context.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("BBQ6S83gpRh0GUmAlP5", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "BBQ6S83gpRh0GUmAlP5";
-                System.Type local3 = typeof(int);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "BBQ6S83gpRh0GUmAlP5";
+                System.Type returnType = typeof(int);
                 // A single int parameter, so the array has length 1.
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(int);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -214,18 +214,18 @@ namespace LayeredSkin.Controls.Fakes {
             set {
                 // The test's delegate sees only the new colour. The instance added by Uncurrify is
                 // discarded.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Color> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Drawing.Color>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Color> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Drawing.Color>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
                 // This is the object passed to the constructor, or, for the parameterless
                 // constructor, one the base class created on its own without running any
                 // constructor of the control.
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "set_BorderColor";
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "set_BorderColor";
                 // Setters return void, and the return type is still part of the lookup.
-                System.Type local4 = typeof(void);
-                System.Type[] local5 = new System.Type[1];
-                local5[0] = typeof(System.Drawing.Color);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, local2, local3, local4, local5);
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(System.Drawing.Color);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -253,16 +253,16 @@ namespace LayeredSkin.Controls.Fakes {
             // order.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DDR1DB3de44MwmVvODt", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, System.Drawing.Color> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "DDR1DB3de44MwmVvODt";
-                System.Type local3 = typeof(System.Drawing.Color);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, System.Drawing.Color> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "DDR1DB3de44MwmVvODt";
+                System.Type returnType = typeof(System.Drawing.Color);
                 // Three parameters give an array of length 3.
-                System.Type[] local4 = new System.Type[3];
-                local4[0] = typeof(int);
-                local4[1] = typeof(int);
-                local4[2] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                System.Type[] parameterTypes = new System.Type[3];
+                parameterTypes[0] = typeof(int);
+                parameterTypes[1] = typeof(int);
+                parameterTypes[2] = typeof(int);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -274,14 +274,14 @@ namespace LayeredSkin.Controls.Fakes {
             // replacement must treat them in the same order as the real method.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DoAAkG3wjiIygjZNl1S", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size, bool> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "DoAAkG3wjiIygjZNl1S";
-                System.Type local3 = typeof(bool);
-                System.Type[] local4 = new System.Type[2];
-                local4[0] = typeof(System.Drawing.Size);
-                local4[1] = typeof(System.Drawing.Size);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size, bool> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "DoAAkG3wjiIygjZNl1S";
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(System.Drawing.Size);
+                parameterTypes[1] = typeof(System.Drawing.Size);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -292,14 +292,14 @@ namespace LayeredSkin.Controls.Fakes {
             // Same two-identical-parameters rule as above, here with Color.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FDf2w53CIQlRnZmD3lt", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color, System.Drawing.Color, bool> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "FDf2w53CIQlRnZmD3lt";
-                System.Type local3 = typeof(bool);
-                System.Type[] local4 = new System.Type[2];
-                local4[0] = typeof(System.Drawing.Color);
-                local4[1] = typeof(System.Drawing.Color);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color, System.Drawing.Color, bool> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "FDf2w53CIQlRnZmD3lt";
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(System.Drawing.Color);
+                parameterTypes[1] = typeof(System.Drawing.Color);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -311,13 +311,13 @@ namespace LayeredSkin.Controls.Fakes {
             // is looked up.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("JS7xUr3NZOOIu4XSknQ", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.RuntimeTypeHandle> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "JS7xUr3NZOOIu4XSknQ";
-                System.Type local3 = typeof(System.RuntimeTypeHandle);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, System.RuntimeTypeHandle> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "JS7xUr3NZOOIu4XSknQ";
+                System.Type returnType = typeof(System.RuntimeTypeHandle);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(int);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -329,13 +329,13 @@ namespace LayeredSkin.Controls.Fakes {
             // passes, including null.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("JwoOS933qI2amQvN6ui", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "JwoOS933qI2amQvN6ui";
-                System.Type local3 = typeof(int);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "JwoOS933qI2amQvN6ui";
+                System.Type returnType = typeof(int);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -349,16 +349,16 @@ namespace LayeredSkin.Controls.Fakes {
             set {
                 // Uncurrify keeps the ref parameter intact while adding the instance as the first
                 // argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<LayeredToolStripDropDown, System.Windows.Forms.Message, bool> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Windows.Forms.Message, bool>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "KMXdB1PbpL";
-                System.Type local4 = typeof(bool);
-                System.Type[] local5 = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<LayeredToolStripDropDown, System.Windows.Forms.Message, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Windows.Forms.Message, bool>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "KMXdB1PbpL";
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[1];
                 // MakeByRefType is needed because a plain Message entry would match only a
                 // by-value parameter, and the by-ref method would not be found.
-                local5[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(f, local1, local2, local3, local4, local5);
+                parameterTypes[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -370,15 +370,15 @@ namespace LayeredSkin.Controls.Fakes {
             // shims apart.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NIVdu0Kg7I", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<LayeredToolStripDropDown, System.Windows.Forms.Message, bool> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Windows.Forms.Message, bool>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "NIVdu0Kg7I";
-                System.Type local4 = typeof(bool);
-                System.Type[] local5 = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<LayeredToolStripDropDown, System.Windows.Forms.Message, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Windows.Forms.Message, bool>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "NIVdu0Kg7I";
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[1];
                 // By-ref Message, for the same reason as above.
-                local5[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(f, local1, local2, local3, local4, local5);
+                parameterTypes[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -390,13 +390,13 @@ namespace LayeredSkin.Controls.Fakes {
             // is void.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ObHjmy3OoH4ikvLUCjO", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "ObHjmy3OoH4ikvLUCjO";
-                System.Type local3 = typeof(void);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "ObHjmy3OoH4ikvLUCjO";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -409,15 +409,15 @@ namespace LayeredSkin.Controls.Fakes {
             // for example through ShimsContext.ExecuteWithoutShims.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Windows.Forms.PaintEventArgs> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Windows.Forms.PaintEventArgs>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "OnPaint";
-                System.Type local4 = typeof(void);
-                System.Type[] local5 = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Windows.Forms.PaintEventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Windows.Forms.PaintEventArgs>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "OnPaint";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // PaintEventArgs is passed by value, so no MakeByRefType here.
-                local5[0] = typeof(System.Windows.Forms.PaintEventArgs);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(f, local1, local2, local3, local4, local5);
+                parameterTypes[0] = typeof(System.Windows.Forms.PaintEventArgs);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -441,14 +441,14 @@ namespace LayeredSkin.Controls.Fakes {
             // a test to fully control Resizable.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Resizable", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, bool> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, bool>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "set_Resizable";
-                System.Type local4 = typeof(void);
-                System.Type[] local5 = new System.Type[1];
-                local5[0] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, local2, local3, local4, local5);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, bool>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "set_Resizable";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(bool);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -471,14 +471,14 @@ namespace LayeredSkin.Controls.Fakes {
             // keeps returning the earlier value.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ResizeGridColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Color> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Drawing.Color>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "set_ResizeGridColor";
-                System.Type local4 = typeof(void);
-                System.Type[] local5 = new System.Type[1];
-                local5[0] = typeof(System.Drawing.Color);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, local2, local3, local4, local5);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Color> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Drawing.Color>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "set_ResizeGridColor";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(System.Drawing.Color);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -500,14 +500,14 @@ namespace LayeredSkin.Controls.Fakes {
             // Same getter/setter independence as the other properties.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ResizeGridSize", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Size> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Drawing.Size>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "set_ResizeGridSize";
-                System.Type local4 = typeof(void);
-                System.Type[] local5 = new System.Type[1];
-                local5[0] = typeof(System.Drawing.Size);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, local2, local3, local4, local5);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Size> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Drawing.Size>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "set_ResizeGridSize";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(System.Drawing.Size);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -531,16 +531,16 @@ namespace LayeredSkin.Controls.Fakes {
             // order, or the lookup finds no method.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SAqikA3Gn3QDEdV4cni", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.IntPtr, bool> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "SAqikA3Gn3QDEdV4cni";
-                System.Type local3 = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.IntPtr, bool> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "SAqikA3Gn3QDEdV4cni";
+                System.Type returnType = typeof(void);
                 // Three parameters give an array of length 3.
-                System.Type[] local4 = new System.Type[3];
-                local4[0] = typeof(object);
-                local4[1] = typeof(System.IntPtr);
-                local4[2] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                System.Type[] parameterTypes = new System.Type[3];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.IntPtr);
+                parameterTypes[2] = typeof(bool);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -566,13 +566,13 @@ namespace LayeredSkin.Controls.Fakes {
             // null.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("VWL8MU3ALu6P7ejDjVd", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "VWL8MU3ALu6P7ejDjVd";
-                System.Type local3 = typeof(object);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "VWL8MU3ALu6P7ejDjVd";
+                System.Type returnType = typeof(object);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -583,13 +583,13 @@ namespace LayeredSkin.Controls.Fakes {
             // Same signature shape as cjH1fc3uRsqvWriNL0D. Only the name string tells them apart.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WFXwkp3HQpYiUSXFO7g", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "WFXwkp3HQpYiUSXFO7g";
-                System.Type local3 = typeof(System.Drawing.Size);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "WFXwkp3HQpYiUSXFO7g";
+                System.Type returnType = typeof(System.Drawing.Size);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -612,14 +612,14 @@ namespace LayeredSkin.Controls.Fakes {
             // Setter replacement for this instance only. The getter above is independent.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_WhereIsResizeGrid", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, LayeredSkin.ResizeGridLocation> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, LayeredSkin.ResizeGridLocation>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "set_WhereIsResizeGrid";
-                System.Type local4 = typeof(void);
-                System.Type[] local5 = new System.Type[1];
-                local5[0] = typeof(LayeredSkin.ResizeGridLocation);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, local2, local3, local4, local5);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, LayeredSkin.ResizeGridLocation> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, LayeredSkin.ResizeGridLocation>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "set_WhereIsResizeGrid";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(LayeredSkin.ResizeGridLocation);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -633,15 +633,15 @@ namespace LayeredSkin.Controls.Fakes {
             set {
                 // RefAction keeps the Message by ref, so changes to fields such as Result reach
                 // the window procedure's caller.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<LayeredToolStripDropDown, System.Windows.Forms.Message> f = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Windows.Forms.Message>(value);
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                LayeredToolStripDropDown local2 = base.Instance;
-                string local3 = "WndProc";
-                System.Type local4 = typeof(void);
-                System.Type[] local5 = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<LayeredToolStripDropDown, System.Windows.Forms.Message> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<LayeredToolStripDropDown, System.Windows.Forms.Message>(value);
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                LayeredToolStripDropDown instance = base.Instance;
+                string name = "WndProc";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // By-ref parameter, so MakeByRefType is needed for the lookup to match.
-                local5[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(f, local1, local2, local3, local4, local5);
+                parameterTypes[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -653,13 +653,13 @@ namespace LayeredSkin.Controls.Fakes {
             // method is looked up.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("YSSHel3TLMwCvhFRGLp", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.RuntimeTypeHandle, System.Type> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "YSSHel3TLMwCvhFRGLp";
-                System.Type local3 = typeof(System.Type);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(System.RuntimeTypeHandle);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.RuntimeTypeHandle, System.Type> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "YSSHel3TLMwCvhFRGLp";
+                System.Type returnType = typeof(System.Type);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(System.RuntimeTypeHandle);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -671,13 +671,13 @@ namespace LayeredSkin.Controls.Fakes {
             // replaced.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cjH1fc3uRsqvWriNL0D", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "cjH1fc3uRsqvWriNL0D";
-                System.Type local3 = typeof(System.Drawing.Size);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "cjH1fc3uRsqvWriNL0D";
+                System.Type returnType = typeof(System.Drawing.Size);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -689,15 +689,15 @@ namespace LayeredSkin.Controls.Fakes {
             // replacement returns a new value rather than changing the argument.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cm7GAN30WAMOnpUlUvN", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Point, System.Drawing.Point> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "cm7GAN30WAMOnpUlUvN";
-                System.Type local3 = typeof(System.Drawing.Point);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Point, System.Drawing.Point> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "cm7GAN30WAMOnpUlUvN";
+                System.Type returnType = typeof(System.Drawing.Point);
                 // Two parameters give an array of length 2, object first.
-                System.Type[] local4 = new System.Type[2];
-                local4[0] = typeof(object);
-                local4[1] = typeof(System.Drawing.Point);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.Drawing.Point);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -709,13 +709,13 @@ namespace LayeredSkin.Controls.Fakes {
             // the method whose name it carries.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("dMmh4A3LkCDLGTwdYWM", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "dMmh4A3LkCDLGTwdYWM";
-                System.Type local3 = typeof(void);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "dMmh4A3LkCDLGTwdYWM";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -737,13 +737,13 @@ namespace LayeredSkin.Controls.Fakes {
             // Same Action<object> shape as the two other methods named above.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("gIYenG3jeBoyIk5dRBf", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "gIYenG3jeBoyIk5dRBf";
-                System.Type local3 = typeof(void);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "gIYenG3jeBoyIk5dRBf";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -765,13 +765,13 @@ namespace LayeredSkin.Controls.Fakes {
             // Same Func<int, int> shape as BBQ6S83gpRh0GUmAlP5.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("kTqqKo3IThULX3r56qc", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "kTqqKo3IThULX3r56qc";
-                System.Type local3 = typeof(int);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "kTqqKo3IThULX3r56qc";
+                System.Type returnType = typeof(int);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(int);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -796,13 +796,13 @@ namespace LayeredSkin.Controls.Fakes {
             // Same Func<object, int> shape as JwoOS933qI2amQvN6ui.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("n2WLhI3QUavC1XF1e3h", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "n2WLhI3QUavC1XF1e3h";
-                System.Type local3 = typeof(int);
-                System.Type[] local4 = new System.Type[1];
-                local4[0] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "n2WLhI3QUavC1XF1e3h";
+                System.Type returnType = typeof(int);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -814,19 +814,19 @@ namespace LayeredSkin.Controls.Fakes {
             // order.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("rNPO8D3sxquVV6dmVhj", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, int, int, int, int> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "rNPO8D3sxquVV6dmVhj";
-                System.Type local3 = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, int, int, int, int> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "rNPO8D3sxquVV6dmVhj";
+                System.Type returnType = typeof(void);
                 // The array length must equal the parameter count, here 6.
-                System.Type[] local4 = new System.Type[6];
-                local4[0] = typeof(object);
-                local4[1] = typeof(object);
-                local4[2] = typeof(int);
-                local4[3] = typeof(int);
-                local4[4] = typeof(int);
-                local4[5] = typeof(int);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                System.Type[] parameterTypes = new System.Type[6];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(int);
+                parameterTypes[3] = typeof(int);
+                parameterTypes[4] = typeof(int);
+                parameterTypes[5] = typeof(int);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -838,14 +838,14 @@ namespace LayeredSkin.Controls.Fakes {
             // the replacement do not reach the caller.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("t0Sd123S8fZTPfY8XvZ", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Size> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "t0Sd123S8fZTPfY8XvZ";
-                System.Type local3 = typeof(void);
-                System.Type[] local4 = new System.Type[2];
-                local4[0] = typeof(object);
-                local4[1] = typeof(System.Drawing.Size);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Size> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "t0Sd123S8fZTPfY8XvZ";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.Drawing.Size);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -856,14 +856,14 @@ namespace LayeredSkin.Controls.Fakes {
             // Takes an IntPtr and a Type and returns object.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("vI5Esh3BQ7yf3uPSQEg", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IntPtr, System.Type, object> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "vI5Esh3BQ7yf3uPSQEg";
-                System.Type local3 = typeof(object);
-                System.Type[] local4 = new System.Type[2];
-                local4[0] = typeof(System.IntPtr);
-                local4[1] = typeof(System.Type);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IntPtr, System.Type, object> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "vI5Esh3BQ7yf3uPSQEg";
+                System.Type returnType = typeof(object);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(System.IntPtr);
+                parameterTypes[1] = typeof(System.Type);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -875,14 +875,14 @@ namespace LayeredSkin.Controls.Fakes {
             // them.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xXbsUE34K7b0VhlWi1s", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "xXbsUE34K7b0VhlWi1s";
-                System.Type local3 = typeof(void);
-                System.Type[] local4 = new System.Type[2];
-                local4[0] = typeof(object);
-                local4[1] = typeof(bool);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "xXbsUE34K7b0VhlWi1s";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(bool);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -905,14 +905,14 @@ namespace LayeredSkin.Controls.Fakes {
             // rely on their position.
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("zg05hp3vhXjvAoRsuPK", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> f = value;
-                System.Type local1 = typeof(LayeredToolStripDropDown);
-                string local2 = "zg05hp3vhXjvAoRsuPK";
-                System.Type local3 = typeof(void);
-                System.Type[] local4 = new System.Type[2];
-                local4[0] = typeof(object);
-                local4[1] = typeof(object);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(f, local1, local2, local3, local4);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredToolStripDropDown);
+                string name = "zg05hp3vhXjvAoRsuPK";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -944,14 +944,14 @@ namespace LayeredSkin.Controls.Fakes {
                 set {
                     // The delegate's first argument is the object whose setter was called, and the
                     // second is the new colour.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Color> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "set_BorderColor";
-                    System.Type local3 = typeof(void);
-                    System.Type[] local4 = new System.Type[1];
-                    local4[0] = typeof(System.Drawing.Color);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Color> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "set_BorderColor";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Color);
                     // A null instance means all instances, as with the getter above.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, null, local2, local3, local4);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -963,14 +963,14 @@ namespace LayeredSkin.Controls.Fakes {
                 // reach each caller.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("KMXdB1PbpL", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<LayeredToolStripDropDown, System.Windows.Forms.Message, bool> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "KMXdB1PbpL";
-                    System.Type local3 = typeof(bool);
-                    System.Type[] local4 = new System.Type[1];
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<LayeredToolStripDropDown, System.Windows.Forms.Message, bool> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "KMXdB1PbpL";
+                    System.Type returnType = typeof(bool);
+                    System.Type[] parameterTypes = new System.Type[1];
                     // MakeByRefType is needed so that the by-ref overload is the one matched.
-                    local4[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(f, local1, null, local2, local3, local4);
+                    parameterTypes[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -981,13 +981,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // Same signature as KMXdB1PbpL above, told apart only by name.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("NIVdu0Kg7I", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<LayeredToolStripDropDown, System.Windows.Forms.Message, bool> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "NIVdu0Kg7I";
-                    System.Type local3 = typeof(bool);
-                    System.Type[] local4 = new System.Type[1];
-                    local4[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(f, local1, null, local2, local3, local4);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<LayeredToolStripDropDown, System.Windows.Forms.Message, bool> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "NIVdu0Kg7I";
+                    System.Type returnType = typeof(bool);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -999,13 +999,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // does not happen unless the delegate runs the original itself.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPaint", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Windows.Forms.PaintEventArgs> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "OnPaint";
-                    System.Type local3 = typeof(void);
-                    System.Type[] local4 = new System.Type[1];
-                    local4[0] = typeof(System.Windows.Forms.PaintEventArgs);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(f, local1, null, local2, local3, local4);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Windows.Forms.PaintEventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "OnPaint";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Windows.Forms.PaintEventArgs);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -1029,13 +1029,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // also set.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Resizable", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, bool> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "set_Resizable";
-                    System.Type local3 = typeof(void);
-                    System.Type[] local4 = new System.Type[1];
-                    local4[0] = typeof(bool);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, null, local2, local3, local4);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, bool> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "set_Resizable";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(bool);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -1058,13 +1058,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // stored value.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ResizeGridColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Color> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "set_ResizeGridColor";
-                    System.Type local3 = typeof(void);
-                    System.Type[] local4 = new System.Type[1];
-                    local4[0] = typeof(System.Drawing.Color);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, null, local2, local3, local4);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Color> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "set_ResizeGridColor";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Color);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -1086,13 +1086,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // Setter replacement for every instance, independent of the getter.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ResizeGridSize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Size> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "set_ResizeGridSize";
-                    System.Type local3 = typeof(void);
-                    System.Type[] local4 = new System.Type[1];
-                    local4[0] = typeof(System.Drawing.Size);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, null, local2, local3, local4);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, System.Drawing.Size> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "set_ResizeGridSize";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Size);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -1115,13 +1115,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // Setter replacement on all instances, independent of the getter.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_WhereIsResizeGrid", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, LayeredSkin.ResizeGridLocation> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "set_WhereIsResizeGrid";
-                    System.Type local3 = typeof(void);
-                    System.Type[] local4 = new System.Type[1];
-                    local4[0] = typeof(LayeredSkin.ResizeGridLocation);
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(f, local1, null, local2, local3, local4);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredToolStripDropDown, LayeredSkin.ResizeGridLocation> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "set_WhereIsResizeGrid";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(LayeredSkin.ResizeGridLocation);
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -1133,14 +1133,14 @@ namespace LayeredSkin.Controls.Fakes {
                 // Forms creates during the test.
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("WndProc", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<LayeredToolStripDropDown, System.Windows.Forms.Message> f = value;
-                    System.Type local1 = typeof(LayeredToolStripDropDown);
-                    string local2 = "WndProc";
-                    System.Type local3 = typeof(void);
-                    System.Type[] local4 = new System.Type[1];
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<LayeredToolStripDropDown, System.Windows.Forms.Message> shim = value;
+                    System.Type declaringType = typeof(LayeredToolStripDropDown);
+                    string name = "WndProc";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
                     // By-ref Message, so MakeByRefType is needed for the lookup to match.
-                    local4[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(f, local1, null, local2, local3, local4);
+                    parameterTypes[0] = typeof(System.Windows.Forms.Message).MakeByRefType();
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
