@@ -46,11 +46,10 @@ namespace LayeredSkin.Controls.Fakes {
             // compile error in this file.
             [ShimMethodAttribute("BAYx4UBZvP64jndr752", 40)]
             set {
-                System.Delegate @__d = value;
                 // A static member has no receiver, so there is no Uncurrify and no instance. The
                 // delegate is stored as given and applies to every caller in the process while the
                 // ShimsContext is open.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "BAYx4UBZvP64jndr752", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "BAYx4UBZvP64jndr752", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -61,10 +60,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.IntPtr, System.Object> BFne6Wu20OBHPT362FyIntPtr {
             [ShimMethodAttribute("BFne6Wu20OBHPT362Fy", 40)]
             set {
-                System.Delegate @__d = value;
                 // IntPtr is 4 bytes in a 32-bit process and 8 in a 64-bit one. typeof(IntPtr)
                 // matches the parameter in either, so one detour serves both.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "BFne6Wu20OBHPT362Fy", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "BFne6Wu20OBHPT362Fy", typeof(System.Object), new System.Type[] {
                             typeof(System.IntPtr)});
             }
         }
@@ -75,11 +73,10 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object, System.Object, System.Drawing.SizeF> BMBFokBqqDFXRYpFOuAObjectObjectObject {
             [ShimMethodAttribute("BMBFokBqqDFXRYpFOuA", 40)]
             set {
-                System.Delegate @__d = value;
                 // The three Type entries must follow the member's parameter order exactly. All
                 // three are Object, so a swap would still compile, but the delegate would receive
                 // the arguments in a different order than expected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "BMBFokBqqDFXRYpFOuA", typeof(System.Drawing.SizeF), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "BMBFokBqqDFXRYpFOuA", typeof(System.Drawing.SizeF), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object),
                             typeof(System.Object)});
@@ -328,8 +325,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> CHo1XJBYDjerhl4UZrgObject {
             [ShimMethodAttribute("CHo1XJBYDjerhl4UZrg", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "CHo1XJBYDjerhl4UZrg", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "CHo1XJBYDjerhl4UZrg", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -396,11 +392,10 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, int> Dglgh4BvcMdmoC5VWdJObject {
             [ShimMethodAttribute("Dglgh4BvcMdmoC5VWdJ", 40)]
             set {
-                System.Delegate @__d = value;
                 // Returns Int32 from an Object argument. The return type typeof(int) is part of
                 // what the runtime matches, so a delegate returning long would not fit this
                 // property.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Dglgh4BvcMdmoC5VWdJ", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Dglgh4BvcMdmoC5VWdJ", typeof(int), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -416,12 +411,11 @@ namespace LayeredSkin.Controls.Fakes {
             set {
                 // The delegate gets only the bool. Uncurrify adds the instance slot so the detour
                 // is bound to this.Instance alone.
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, bool>();
                 // Dispose(bool) is protected, hence the non-public call and the value 36.
                 // Component.Dispose() calls Dispose(true) and Component's finalizer calls
                 // Dispose(false). This detour therefore changes both explicit disposal and
                 // finalization of this one instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "Dispose", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, bool>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "Dispose", typeof(void), new System.Type[] {
                             typeof(bool)});
             }
         }
@@ -458,8 +452,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, bool> E41y03Bo7IWgMsg7MQgObject {
             [ShimMethodAttribute("E41y03Bo7IWgMsg7MQg", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "E41y03Bo7IWgMsg7MQg", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "E41y03Bo7IWgMsg7MQg", typeof(bool), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -470,8 +463,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> EFeZJOBImj3cK2aYSppObject {
             [ShimMethodAttribute("EFeZJOBImj3cK2aYSpp", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "EFeZJOBImj3cK2aYSpp", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "EFeZJOBImj3cK2aYSpp", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -482,10 +474,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, bool> EJrxGPBUFOnpjKXHTdAObjectBoolean {
             [ShimMethodAttribute("EJrxGPBUFOnpjKXHTdA", 40)]
             set {
-                System.Delegate @__d = value;
                 // EJrxGPBUFOnpjKXHTdA and zDIh0TuQi8d4nqm5ro2 share the (Object, bool) shape. Only
                 // the name tells them apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "EJrxGPBUFOnpjKXHTdA", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "EJrxGPBUFOnpjKXHTdA", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(bool)});
             }
@@ -497,10 +488,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Drawing.Color> EKg7y9TieXdNI1fQ24m {
             [ShimMethodAttribute("EKg7y9TieXdNI1fQ24m", 40)]
             set {
-                System.Delegate @__d = value;
                 // A zero-argument static takes an empty Type array. EKg7y9TieXdNI1fQ24m and any
                 // other parameterless Color static differ only by name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "EKg7y9TieXdNI1fQ24m", typeof(System.Drawing.Color), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "EKg7y9TieXdNI1fQ24m", typeof(System.Drawing.Color), new System.Type[0]);
             }
         }
         
@@ -510,10 +500,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Drawing.Point, System.Drawing.Point, bool> ENxW2eB5jVvitGjQ7N7PointPoint {
             [ShimMethodAttribute("ENxW2eB5jVvitGjQ7N7", 40)]
             set {
-                System.Delegate @__d = value;
                 // Both parameters are Point, so the order of the Type entries cannot tell them
                 // apart. The delegate receives them in the member's own order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "ENxW2eB5jVvitGjQ7N7", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "ENxW2eB5jVvitGjQ7N7", typeof(bool), new System.Type[] {
                             typeof(System.Drawing.Point),
                             typeof(System.Drawing.Point)});
             }
@@ -525,8 +514,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> ERYrfLByro0NHZOqWb5Object {
             [ShimMethodAttribute("ERYrfLByro0NHZOqWb5", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "ERYrfLByro0NHZOqWb5", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "ERYrfLByro0NHZOqWb5", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -537,10 +525,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object, System.Object, System.Object, System.Drawing.PointF> FI7dBVBNsmbL6K503SfObjectObjectObjectObjectPointF {
             [ShimMethodAttribute("FI7dBVBNsmbL6K503Sf", 40)]
             set {
-                System.Delegate @__d = value;
                 // Five Type entries for a five-parameter member, four Object and one PointF.
                 // FakesDelegates.Action needs all five type arguments to line up with this array.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "FI7dBVBNsmbL6K503Sf", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "FI7dBVBNsmbL6K503Sf", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object),
                             typeof(System.Object),
@@ -605,11 +592,10 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> FrZ8pnBBqoe4QAeKuw2ObjectObject {
             [ShimMethodAttribute("FrZ8pnBBqoe4QAeKuw2", 40)]
             set {
-                System.Delegate @__d = value;
                 // FrZ8pnBBqoe4QAeKuw2 and many other static members here share the exact (Object,
                 // Object) to void shape. The name string is the only thing that selects one over
                 // another.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "FrZ8pnBBqoe4QAeKuw2", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "FrZ8pnBBqoe4QAeKuw2", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -621,10 +607,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> FyHZxsuDsQjU90he94VObjectObject {
             [ShimMethodAttribute("FyHZxsuDsQjU90he94V", 40)]
             set {
-                System.Delegate @__d = value;
                 // Same (Object, Object) shape as the entry above. The delegate receives both
                 // arguments typed as Object and has to cast them itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "FyHZxsuDsQjU90he94V", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "FyHZxsuDsQjU90he94V", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -636,10 +621,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Drawing.Rectangle> H39gNpuSa6tLrDpqHRDObjectRectangle {
             [ShimMethodAttribute("H39gNpuSa6tLrDpqHRD", 40)]
             set {
-                System.Delegate @__d = value;
                 // H39gNpuSa6tLrDpqHRD and UONb2PBd2cODwVVh69G share the exact (Object, Rectangle)
                 // shape. Each detour reaches only its own name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "H39gNpuSa6tLrDpqHRD", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "H39gNpuSa6tLrDpqHRD", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Drawing.Rectangle)});
             }
@@ -651,10 +635,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Drawing.Color> HJ2r9tTRiJ0PWs7fGLRObjectColor {
             [ShimMethodAttribute("HJ2r9tTRiJ0PWs7fGLR", 40)]
             set {
-                System.Delegate @__d = value;
                 // HJ2r9tTRiJ0PWs7fGLR, XsyQqFT6VWGZg5KRlQn and oDJW0WBCVlWd9TCbUuc all take
                 // (Object, Color). Only the name string separates them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "HJ2r9tTRiJ0PWs7fGLR", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "HJ2r9tTRiJ0PWs7fGLR", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Drawing.Color)});
             }
@@ -666,8 +649,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> Hf7Ph9T7EWHGXjnhLVmObject {
             [ShimMethodAttribute("Hf7Ph9T7EWHGXjnhLVm", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Hf7Ph9T7EWHGXjnhLVm", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Hf7Ph9T7EWHGXjnhLVm", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -678,8 +660,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> HrxeumTKYbZ9wEgfln9Object {
             [ShimMethodAttribute("HrxeumTKYbZ9wEgfln9", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "HrxeumTKYbZ9wEgfln9", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "HrxeumTKYbZ9wEgfln9", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -690,10 +671,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action I33RvKT1FMJhVuPo6tG {
             [ShimMethodAttribute("I33RvKT1FMJhVuPo6tG", 40)]
             set {
-                System.Delegate @__d = value;
                 // Parameterless static returning void: this detour replaces the member for every
                 // caller in the process, because there is no instance to restrict it to.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "I33RvKT1FMJhVuPo6tG", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "I33RvKT1FMJhVuPo6tG", typeof(void), new System.Type[0]);
             }
         }
         
@@ -703,8 +683,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, bool> IEE1tJB22WwKn14AGseObject {
             [ShimMethodAttribute("IEE1tJB22WwKn14AGse", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "IEE1tJB22WwKn14AGse", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "IEE1tJB22WwKn14AGse", typeof(bool), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -791,10 +770,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Drawing.Color> J6OykdTy5Y1AdY70Z8TObject {
             [ShimMethodAttribute("J6OykdTy5Y1AdY70Z8T", 40)]
             set {
-                System.Delegate @__d = value;
                 // The returned Color is a struct copied out to the caller. A delegate cannot hand
                 // back a shared mutable Color.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "J6OykdTy5Y1AdY70Z8T", typeof(System.Drawing.Color), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "J6OykdTy5Y1AdY70Z8T", typeof(System.Drawing.Color), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -808,8 +786,7 @@ namespace LayeredSkin.Controls.Fakes {
                 // The delegate receives (Object, PaintEventArgs). The Object is an argument of the
                 // member itself, separate from the control, which Uncurrify supplies on its own.
                 // In the AllInstances form the control comes first and this Object second.
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.Windows.Forms.PaintEventArgs>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "J9hEbfO2g5", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.Windows.Forms.PaintEventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "J9hEbfO2g5", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Windows.Forms.PaintEventArgs)});
             }
@@ -823,8 +800,7 @@ namespace LayeredSkin.Controls.Fakes {
             set {
                 // Same pattern as the paint handler above, with InvalidateEventArgs. The Object
                 // parameter is not the control and may be some other sender.
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.Windows.Forms.InvalidateEventArgs>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "JFKEBvwm6g", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.Windows.Forms.InvalidateEventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "JFKEBvwm6g", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Windows.Forms.InvalidateEventArgs)});
             }
@@ -836,8 +812,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> JWDe5WBz6FDKnfPlEu1ObjectObject {
             [ShimMethodAttribute("JWDe5WBz6FDKnfPlEu1", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "JWDe5WBz6FDKnfPlEu1", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "JWDe5WBz6FDKnfPlEu1", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -849,8 +824,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, int> Jqqd6vBaaMfVI0vMJjyObject {
             [ShimMethodAttribute("Jqqd6vBaaMfVI0vMJjy", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Jqqd6vBaaMfVI0vMJjy", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Jqqd6vBaaMfVI0vMJjy", typeof(int), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -861,10 +835,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Windows.Forms.ImageLayout> K94E1yBtBKhcrpZ9wwSObjectImageLayout {
             [ShimMethodAttribute("K94E1yBtBKhcrpZ9wwS", 40)]
             set {
-                System.Delegate @__d = value;
                 // The ImageLayout argument is an enum. Its declared type, not int, has to appear
                 // in the Type array for the member to be found.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "K94E1yBtBKhcrpZ9wwS", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "K94E1yBtBKhcrpZ9wwS", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Windows.Forms.ImageLayout)});
             }
@@ -876,8 +849,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, bool> KLo4bRBwQOGnhewTCIMObject {
             [ShimMethodAttribute("KLo4bRBwQOGnhewTCIM", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "KLo4bRBwQOGnhewTCIM", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "KLo4bRBwQOGnhewTCIM", typeof(bool), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -888,8 +860,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> L9YbDmBDmbZuv8vd1MjObjectObject {
             [ShimMethodAttribute("L9YbDmBDmbZuv8vd1Mj", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "L9YbDmBDmbZuv8vd1Mj", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "L9YbDmBDmbZuv8vd1Mj", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -901,8 +872,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> LRa7XqBRMIjUFSIxkssObjectObject {
             [ShimMethodAttribute("LRa7XqBRMIjUFSIxkss", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "LRa7XqBRMIjUFSIxkss", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "LRa7XqBRMIjUFSIxkss", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -942,9 +912,8 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Drawing.Size> M5pH8pudI7V4jGwqrVoObject {
             [ShimMethodAttribute("M5pH8pudI7V4jGwqrVo", 40)]
             set {
-                System.Delegate @__d = value;
                 // Size is a struct, so the delegate returns a fresh copy on each call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "M5pH8pudI7V4jGwqrVo", typeof(System.Drawing.Size), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "M5pH8pudI7V4jGwqrVo", typeof(System.Drawing.Size), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -955,10 +924,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, int> M7heHDBFMi5e6AKrwXhObjectInt32 {
             [ShimMethodAttribute("M7heHDBFMi5e6AKrwXh", 40)]
             set {
-                System.Delegate @__d = value;
                 // The second parameter is Int32. The Type array uses typeof(int), which is the
                 // same type as System.Int32.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "M7heHDBFMi5e6AKrwXh", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "M7heHDBFMi5e6AKrwXh", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(int)});
             }
@@ -970,8 +938,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> Mke9IVu4JH37GMTTUj7Object {
             [ShimMethodAttribute("Mke9IVu4JH37GMTTUj7", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Mke9IVu4JH37GMTTUj7", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Mke9IVu4JH37GMTTUj7", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -982,8 +949,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> NBxdlyurZA8qc0cDYg3ObjectObject {
             [ShimMethodAttribute("NBxdlyurZA8qc0cDYg3", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "NBxdlyurZA8qc0cDYg3", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "NBxdlyurZA8qc0cDYg3", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -995,8 +961,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> Ng06x5TmkNcVVlJI6yAObject {
             [ShimMethodAttribute("Ng06x5TmkNcVVlJI6yA", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Ng06x5TmkNcVVlJI6yA", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Ng06x5TmkNcVVlJI6yA", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1007,11 +972,10 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object, int, int> Ng9LvmBOAgapq8nrTmJObjectObjectInt32Int32 {
             [ShimMethodAttribute("Ng9LvmBOAgapq8nrTmJ", 40)]
             set {
-                System.Delegate @__d = value;
                 // Four parameters: two Object, then two Int32. Swapping the two int arguments
                 // inside the delegate would go unnoticed by the compiler, so the order matters in
                 // the test's code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Ng9LvmBOAgapq8nrTmJ", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Ng9LvmBOAgapq8nrTmJ", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object),
                             typeof(int),
@@ -1025,8 +989,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, bool> O4EAHTTctry3syvpvE4Object {
             [ShimMethodAttribute("O4EAHTTctry3syvpvE4", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "O4EAHTTctry3syvpvE4", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "O4EAHTTctry3syvpvE4", typeof(bool), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1037,8 +1000,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> O9j0mUTWLkERgjOYQhuObject {
             [ShimMethodAttribute("O9j0mUTWLkERgjOYQhu", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "O9j0mUTWLkERgjOYQhu", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "O9j0mUTWLkERgjOYQhu", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1049,8 +1011,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> OX5MSJB8SRYyNOpmsCUObjectObject {
             [ShimMethodAttribute("OX5MSJB8SRYyNOpmsCU", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "OX5MSJB8SRYyNOpmsCU", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "OX5MSJB8SRYyNOpmsCU", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1075,10 +1036,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.EventArgs> OnEnabledChangedEventArgs {
             [ShimMethodAttribute("OnEnabledChanged", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>();
                 // The control calls OnEnabledChanged only when Enabled actually changes. Assigning
                 // the value Enabled already holds does not reach this detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnEnabledChanged", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnEnabledChanged", typeof(void), new System.Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -1089,10 +1049,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.EventArgs> OnGotFocusEventArgs {
             [ShimMethodAttribute("OnGotFocus", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>();
                 // Focus handling is split across OnGotFocus and OnLostFocus. Detouring one leaves
                 // the other real, so a test that tracks focus usually needs both.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnGotFocus", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnGotFocus", typeof(void), new System.Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -1103,11 +1062,10 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> OnLayeredPaintPaintEventArgs {
             [ShimMethodAttribute("OnLayeredPaint", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.PaintEventArgs>();
                 // OnLayeredPaint is non-public, so only SetShimNonPublicInstance can reach it. The
                 // PaintEventArgs comes from whoever raised the paint, and the Graphics inside it
                 // stays theirs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnLayeredPaint", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.PaintEventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnLayeredPaint", typeof(void), new System.Type[] {
                             typeof(System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -1118,10 +1076,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.EventArgs> OnLostFocusEventArgs {
             [ShimMethodAttribute("OnLostFocus", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>();
                 // Counterpart of OnGotFocus. A detour on only one of the two leaves the focus
                 // state the real handler keeps half updated.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnLostFocus", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnLostFocus", typeof(void), new System.Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -1132,11 +1089,10 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> OnMouseClickMouseEventArgs {
             [ShimMethodAttribute("OnMouseClick", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>();
                 // A single physical click passes through several of these mouse handlers.
                 // Detouring OnMouseClick alone leaves OnMouseDown and OnMouseUp running their real
                 // code for the same click.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseClick", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseClick", typeof(void), new System.Type[] {
                             typeof(System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -1147,10 +1103,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> OnMouseDoubleClickMouseEventArgs {
             [ShimMethodAttribute("OnMouseDoubleClick", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>();
                 // A double click is also delivered through the single-click handlers. This detour
                 // covers only the double-click step.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseDoubleClick", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseDoubleClick", typeof(void), new System.Type[] {
                             typeof(System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -1161,10 +1116,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> OnMouseDownMouseEventArgs {
             [ShimMethodAttribute("OnMouseDown", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>();
                 // The MouseEventArgs is read-only from the delegate's side. Replacing this handler
                 // cannot change what later handlers for the same click receive.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseDown", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseDown", typeof(void), new System.Type[] {
                             typeof(System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -1175,10 +1129,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.EventArgs> OnMouseEnterEventArgs {
             [ShimMethodAttribute("OnMouseEnter", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>();
                 // OnMouseEnter and OnMouseLeave come in pairs. Detouring one without the other
                 // leaves any hover state the real handler keeps out of step.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseEnter", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseEnter", typeof(void), new System.Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -1189,9 +1142,8 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.EventArgs> OnMouseLeaveEventArgs {
             [ShimMethodAttribute("OnMouseLeave", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>();
                 // Counterpart of OnMouseEnter above. The two are detoured independently.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseLeave", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseLeave", typeof(void), new System.Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -1202,10 +1154,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> OnMouseMoveMouseEventArgs {
             [ShimMethodAttribute("OnMouseMove", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>();
                 // Movement over the control can call OnMouseMove many times per gesture. The
                 // delegate runs on every one of those calls for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseMove", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseMove", typeof(void), new System.Type[] {
                             typeof(System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -1216,10 +1167,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> OnMouseUpMouseEventArgs {
             [ShimMethodAttribute("OnMouseUp", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>();
                 // Mouse-up is a separate detour from mouse-down. A delegate that records presses
                 // only here misses the press itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseUp", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnMouseUp", typeof(void), new System.Type[] {
                             typeof(System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -1230,11 +1180,10 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.EventArgs> OnSizeChangedEventArgs {
             [ShimMethodAttribute("OnSizeChanged", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>();
                 // Assigning a Size, Width or Height that differs from the current one calls
                 // OnSizeChanged. Assigning the same size does not, so that case never reaches this
                 // detour.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnSizeChanged", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnSizeChanged", typeof(void), new System.Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -1245,11 +1194,10 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.EventArgs> OnTextChangedEventArgs {
             [ShimMethodAttribute("OnTextChanged", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>();
                 // Assigning a Text that differs from the current one calls OnTextChanged. With
                 // this detour in place, such assignments run the delegate instead of the real
                 // handler on this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnTextChanged", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "OnTextChanged", typeof(void), new System.Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -1260,9 +1208,8 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Drawing.Point> PPcbLFBcWg5aomq2ZctObject {
             [ShimMethodAttribute("PPcbLFBcWg5aomq2Zct", 40)]
             set {
-                System.Delegate @__d = value;
                 // The Point result is a value copy. Every caller gets its own.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "PPcbLFBcWg5aomq2Zct", typeof(System.Drawing.Point), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "PPcbLFBcWg5aomq2Zct", typeof(System.Drawing.Point), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1273,8 +1220,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> Pj30kXBr13yUx8lgdkiObjectObject {
             [ShimMethodAttribute("Pj30kXBr13yUx8lgdki", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Pj30kXBr13yUx8lgdki", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Pj30kXBr13yUx8lgdki", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1286,10 +1232,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object, int, int, int, int> Q0IMmMBj95CYALD0hDDObjectObjectInt32Int32Int32Int32 {
             [ShimMethodAttribute("Q0IMmMBj95CYALD0hDD", 40)]
             set {
-                System.Delegate @__d = value;
                 // Six parameters: two Object and four Int32, in that order. The four ints share a
                 // type, so only their position tells them apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Q0IMmMBj95CYALD0hDD", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Q0IMmMBj95CYALD0hDD", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object),
                             typeof(int),
@@ -1305,11 +1250,10 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object, bool> QUlpkmBfQfDYysPUo1NObjectObject {
             [ShimMethodAttribute("QUlpkmBfQfDYysPUo1N", 40)]
             set {
-                System.Delegate @__d = value;
                 // The two Type entries stay Object even when the real arguments are more specific,
                 // because the member declares Object. A delegate that wants the real types must
                 // cast inside its body.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "QUlpkmBfQfDYysPUo1N", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "QUlpkmBfQfDYysPUo1N", typeof(bool), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1321,8 +1265,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> QgdfISuhr2m79XJfXgXObjectObject {
             [ShimMethodAttribute("QgdfISuhr2m79XJfXgX", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "QgdfISuhr2m79XJfXgX", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "QgdfISuhr2m79XJfXgX", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1334,8 +1277,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, bool> RBbZPcBg7Tj0EUMcVfvObject {
             [ShimMethodAttribute("RBbZPcBg7Tj0EUMcVfv", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "RBbZPcBg7Tj0EUMcVfv", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "RBbZPcBg7Tj0EUMcVfv", typeof(bool), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1346,8 +1288,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object, System.Object> S7W1p0BVCwi9oeHHh1VObjectObject {
             [ShimMethodAttribute("S7W1p0BVCwi9oeHHh1V", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "S7W1p0BVCwi9oeHHh1V", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "S7W1p0BVCwi9oeHHh1V", typeof(System.Object), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1359,11 +1300,10 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action StaticConstructor {
             [ShimMethodAttribute(".cctor", 40)]
             set {
-                System.Delegate @__d = value;
                 // A type initializer runs at most once per application domain. This detour
                 // therefore only matters if it is assigned before LayeredTextBox is first touched.
                 // Once the real initializer has run, the static state it set stays as it is.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), ".cctor", typeof(void), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), ".cctor", typeof(void), new System.Type[0]);
             }
         }
         
@@ -1397,10 +1337,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Drawing.Rectangle> UONb2PBd2cODwVVh69GObjectRectangle {
             [ShimMethodAttribute("UONb2PBd2cODwVVh69G", 40)]
             set {
-                System.Delegate @__d = value;
                 // Same (Object, Rectangle) shape as H39gNpuSa6tLrDpqHRD. Setting one does not
                 // affect the other.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "UONb2PBd2cODwVVh69G", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "UONb2PBd2cODwVVh69G", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Drawing.Rectangle)});
             }
@@ -1412,9 +1351,8 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Windows.Forms.BorderStyle> UiHj7fBXtQEQediAie1Object {
             [ShimMethodAttribute("UiHj7fBXtQEQediAie1", 40)]
             set {
-                System.Delegate @__d = value;
                 // A delegate that returns default(BorderStyle) gives BorderStyle.None.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "UiHj7fBXtQEQediAie1", typeof(System.Windows.Forms.BorderStyle), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "UiHj7fBXtQEQediAie1", typeof(System.Windows.Forms.BorderStyle), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1425,8 +1363,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> UkH7RIB7C1t2R0AAL60ObjectObject {
             [ShimMethodAttribute("UkH7RIB7C1t2R0AAL60", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "UkH7RIB7C1t2R0AAL60", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "UkH7RIB7C1t2R0AAL60", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1438,8 +1375,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> UkVupXBbZlMuvBUkmclObject {
             [ShimMethodAttribute("UkVupXBbZlMuvBUkmcl", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "UkVupXBbZlMuvBUkmcl", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "UkVupXBbZlMuvBUkmcl", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1450,8 +1386,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> VMCiYyB1dlOhYKXQAQTObjectObject {
             [ShimMethodAttribute("VMCiYyB1dlOhYKXQAQT", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "VMCiYyB1dlOhYKXQAQT", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "VMCiYyB1dlOhYKXQAQT", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1463,8 +1398,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> VP7DoDBmoItoTbfujVAObjectObject {
             [ShimMethodAttribute("VP7DoDBmoItoTbfujVA", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "VP7DoDBmoItoTbfujVA", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "VP7DoDBmoItoTbfujVA", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1476,8 +1410,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> VfvwEWBnkDgxybnTVxNObject {
             [ShimMethodAttribute("VfvwEWBnkDgxybnTVxN", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "VfvwEWBnkDgxybnTVxN", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "VfvwEWBnkDgxybnTVxN", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1586,12 +1519,11 @@ namespace LayeredSkin.Controls.Fakes {
             set {
                 // The test's delegate takes only the message. Uncurrify prepends the instance slot
                 // so the runtime can match it against this.Instance.
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.Message>();
                 // MakeByRefType is needed because WndProc takes its Message by ref. A plain
                 // typeof(Message) would name a different signature that the control does not
                 // declare. RefAction gives the delegate the same ref access, so a change it makes
                 // to the message, such as its Result, is seen by whoever sent the message.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "WndProc", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.Message>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "WndProc", typeof(void), new System.Type[] {
                             typeof(System.Windows.Forms.Message).MakeByRefType()});
             }
         }
@@ -1602,10 +1534,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Drawing.Color> XsyQqFT6VWGZg5KRlQnObjectColor {
             [ShimMethodAttribute("XsyQqFT6VWGZg5KRlQn", 40)]
             set {
-                System.Delegate @__d = value;
                 // Same (Object, Color) shape as HJ2r9tTRiJ0PWs7fGLR. The Color arrives by value,
                 // so changes the delegate makes to it stay inside the delegate.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "XsyQqFT6VWGZg5KRlQn", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "XsyQqFT6VWGZg5KRlQn", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Drawing.Color)});
             }
@@ -1617,8 +1548,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, int> aMVYn8BsmIsPg1wO6eUObject {
             [ShimMethodAttribute("aMVYn8BsmIsPg1wO6eU", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "aMVYn8BsmIsPg1wO6eU", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "aMVYn8BsmIsPg1wO6eU", typeof(int), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1629,9 +1559,8 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Windows.Forms.ImageLayout> aRFemTBhpO7h9Kd7mabObject {
             [ShimMethodAttribute("aRFemTBhpO7h9Kd7mab", 40)]
             set {
-                System.Delegate @__d = value;
                 // A delegate that returns default(ImageLayout) gives ImageLayout.None.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "aRFemTBhpO7h9Kd7mab", typeof(System.Windows.Forms.ImageLayout), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "aRFemTBhpO7h9Kd7mab", typeof(System.Windows.Forms.ImageLayout), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1642,8 +1571,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> awXFHpBK9LjX9MDOk8cObject {
             [ShimMethodAttribute("awXFHpBK9LjX9MDOk8c", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "awXFHpBK9LjX9MDOk8c", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "awXFHpBK9LjX9MDOk8c", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1654,8 +1582,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> d5y0drutoWiVZgtIefqObjectObject {
             [ShimMethodAttribute("d5y0drutoWiVZgtIefq", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "d5y0drutoWiVZgtIefq", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "d5y0drutoWiVZgtIefq", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1667,8 +1594,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object, bool> dhTaM1ToOKvJvrakpm4ObjectObject {
             [ShimMethodAttribute("dhTaM1ToOKvJvrakpm4", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "dhTaM1ToOKvJvrakpm4", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "dhTaM1ToOKvJvrakpm4", typeof(bool), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1680,8 +1606,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> duUdoru3Iu3oamuK1KgObject {
             [ShimMethodAttribute("duUdoru3Iu3oamuK1Kg", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "duUdoru3Iu3oamuK1Kg", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "duUdoru3Iu3oamuK1Kg", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1692,8 +1617,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> eEUyprBPAGnMslDRM25ObjectObject {
             [ShimMethodAttribute("eEUyprBPAGnMslDRM25", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "eEUyprBPAGnMslDRM25", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "eEUyprBPAGnMslDRM25", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1705,8 +1629,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> eP7qPXTJc1vBuo2lOgcObject {
             [ShimMethodAttribute("eP7qPXTJc1vBuo2lOgc", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "eP7qPXTJc1vBuo2lOgc", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "eP7qPXTJc1vBuo2lOgc", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1729,8 +1652,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> erpY0MB4ZSK8iOsjRmXObject {
             [ShimMethodAttribute("erpY0MB4ZSK8iOsjRmX", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "erpY0MB4ZSK8iOsjRmX", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "erpY0MB4ZSK8iOsjRmX", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1741,8 +1663,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> f6dvVLueKwOXkmG7oTDObjectObject {
             [ShimMethodAttribute("f6dvVLueKwOXkmG7oTD", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "f6dvVLueKwOXkmG7oTD", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "f6dvVLueKwOXkmG7oTD", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1754,8 +1675,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> fH7oLBTpkgvE7icfyGtObjectObject {
             [ShimMethodAttribute("fH7oLBTpkgvE7icfyGt", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "fH7oLBTpkgvE7icfyGt", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "fH7oLBTpkgvE7icfyGt", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1767,8 +1687,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, int> fcKdbRB33XJXNJ0094lObject {
             [ShimMethodAttribute("fcKdbRB33XJXNJ0094l", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "fcKdbRB33XJXNJ0094l", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "fcKdbRB33XJXNJ0094l", typeof(int), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1779,8 +1698,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> g9fkHYTlc6fvuuan15nObjectObject {
             [ShimMethodAttribute("g9fkHYTlc6fvuuan15n", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "g9fkHYTlc6fvuuan15n", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "g9fkHYTlc6fvuuan15n", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1792,10 +1710,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Boolean> gXtxSvTPWSs87w5qU3Q {
             [ShimMethodAttribute("gXtxSvTPWSs87w5qU3Q", 40)]
             set {
-                System.Delegate @__d = value;
                 // gXtxSvTPWSs87w5qU3Q and xtaFydTUkh3535smkMx are both parameterless statics
                 // returning bool. Each detour reaches only the name it carries.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "gXtxSvTPWSs87w5qU3Q", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "gXtxSvTPWSs87w5qU3Q", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -1805,8 +1722,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> gbeKwlBldyGKgw9WjJ4ObjectObject {
             [ShimMethodAttribute("gbeKwlBldyGKgw9WjJ4", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "gbeKwlBldyGKgw9WjJ4", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "gbeKwlBldyGKgw9WjJ4", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1818,8 +1734,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Drawing.Color> gsRrBkBAcGCepkGIim8Object {
             [ShimMethodAttribute("gsRrBkBAcGCepkGIim8", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "gsRrBkBAcGCepkGIim8", typeof(System.Drawing.Color), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "gsRrBkBAcGCepkGIim8", typeof(System.Drawing.Color), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1830,8 +1745,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, int> hdyqNHBSEOkWidITqdIObject {
             [ShimMethodAttribute("hdyqNHBSEOkWidITqdI", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "hdyqNHBSEOkWidITqdI", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "hdyqNHBSEOkWidITqdI", typeof(int), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1842,8 +1756,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> hjhvDpBpGcjoBLbi2duObject {
             [ShimMethodAttribute("hjhvDpBpGcjoBLbi2du", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "hjhvDpBpGcjoBLbi2du", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "hjhvDpBpGcjoBLbi2du", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1866,8 +1779,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> iEjfgWuYPWROA9EfNeUObjectObject {
             [ShimMethodAttribute("iEjfgWuYPWROA9EfNeU", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "iEjfgWuYPWROA9EfNeU", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "iEjfgWuYPWROA9EfNeU", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1879,8 +1791,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> igRDiTB9IFo7J42VSXRObject {
             [ShimMethodAttribute("igRDiTB9IFo7J42VSXR", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "igRDiTB9IFo7J42VSXR", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "igRDiTB9IFo7J42VSXR", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1891,12 +1802,11 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Drawing.Color, System.Drawing.Color, bool> kGHchtT5677l3pCfiadColorColor {
             [ShimMethodAttribute("kGHchtT5677l3pCfiad", 40)]
             set {
-                System.Delegate @__d = value;
                 // If the delegate compares its two Color arguments with ==, System.Drawing also
                 // compares how each Color was made. Color.Red and Color.FromArgb(255, 0, 0)
                 // compare unequal even though both have ToArgb() equal to -65536. Comparing
                 // ToArgb() values compares the channels only.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "kGHchtT5677l3pCfiad", typeof(bool), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "kGHchtT5677l3pCfiad", typeof(bool), new System.Type[] {
                             typeof(System.Drawing.Color),
                             typeof(System.Drawing.Color)});
             }
@@ -1908,8 +1818,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> kglAFrTzhQY9gyLawrbObject {
             [ShimMethodAttribute("kglAFrTzhQY9gyLawrb", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "kglAFrTzhQY9gyLawrb", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "kglAFrTzhQY9gyLawrb", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1920,10 +1829,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object> lAb2JZTEoG91Zouam7n {
             [ShimMethodAttribute("lAb2JZTEoG91Zouam7n", 40)]
             set {
-                System.Delegate @__d = value;
                 // Parameterless static returning Object. Callers cast the result, so a delegate
                 // returning an object of the wrong type fails in the caller, not here.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "lAb2JZTEoG91Zouam7n", typeof(System.Object), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "lAb2JZTEoG91Zouam7n", typeof(System.Object), new System.Type[0]);
             }
         }
         
@@ -1933,8 +1841,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> m0iNhQBil6JHGnYwQ4IObjectObject {
             [ShimMethodAttribute("m0iNhQBil6JHGnYwQ4I", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "m0iNhQBil6JHGnYwQ4I", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "m0iNhQBil6JHGnYwQ4I", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1946,8 +1853,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> mEr9UAuZHQlsLV8deTgObjectObject {
             [ShimMethodAttribute("mEr9UAuZHQlsLV8deTg", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "mEr9UAuZHQlsLV8deTg", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "mEr9UAuZHQlsLV8deTg", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1959,8 +1865,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, int> mX4v5SBHf0qxtN7CG4hObject {
             [ShimMethodAttribute("mX4v5SBHf0qxtN7CG4h", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "mX4v5SBHf0qxtN7CG4h", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "mX4v5SBHf0qxtN7CG4h", typeof(int), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -1971,8 +1876,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> nBPH3UBJFTNg6xyvRgRObjectObject {
             [ShimMethodAttribute("nBPH3UBJFTNg6xyvRgR", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "nBPH3UBJFTNg6xyvRgR", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "nBPH3UBJFTNg6xyvRgR", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -1984,10 +1888,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.Object, System.EventArgs> nTNEEZpGkNObjectEventArgs {
             [ShimMethodAttribute("nTNEEZpGkN", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.EventArgs>();
                 // nTNEEZpGkN and qDHEPcOavZ share the exact (Object, EventArgs) shape. Only the
                 // name string tells the runtime which one to replace.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "nTNEEZpGkN", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "nTNEEZpGkN", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.EventArgs)});
             }
@@ -1999,10 +1902,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Drawing.Color> oDJW0WBCVlWd9TCbUucObjectColor {
             [ShimMethodAttribute("oDJW0WBCVlWd9TCbUuc", 40)]
             set {
-                System.Delegate @__d = value;
                 // Third member with the (Object, Color) shape. Only the name chooses which one is
                 // detoured.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "oDJW0WBCVlWd9TCbUuc", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "oDJW0WBCVlWd9TCbUuc", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Drawing.Color)});
             }
@@ -2014,8 +1916,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> oLjMYJB6f2uD5OZ9govObjectObject {
             [ShimMethodAttribute("oLjMYJB6f2uD5OZ9gov", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "oLjMYJB6f2uD5OZ9gov", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "oLjMYJB6f2uD5OZ9gov", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -2027,10 +1928,9 @@ namespace LayeredSkin.Controls.Fakes {
         public FakesDelegates.Action<System.Object, System.EventArgs> qDHEPcOavZObjectEventArgs {
             [ShimMethodAttribute("qDHEPcOavZ", 36)]
             set {
-                System.Delegate @__d = value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.EventArgs>();
                 // Same shape as nTNEEZpGkN above. Copying either setter to make a new one means
                 // changing the name in both the attribute and the call.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "qDHEPcOavZ", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.EventArgs>(), typeof(global::LayeredSkin.Controls.LayeredTextBox), this.Instance, "qDHEPcOavZ", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.EventArgs)});
             }
@@ -2042,8 +1942,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.IntPtr> qVOe75BGSY1jFVZ5Z1CObject {
             [ShimMethodAttribute("qVOe75BGSY1jFVZ5Z1C", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "qVOe75BGSY1jFVZ5Z1C", typeof(System.IntPtr), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "qVOe75BGSY1jFVZ5Z1C", typeof(System.IntPtr), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -2054,10 +1953,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, int, int, System.Object> rludx3BxrmpObq3ny6GObjectInt32Int32 {
             [ShimMethodAttribute("rludx3BxrmpObq3ny6G", 40)]
             set {
-                System.Delegate @__d = value;
                 // The result comes back as Object. The caller decides its real type, and the
                 // delegate must return something that cast will accept.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "rludx3BxrmpObq3ny6G", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "rludx3BxrmpObq3ny6G", typeof(System.Object), new System.Type[] {
                             typeof(System.Object),
                             typeof(int),
                             typeof(int)});
@@ -2070,8 +1968,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> sDg35ZBMe0JcowWkB7ZObjectObject {
             [ShimMethodAttribute("sDg35ZBMe0JcowWkB7Z", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "sDg35ZBMe0JcowWkB7Z", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "sDg35ZBMe0JcowWkB7Z", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -2083,8 +1980,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> twpMhjBuLq742eEAKw0Object {
             [ShimMethodAttribute("twpMhjBuLq742eEAKw0", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "twpMhjBuLq742eEAKw0", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "twpMhjBuLq742eEAKw0", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -2095,8 +1991,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> txRLJmBT4nwYr5vkpT2Object {
             [ShimMethodAttribute("txRLJmBT4nwYr5vkpT2", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "txRLJmBT4nwYr5vkpT2", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "txRLJmBT4nwYr5vkpT2", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -2107,10 +2002,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Drawing.Size> uo75bKuLvs81F8b8AUSObjectSize {
             [ShimMethodAttribute("uo75bKuLvs81F8b8AUS", 40)]
             set {
-                System.Delegate @__d = value;
                 // The Size argument arrives as a copy. Changing it inside the delegate does not
                 // reach the caller.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "uo75bKuLvs81F8b8AUS", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "uo75bKuLvs81F8b8AUS", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Drawing.Size)});
             }
@@ -2122,8 +2016,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> uuWAiABeGrc3JyWcAuTObjectObject {
             [ShimMethodAttribute("uuWAiABeGrc3JyWcAuT", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "uuWAiABeGrc3JyWcAuT", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "uuWAiABeGrc3JyWcAuT", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -2135,8 +2028,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Object, System.Object> vQC5yYTMQXL8kKeQ9LiObject {
             [ShimMethodAttribute("vQC5yYTMQXL8kKeQ9Li", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "vQC5yYTMQXL8kKeQ9Li", typeof(System.Object), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "vQC5yYTMQXL8kKeQ9Li", typeof(System.Object), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -2147,10 +2039,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.IntPtr, int> vhtcYBBkFS2LGqHqB2RIntPtr {
             [ShimMethodAttribute("vhtcYBBkFS2LGqHqB2R", 40)]
             set {
-                System.Delegate @__d = value;
                 // typeof(IntPtr) matches both 32-bit and 64-bit processes. The int result stays 32
                 // bits in both.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "vhtcYBBkFS2LGqHqB2R", typeof(int), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "vhtcYBBkFS2LGqHqB2R", typeof(int), new System.Type[] {
                             typeof(System.IntPtr)});
             }
         }
@@ -2161,8 +2052,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object> wBYLFqBWr6pt3q6DpnGObject {
             [ShimMethodAttribute("wBYLFqBWr6pt3q6DpnG", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "wBYLFqBWr6pt3q6DpnG", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "wBYLFqBWr6pt3q6DpnG", typeof(void), new System.Type[] {
                             typeof(System.Object)});
             }
         }
@@ -2173,8 +2063,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> wXlR6cBLPgpWYaIGjMfObjectObject {
             [ShimMethodAttribute("wXlR6cBLPgpWYaIGjMf", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "wXlR6cBLPgpWYaIGjMf", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "wXlR6cBLPgpWYaIGjMf", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -2186,8 +2075,7 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object> xKm0ERBEyVkcyAbC1CfObjectObject {
             [ShimMethodAttribute("xKm0ERBEyVkcyAbC1Cf", 40)]
             set {
-                System.Delegate @__d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "xKm0ERBEyVkcyAbC1Cf", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "xKm0ERBEyVkcyAbC1Cf", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object)});
             }
@@ -2199,10 +2087,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Boolean> xtaFydTUkh3535smkMx {
             [ShimMethodAttribute("xtaFydTUkh3535smkMx", 40)]
             set {
-                System.Delegate @__d = value;
                 // Same shape as gXtxSvTPWSs87w5qU3Q. A delegate set here leaves that member
                 // running its real code.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "xtaFydTUkh3535smkMx", typeof(bool), new System.Type[0]);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "xtaFydTUkh3535smkMx", typeof(bool), new System.Type[0]);
             }
         }
         
@@ -2212,10 +2099,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, System.Object, System.Drawing.Rectangle> yhTYcuBQEYy4rJA3QrbObjectObjectRectangle {
             [ShimMethodAttribute("yhTYcuBQEYy4rJA3Qrb", 40)]
             set {
-                System.Delegate @__d = value;
                 // Three parameters, two Object and a Rectangle. Rectangle is a struct, so the
                 // delegate receives its own copy.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "yhTYcuBQEYy4rJA3Qrb", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "yhTYcuBQEYy4rJA3Qrb", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(System.Object),
                             typeof(System.Drawing.Rectangle)});
@@ -2228,10 +2114,9 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Action<System.Object, bool> zDIh0TuQi8d4nqm5ro2ObjectBoolean {
             [ShimMethodAttribute("zDIh0TuQi8d4nqm5ro2", 40)]
             set {
-                System.Delegate @__d = value;
                 // Same (Object, bool) shape as EJrxGPBUFOnpjKXHTdA. Each detour reaches only its
                 // own member.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "zDIh0TuQi8d4nqm5ro2", typeof(void), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "zDIh0TuQi8d4nqm5ro2", typeof(void), new System.Type[] {
                             typeof(System.Object),
                             typeof(bool)});
             }
@@ -2243,11 +2128,10 @@ namespace LayeredSkin.Controls.Fakes {
         public static FakesDelegates.Func<System.Drawing.Point, System.Drawing.PointF> zbIQBdB0MGY4dXAW0tnPoint {
             [ShimMethodAttribute("zbIQBdB0MGY4dXAW0tn", 40)]
             set {
-                System.Delegate @__d = value;
                 // The delegate has to build the PointF itself. System.Drawing's implicit
                 // conversion turns Point(3, 4) into PointF(3f, 4f) when a plain copy is what the
                 // test needs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), "zbIQBdB0MGY4dXAW0tn", typeof(System.Drawing.PointF), new System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), "zbIQBdB0MGY4dXAW0tn", typeof(System.Drawing.PointF), new System.Type[] {
                             typeof(System.Drawing.Point)});
             }
         }
@@ -2355,11 +2239,10 @@ namespace LayeredSkin.Controls.Fakes {
                     // Non-public instance members go through a System.Delegate local before the
                     // runtime call. The delegate itself is not altered, since it already has the
                     // instance as its first parameter.
-                    System.Delegate @__d = value;
                     // With the instance argument null, every LayeredTextBox disposed while the
                     // context is open runs this delegate, whether through Dispose() or through
                     // finalization.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "Dispose", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "Dispose", typeof(void), new System.Type[] {
                                 typeof(bool)});
                 }
             }
@@ -2498,10 +2381,9 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.Windows.Forms.PaintEventArgs> J9hEbfO2g5ObjectPaintEventArgs {
                 [ShimMethodAttribute("J9hEbfO2g5", 36)]
                 set {
-                    System.Delegate @__d = value;
                     // In this form the control is the first argument and the member's own Object
                     // argument comes second. The two are easy to confuse.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "J9hEbfO2g5", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "J9hEbfO2g5", typeof(void), new System.Type[] {
                                 typeof(System.Object),
                                 typeof(System.Windows.Forms.PaintEventArgs)});
                 }
@@ -2513,8 +2395,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.Windows.Forms.InvalidateEventArgs> JFKEBvwm6gObjectInvalidateEventArgs {
                 [ShimMethodAttribute("JFKEBvwm6g", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "JFKEBvwm6g", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "JFKEBvwm6g", typeof(void), new System.Type[] {
                                 typeof(System.Object),
                                 typeof(System.Windows.Forms.InvalidateEventArgs)});
                 }
@@ -2562,8 +2443,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs> OnEnabledChangedEventArgs {
                 [ShimMethodAttribute("OnEnabledChanged", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnEnabledChanged", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnEnabledChanged", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -2574,8 +2454,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs> OnGotFocusEventArgs {
                 [ShimMethodAttribute("OnGotFocus", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnGotFocus", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnGotFocus", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -2586,10 +2465,9 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.PaintEventArgs> OnLayeredPaintPaintEventArgs {
                 [ShimMethodAttribute("OnLayeredPaint", 36)]
                 set {
-                    System.Delegate @__d = value;
                     // Every LayeredTextBox's layered paint goes through this delegate. The first
                     // argument tells which control is painting.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnLayeredPaint", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnLayeredPaint", typeof(void), new System.Type[] {
                                 typeof(System.Windows.Forms.PaintEventArgs)});
                 }
             }
@@ -2600,8 +2478,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs> OnLostFocusEventArgs {
                 [ShimMethodAttribute("OnLostFocus", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnLostFocus", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnLostFocus", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -2612,10 +2489,9 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs> OnMouseClickMouseEventArgs {
                 [ShimMethodAttribute("OnMouseClick", 36)]
                 set {
-                    System.Delegate @__d = value;
                     // One delegate serves every instance's click. Test code that counts clicks per
                     // control has to key on the first argument.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseClick", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseClick", typeof(void), new System.Type[] {
                                 typeof(System.Windows.Forms.MouseEventArgs)});
                 }
             }
@@ -2626,8 +2502,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs> OnMouseDoubleClickMouseEventArgs {
                 [ShimMethodAttribute("OnMouseDoubleClick", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseDoubleClick", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseDoubleClick", typeof(void), new System.Type[] {
                                 typeof(System.Windows.Forms.MouseEventArgs)});
                 }
             }
@@ -2638,8 +2513,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs> OnMouseDownMouseEventArgs {
                 [ShimMethodAttribute("OnMouseDown", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseDown", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseDown", typeof(void), new System.Type[] {
                                 typeof(System.Windows.Forms.MouseEventArgs)});
                 }
             }
@@ -2650,8 +2524,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs> OnMouseEnterEventArgs {
                 [ShimMethodAttribute("OnMouseEnter", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseEnter", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseEnter", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -2662,8 +2535,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs> OnMouseLeaveEventArgs {
                 [ShimMethodAttribute("OnMouseLeave", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseLeave", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseLeave", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -2674,8 +2546,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs> OnMouseMoveMouseEventArgs {
                 [ShimMethodAttribute("OnMouseMove", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseMove", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseMove", typeof(void), new System.Type[] {
                                 typeof(System.Windows.Forms.MouseEventArgs)});
                 }
             }
@@ -2686,8 +2557,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.MouseEventArgs> OnMouseUpMouseEventArgs {
                 [ShimMethodAttribute("OnMouseUp", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseUp", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnMouseUp", typeof(void), new System.Type[] {
                                 typeof(System.Windows.Forms.MouseEventArgs)});
                 }
             }
@@ -2698,9 +2568,8 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs> OnSizeChangedEventArgs {
                 [ShimMethodAttribute("OnSizeChanged", 36)]
                 set {
-                    System.Delegate @__d = value;
                     // Applies to every LayeredTextBox, and only when the size actually changes.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnSizeChanged", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnSizeChanged", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -2711,10 +2580,9 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.EventArgs> OnTextChangedEventArgs {
                 [ShimMethodAttribute("OnTextChanged", 36)]
                 set {
-                    System.Delegate @__d = value;
                     // Applies to every LayeredTextBox, and only when Text changes to a different
                     // value.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnTextChanged", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "OnTextChanged", typeof(void), new System.Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -2830,10 +2698,9 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.RefAction<global::LayeredSkin.Controls.LayeredTextBox, System.Windows.Forms.Message> WndProcMessageRef {
                 [ShimMethodAttribute("WndProc", 36)]
                 set {
-                    System.Delegate @__d = value;
                     // Every LayeredTextBox's message handling goes through this delegate. A
                     // delegate that drops messages silences all of them at once.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "WndProc", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "WndProc", typeof(void), new System.Type[] {
                                 typeof(System.Windows.Forms.Message).MakeByRefType()});
                 }
             }
@@ -2866,10 +2733,9 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.EventArgs> nTNEEZpGkNObjectEventArgs {
                 [ShimMethodAttribute("nTNEEZpGkN", 36)]
                 set {
-                    System.Delegate @__d = value;
                     // nTNEEZpGkN and qDHEPcOavZ below share this exact shape. The name string
                     // chooses which one is detoured.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "nTNEEZpGkN", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "nTNEEZpGkN", typeof(void), new System.Type[] {
                                 typeof(System.Object),
                                 typeof(System.EventArgs)});
                 }
@@ -2881,8 +2747,7 @@ namespace LayeredSkin.Controls.Fakes {
             public static FakesDelegates.Action<global::LayeredSkin.Controls.LayeredTextBox, System.Object, System.EventArgs> qDHEPcOavZObjectEventArgs {
                 [ShimMethodAttribute("qDHEPcOavZ", 36)]
                 set {
-                    System.Delegate @__d = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__d, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "qDHEPcOavZ", typeof(void), new System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredTextBox), null, "qDHEPcOavZ", typeof(void), new System.Type[] {
                                 typeof(System.Object),
                                 typeof(System.EventArgs)});
                 }
