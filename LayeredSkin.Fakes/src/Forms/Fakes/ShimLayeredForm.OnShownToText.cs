@@ -27,7 +27,7 @@ namespace LayeredSkin.Forms.Fakes {
                 // Uncurrify turns the test's delegate, which takes only the event argument, into
                 // one that takes the form as its first argument, so the runtime can pass the
                 // receiving instance when the shimmed method is hit.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 // base.Instance binds this shim to one form object; other LayeredForm instances
                 // keep running their real OnShown.
@@ -42,7 +42,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[0] = typeof(global::System.EventArgs);
                 // The non-public instance variant is used because OnShown is a protected override
                 // and is not reachable through the public lookup.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -54,7 +54,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The form is prepended as the first delegate argument, so inside the replacement
                 // the test can still reach the object whose size changed.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 // The shim applies only to the form wrapped by this ShimLayeredForm, so resizing
                 // other forms still runs the real handler.
@@ -66,7 +66,7 @@ namespace LayeredSkin.Forms.Fakes {
                 // Once set, the real OnSizeChanged body no longer runs for this instance, so any
                 // layout or redraw it would trigger must be simulated by the delegate if a test
                 // relies on it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -78,7 +78,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The form is prepended as the first delegate argument, so the replacement can
                 // inspect or change the form's state when visibility toggles.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "OnVisibleChanged";
@@ -88,7 +88,7 @@ namespace LayeredSkin.Forms.Fakes {
                 // This replaces the protected OnVisibleChanged for this instance only; the base
                 // Form handling that would normally follow is skipped unless the delegate calls it
                 // itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -113,7 +113,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The setter receives the form first and then the new value, so a test can record
                 // the requested opacity without it reaching the real window.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, double> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, double>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, double> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, double>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 // Property setters are shimmed through their accessor method, so the name is
@@ -124,7 +124,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[0] = typeof(double);
                 // Public instance lookup: the Opacity accessor is public on LayeredForm, unlike
                 // the On... overrides above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -136,7 +136,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The delegate is used as it is, with no Uncurrify, because a static method has no
                 // receiving instance to prepend.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Rectangle> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Rectangle> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "OyBUGDGKDoBiGoblvnC";
                 global::System.Type returnType = typeof(void);
@@ -145,7 +145,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[1] = typeof(global::System.Drawing.Rectangle);
                 // A static shim is not tied to base.Instance, so it affects every LayeredForm in
                 // the test's shims context, not just the wrapped one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -169,7 +169,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The returned int replaces the real result for every caller in the shims context,
                 // so the test must supply a value that callers can accept.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "PL8D00kk9AbUCNrvfAG";
                 global::System.Type returnType = typeof(int);
@@ -177,7 +177,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[0] = typeof(object);
                 // Non-public static lookup; passing the wrong visibility or staticness here leaves
                 // the method unresolved.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -189,7 +189,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The replacement receives the form, the Graphics and the Rectangle in that order,
                 // matching PrePaint's two parameters with the instance placed first.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "PrePaint";
@@ -201,7 +201,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[1] = typeof(global::System.Drawing.Rectangle);
                 // PrePaint is shimmed per instance, so a test can replace drawing for one form
                 // while other forms still paint for real.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -213,7 +213,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // Even though the delegate's first declared parameter is object, Uncurrify adds
                 // the form in front of it, so the final delegate takes three arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, object, global::LayeredSkin.Animations.AnimationEventArgs> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, object, global::LayeredSkin.Animations.AnimationEventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, object, global::LayeredSkin.Animations.AnimationEventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, object, global::LayeredSkin.Animations.AnimationEventArgs>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "QVdPbj7gc5";
@@ -223,7 +223,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[1] = typeof(global::LayeredSkin.Animations.AnimationEventArgs);
                 // Instance-level and non-public: only the wrapped form's calls to this handler are
                 // redirected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -235,13 +235,13 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The FormWindowState returned here stands in for the real result for all forms in
                 // the shims context.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.FormWindowState> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.FormWindowState> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "QXrY8KGUTMZraSUpCto";
                 global::System.Type returnType = typeof(global::System.Windows.Forms.FormWindowState);
                 global::System.Type[] parameters = new global::System.Type[1];
                 parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -253,7 +253,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // Four arguments in declaration order: three objects and then a Rectangle. The
                 // delegate's type parameters must line up with the parameters array below.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object, global::System.Drawing.Rectangle> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object, global::System.Drawing.Rectangle> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "QdMopvkON8fQIhXS4sp";
                 global::System.Type returnType = typeof(void);
@@ -264,7 +264,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[1] = typeof(object);
                 parameters[2] = typeof(object);
                 parameters[3] = typeof(global::System.Drawing.Rectangle);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -276,7 +276,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // No instance is bound, so the delegate receives exactly the method's own
                 // arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, global::System.Drawing.Rectangle> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, global::System.Drawing.Rectangle> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "QyG77NksBRHddgMue0x";
                 global::System.Type returnType = typeof(void);
@@ -286,7 +286,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[0] = typeof(object);
                 parameters[1] = typeof(object);
                 parameters[2] = typeof(global::System.Drawing.Rectangle);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -298,13 +298,13 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // This is a single-argument static shim; the delegate and the parameters array
                 // must both list exactly one object.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "R3FZbRGVZPIF5cygqle";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameters = new global::System.Type[1];
                 parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -316,13 +316,13 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The object returned by the delegate is handed back to callers in place of the
                 // real result, so returning null here passes null on to them.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "RO3lGRkgTb1tWN2DcnT";
                 global::System.Type returnType = typeof(object);
                 global::System.Type[] parameters = new global::System.Type[1];
                 parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -346,7 +346,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The setter delegate receives the form and then the requested radius, so the test
                 // can observe values without them being applied.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 // The accessor name set_Radius is required because shims target the underlying
@@ -355,7 +355,7 @@ namespace LayeredSkin.Forms.Fakes {
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameters = new global::System.Type[1];
                 parameters[0] = typeof(int);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -379,14 +379,14 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The delegate is taken as it is, without Uncurrify, because a static method has
                 // no receiver to add.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "RrHl5WkJjidVI2E1gqs";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameters = new global::System.Type[2];
                 parameters[0] = typeof(object);
                 parameters[1] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -398,13 +398,13 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The value returned replaces the real result for every caller while the shims
                 // context is active.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "RwQGkBk32oDWcrUNieC";
                 global::System.Type returnType = typeof(object);
                 global::System.Type[] parameters = new global::System.Type[1];
                 parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -416,14 +416,14 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The two Rectangle arguments are passed in declaration order and the bool result
                 // replaces the real one, so the test fully decides the outcome of each call.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, bool> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, bool> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "S0QC1iGewbqyLjEynPF";
                 global::System.Type returnType = typeof(bool);
                 global::System.Type[] parameters = new global::System.Type[2];
                 parameters[0] = typeof(global::System.Drawing.Rectangle);
                 parameters[1] = typeof(global::System.Drawing.Rectangle);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -435,14 +435,14 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // This is a static two-object action; it takes effect for all LayeredForm
                 // instances, not only the wrapped one.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "S5sWIoGOCf3WDkFJcjr";
                 global::System.Type returnType = typeof(void);
                 global::System.Type[] parameters = new global::System.Type[2];
                 parameters[0] = typeof(object);
                 parameters[1] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -454,7 +454,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The delegate receives the form and then x, y, width, height and the
                 // BoundsSpecified flags, matching the five parameters of SetBoundsCore.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int, int, int, int, global::System.Windows.Forms.BoundsSpecified> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int, int, int, int, global::System.Windows.Forms.BoundsSpecified>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int, int, int, int, global::System.Windows.Forms.BoundsSpecified> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int, int, int, int, global::System.Windows.Forms.BoundsSpecified>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "SetBoundsCore";
@@ -469,7 +469,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[4] = typeof(global::System.Windows.Forms.BoundsSpecified);
                 // Replacing SetBoundsCore stops the real bounds change on this form, so Location
                 // and Size keep their old values unless the delegate calls back into the form.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -480,7 +480,7 @@ namespace LayeredSkin.Forms.Fakes {
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("SetClientSizeCore", 36)]
             set {
                 // The form comes first, then the requested client width and height.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int, int> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int, int>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int, int> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int, int>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "SetClientSizeCore";
@@ -490,7 +490,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[1] = typeof(int);
                 // Non-public instance: SetClientSizeCore is a protected override, and only the
                 // wrapped form is redirected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -502,7 +502,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The returned Size becomes the window size computed from the given client size,
                 // so later sizing on this form works from whatever the delegate returns.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Size, global::System.Drawing.Size> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Size, global::System.Drawing.Size>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Size, global::System.Drawing.Size> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Size, global::System.Drawing.Size>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "SizeFromClientSize";
@@ -510,7 +510,7 @@ namespace LayeredSkin.Forms.Fakes {
                 global::System.Type[] parameters = new global::System.Type[1];
                 parameters[0] = typeof(global::System.Drawing.Size);
                 // Non-public instance lookup with a single Size parameter and a Size return type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -535,7 +535,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The SmoothingMode argument follows the object argument; the parameter order
                 // below must match.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Drawing2D.SmoothingMode> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Drawing2D.SmoothingMode> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "SuR9GUGcyDO5tB26Anx";
                 global::System.Type returnType = typeof(void);
@@ -543,7 +543,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[0] = typeof(object);
                 parameters[1] = typeof(global::System.Drawing.Drawing2D.SmoothingMode);
                 // Static and non-public, so this applies to all forms in the shims context.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -555,7 +555,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // Uncurrify adds the form before the usual sender and EventArgs pair, so the final
                 // delegate takes three arguments.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "TH6Pu7WHbP";
@@ -565,7 +565,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[1] = typeof(global::System.EventArgs);
                 // Redirects this handler only for the wrapped form; other instances still run the
                 // real handler.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -601,7 +601,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The form comes first, then the new caption string, so the test can capture the
                 // assigned text.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, string> deleg = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, string>(value);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, string> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, string>(value);
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "set_Text";
@@ -610,7 +610,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[0] = typeof(string);
                 // Public instance lookup via set_Text, because Text is a public property on
                 // LayeredForm.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(deleg, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameters);
             }
         }
         
@@ -622,13 +622,13 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The bool result the test returns is handed to every caller in place of the real
                 // one.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "TkrqFvG90hQ6iVy4Brg";
                 global::System.Type returnType = typeof(bool);
                 global::System.Type[] parameters = new global::System.Type[1];
                 parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -640,7 +640,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // Three parameters, object, ControlStyles and bool, in declaration order; the
                 // delegate's type arguments must match them exactly.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ControlStyles, bool> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ControlStyles, bool> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "TycCXAHl0r5fBQmpJyP";
                 global::System.Type returnType = typeof(void);
@@ -648,7 +648,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[0] = typeof(object);
                 parameters[1] = typeof(global::System.Windows.Forms.ControlStyles);
                 parameters[2] = typeof(bool);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
         
@@ -660,7 +660,7 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The delegate is used without Uncurrify because there is no instance; it receives
                 // the two object arguments as given.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> deleg = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
                 global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "U3pCGTGFeL6IB9CJCqB";
                 global::System.Type returnType = typeof(void);
@@ -669,7 +669,7 @@ namespace LayeredSkin.Forms.Fakes {
                 parameters[1] = typeof(object);
                 // Static non-public lookup. Like the other static shims, it affects every
                 // LayeredForm while the shims context is open.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(deleg, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
             }
         }
     }
