@@ -34,13 +34,13 @@ namespace LayeredSkin.Fakes
         {
             // The behavior is read through IStub because StubBase supplies it; the lookup below
             // asks it for a starting value for this instance.
-            var instanceValues = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Bitmap backingField;
             // Attaches only while neither delegate is set, so a delegate the test assigned is
             // never overwritten. Once attached, both fields are non-null and later calls skip this
             // block. If the behavior yields no value, nothing is attached and the accessors fall
             // through to the behavior.
-            if ((((this.CanvasSetBitmap == null) && (this.CanvasGet == null)) && instanceValues.TryGetValue(this, out backingField)))
+            if ((((this.CanvasSetBitmap == null) && (this.CanvasGet == null)) && behavior.TryGetValue(this, out backingField)))
             {
                 // Getter and setter share this one holder, so a value written through the setter
                 // is the one the getter returns, starting from the behavior's value.
@@ -54,9 +54,9 @@ namespace LayeredSkin.Fakes
         /// <summary>Attaches delegates to emulate ILayered.ImageAttribute as a property without a backing field</summary>
         public void AttachBackingFieldToImageAttribute()
         {
-            var instanceValues = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            var behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             global::System.Drawing.Imaging.ImageAttributes backingField;
-            if ((((this.ImageAttributeSetImageAttributes == null) && (this.ImageAttributeGet == null)) && instanceValues.TryGetValue(this, out backingField)))
+            if ((((this.ImageAttributeSetImageAttributes == null) && (this.ImageAttributeGet == null)) && behavior.TryGetValue(this, out backingField)))
             {
                 var valueHolder = new global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubValueHolder<global::System.Drawing.Imaging.ImageAttributes>(backingField);
                 this.ImageAttributeGet = valueHolder.GetGetter();
@@ -77,14 +77,14 @@ namespace LayeredSkin.Fakes
                 // The observer is told of the call before the delegate or behavior runs, so the
                 // call is recorded even if either of them throws.
                 if ((observer != null))
-                    observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.ILayered), "Canvas", true, typeof(global::System.Drawing.Bitmap))));
+                    observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.ILayered), "Canvas", true, typeof(global::System.Drawing.Bitmap)));
                 // A test-assigned or attached getter takes precedence over the behavior.
                 if ((this.CanvasGet != null))
                     return this.CanvasGet();
                 // With no getter, the result comes from the behavior, keyed by this accessor's
                 // name string; renaming the string changes what the behavior is asked for.
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instance.Result<global::LayeredSkin.Fakes.StubILayered, global::System.Drawing.Bitmap>(this, "LayeredSkin.ILayered.get_Canvas");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<global::LayeredSkin.Fakes.StubILayered, global::System.Drawing.Bitmap>(this, "LayeredSkin.ILayered.get_Canvas");
             }
             set
             {
@@ -94,7 +94,7 @@ namespace LayeredSkin.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 // The observer receives the setter binding and the value being written.
                 if ((observer != null))
-                    observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.ILayered), "Canvas", false, typeof(global::System.Drawing.Bitmap))), value);
+                    observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.ILayered), "Canvas", false, typeof(global::System.Drawing.Bitmap)), value);
                 // Without a setter delegate the value is not stored anywhere in this class; the
                 // behavior decides what happens.
                 if ((this.CanvasSetBitmap != null))
@@ -103,8 +103,8 @@ namespace LayeredSkin.Fakes
                 {
                     // The behavior is keyed by the setter's name string, which must match the
                     // interface member it stands for.
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    instance.VoidResult<global::LayeredSkin.Fakes.StubILayered>(this, "LayeredSkin.ILayered.set_Canvas");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<global::LayeredSkin.Fakes.StubILayered>(this, "LayeredSkin.ILayered.set_Canvas");
                 }
             }
         }
@@ -120,11 +120,11 @@ namespace LayeredSkin.Fakes
                 this.AttachBackingFieldToImageAttribute();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
-                    observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Imaging.ImageAttributes>)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Imaging.ImageAttributes>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Imaging.ImageAttributes>), this, typeof(global::LayeredSkin.ILayered), "ImageAttribute", true, typeof(global::System.Drawing.Imaging.ImageAttributes))));
+                    observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Imaging.ImageAttributes>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Imaging.ImageAttributes>), this, typeof(global::LayeredSkin.ILayered), "ImageAttribute", true, typeof(global::System.Drawing.Imaging.ImageAttributes)));
                 if ((this.ImageAttributeGet != null))
                     return this.ImageAttributeGet();
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                return instance.Result<global::LayeredSkin.Fakes.StubILayered, global::System.Drawing.Imaging.ImageAttributes>(this, "LayeredSkin.ILayered.get_ImageAttribute");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return behavior.Result<global::LayeredSkin.Fakes.StubILayered, global::System.Drawing.Imaging.ImageAttributes>(this, "LayeredSkin.ILayered.get_ImageAttribute");
             }
             set
             {
@@ -132,13 +132,13 @@ namespace LayeredSkin.Fakes
                 this.AttachBackingFieldToImageAttribute();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if ((observer != null))
-                    observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Imaging.ImageAttributes>)((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Imaging.ImageAttributes>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Imaging.ImageAttributes>), this, typeof(global::LayeredSkin.ILayered), "ImageAttribute", false, typeof(global::System.Drawing.Imaging.ImageAttributes))), value);
+                    observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Imaging.ImageAttributes>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Imaging.ImageAttributes>), this, typeof(global::LayeredSkin.ILayered), "ImageAttribute", false, typeof(global::System.Drawing.Imaging.ImageAttributes)), value);
                 if ((this.ImageAttributeSetImageAttributes != null))
                     this.ImageAttributeSetImageAttributes(value);
                 else
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                    instance.VoidResult<global::LayeredSkin.Fakes.StubILayered>(this, "LayeredSkin.ILayered.set_ImageAttribute");
+                    global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    behavior.VoidResult<global::LayeredSkin.Fakes.StubILayered>(this, "LayeredSkin.ILayered.set_ImageAttribute");
                 }
             }
         }
@@ -167,15 +167,15 @@ namespace LayeredSkin.Fakes
             // The observer gets a delegate bound to the interface method rather than to the field,
             // so the recorded call names ILayered.DisposeCanvas.
             if ((observer != null))
-                observer.Enter(typeof(global::LayeredSkin.ILayered), (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::LayeredSkin.ILayered)this).DisposeCanvas));
+                observer.Enter(typeof(global::LayeredSkin.ILayered), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::LayeredSkin.ILayered)this).DisposeCanvas));
             // A test-assigned delegate replaces the behavior entirely; the behavior is consulted
             // only when the field is null.
             if ((this.DisposeCanvas != null))
                 this.DisposeCanvas();
             else
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior instance = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
-                instance.VoidResult<global::LayeredSkin.Fakes.StubILayered>(this, "LayeredSkin.ILayered.DisposeCanvas");
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                behavior.VoidResult<global::LayeredSkin.Fakes.StubILayered>(this, "LayeredSkin.ILayered.DisposeCanvas");
             }
         }
     }
