@@ -46,7 +46,7 @@ namespace LayeredSkin.Animations.Fakes {
                 // Attaches the behaviour to the whole type. It then governs every
                 // RandomCurtainEffect member that has no explicit shim, on all objects, not only
                 // the one this shim wraps.
-                ShimBehaviors.AttachToType((Type)typeof(RandomCurtainEffect), (IShimBehavior)value);
+                ShimBehaviors.AttachToType(typeof(RandomCurtainEffect), value);
             }
         }
         
