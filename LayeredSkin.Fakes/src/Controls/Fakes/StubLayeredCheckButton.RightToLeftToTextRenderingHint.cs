@@ -20,16 +20,16 @@ namespace LayeredSkin.Controls.Fakes {
                 // The backing field is attached before the observer and delegate checks, so it is
                 // in place even when a test delegate or the default behavior handles the call.
                 this.AttachBackingFieldToRightToLeft();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<RightToLeft> pm_my_DLG = null;
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Func<RightToLeft> observerDelegate = null;
                 // The observer is told about the call before any delegate or base member runs, so
                 // a call is still recorded when the delegate or base call throws afterwards.
-                if ((haveObserver != null)) {
+                if ((observer != null)) {
                     // Properties have no method group to bind, so the accessor is bound through
                     // the stub runtime by declaring type, name and getter flag (true for get,
                     // false for set).
-                    pm_my_DLG = ((FakesDelegates.Func<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft))));
-                    haveObserver.Enter(typeof(Control), pm_my_DLG);
+                    observerDelegate = ((FakesDelegates.Func<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(Control), "RightToLeft", true, typeof(RightToLeft))));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 // Precedence is fixed: a test-supplied delegate wins over the real control, and
                 // the real control wins over the default behavior. Setting a delegate therefore
@@ -45,18 +45,18 @@ namespace LayeredSkin.Controls.Fakes {
                 // Fallback when neither a delegate nor call-base applies; the instance behavior
                 // decides the result, which may be a default value or an exception, keyed by the
                 // accessor name "get_RightToLeft".
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return haveBehavior.Result<StubLayeredCheckButton, RightToLeft>(this, "get_RightToLeft");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredCheckButton, RightToLeft>(this, "get_RightToLeft");
             }
             set {
                 this.AttachBackingFieldToRightToLeft();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Action<RightToLeft> pm_my_DLG = null;
-                if ((haveObserver != null)) {
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Action<RightToLeft> observerDelegate = null;
+                if ((observer != null)) {
                     // The false flag binds the setter instead of the getter; the new value is
                     // passed to the observer so recorded calls carry their argument.
-                    pm_my_DLG = ((FakesDelegates.Action<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft))));
-                    haveObserver.Enter(typeof(Control), pm_my_DLG, value);
+                    observerDelegate = ((FakesDelegates.Action<RightToLeft>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(Control), "RightToLeft", false, typeof(RightToLeft))));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
                 // Each branch returns right after it runs, so for one assignment exactly one of
                 // the delegate, the base setter or the behavior takes effect.
@@ -68,10 +68,10 @@ namespace LayeredSkin.Controls.Fakes {
                     base.RightToLeft = value;
                     return;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // A setter has nothing to return, so the behavior is asked for a void result under
                 // the name "set_RightToLeft".
-                haveBehavior.VoidResult<StubLayeredCheckButton>(this, "set_RightToLeft");
+                behavior.VoidResult<StubLayeredCheckButton>(this, "set_RightToLeft");
             }
         }
         
@@ -82,11 +82,11 @@ namespace LayeredSkin.Controls.Fakes {
             get {
                 // ScaleChildren has no backing-field step, unlike RightToLeft; it is a getter-only
                 // property, so only the get path is stubbed.
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<bool> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ScaleChildren", true, typeof(bool))));
-                    haveObserver.Enter(typeof(Control), pm_my_DLG);
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Func<bool> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ScaleChildren", true, typeof(bool))));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 if ((this.ScaleChildrenGet != null)) {
                     return this.ScaleChildrenGet();
@@ -94,8 +94,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.ScaleChildren;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return haveBehavior.Result<StubLayeredCheckButton, bool>(this, "get_ScaleChildren");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredCheckButton, bool>(this, "get_ScaleChildren");
             }
         }
         
@@ -103,15 +103,15 @@ namespace LayeredSkin.Controls.Fakes {
         /// Sets the stub of Control.ScaleControl(SizeF factor, BoundsSpecified specified)
         /// </summary>
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified) {
-            IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<SizeF, BoundsSpecified> pm_my_DLG = null;
-            if ((haveObserver != null)) {
+            IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<SizeF, BoundsSpecified> observerDelegate = null;
+            if ((observer != null)) {
                 // Methods, unlike properties, are bound to the observer through a method group of
                 // this override, so the observer sees the stub's own entry point.
-                pm_my_DLG = new FakesDelegates.Action<SizeF, BoundsSpecified>(this.ScaleControl);
+                observerDelegate = new FakesDelegates.Action<SizeF, BoundsSpecified>(this.ScaleControl);
                 // Arguments are boxed into an array in declaration order; the observer relies on
                 // this order to match them to the parameters.
-                haveObserver.Enter(typeof(Control), pm_my_DLG, new object[] {
+                observer.Enter(typeof(Control), observerDelegate, new object[] {
                             factor,
                             specified});
             }
@@ -125,21 +125,21 @@ namespace LayeredSkin.Controls.Fakes {
                 base.ScaleControl(factor, specified);
                 return;
             }
-            IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // The behavior is keyed by the plain method name "ScaleControl", not by its signature,
             // so overloads share one key.
-            haveBehavior.VoidResult<StubLayeredCheckButton>(this, "ScaleControl");
+            behavior.VoidResult<StubLayeredCheckButton>(this, "ScaleControl");
         }
         
         /// <summary>
         /// Sets the stub of Control.ScaleCore(Single dx, Single dy)
         /// </summary>
         protected override void ScaleCore(float dx, float dy) {
-            IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<float, float> pm_my_DLG = null;
-            if ((haveObserver != null)) {
-                pm_my_DLG = new FakesDelegates.Action<float, float>(this.ScaleCore);
-                haveObserver.Enter(typeof(Control), pm_my_DLG, new object[] {
+            IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<float, float> observerDelegate = null;
+            if ((observer != null)) {
+                observerDelegate = new FakesDelegates.Action<float, float>(this.ScaleCore);
+                observer.Enter(typeof(Control), observerDelegate, new object[] {
                             dx,
                             dy});
             }
@@ -151,19 +151,19 @@ namespace LayeredSkin.Controls.Fakes {
                 base.ScaleCore(dx, dy);
                 return;
             }
-            IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            haveBehavior.VoidResult<StubLayeredCheckButton>(this, "ScaleCore");
+            IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubLayeredCheckButton>(this, "ScaleCore");
         }
         
         /// <summary>
         /// Sets the stub of Control.Select(Boolean directed, Boolean forward)
         /// </summary>
         protected override void Select(bool directed, bool forward) {
-            IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<bool, bool> pm_my_DLG = null;
-            if ((haveObserver != null)) {
-                pm_my_DLG = new FakesDelegates.Action<bool, bool>(this.Select);
-                haveObserver.Enter(typeof(Control), pm_my_DLG, new object[] {
+            IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<bool, bool> observerDelegate = null;
+            if ((observer != null)) {
+                observerDelegate = new FakesDelegates.Action<bool, bool>(this.Select);
+                observer.Enter(typeof(Control), observerDelegate, new object[] {
                             directed,
                             forward});
             }
@@ -177,21 +177,21 @@ namespace LayeredSkin.Controls.Fakes {
                 base.Select(directed, forward);
                 return;
             }
-            IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            haveBehavior.VoidResult<StubLayeredCheckButton>(this, "Select");
+            IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubLayeredCheckButton>(this, "Select");
         }
         
         /// <summary>
         /// Sets the stub of Control.SetBoundsCore(Int32 x, Int32 y, Int32 width, Int32 height, BoundsSpecified specified)
         /// </summary>
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) {
-            IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<int, int, int, int, BoundsSpecified> pm_my_DLG = null;
-            if ((haveObserver != null)) {
-                pm_my_DLG = new FakesDelegates.Action<int, int, int, int, BoundsSpecified>(this.SetBoundsCore);
+            IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<int, int, int, int, BoundsSpecified> observerDelegate = null;
+            if ((observer != null)) {
+                observerDelegate = new FakesDelegates.Action<int, int, int, int, BoundsSpecified>(this.SetBoundsCore);
                 // All five bounds arguments and the specified flags are reported, so an observer
                 // can tell which of x, y, width and height the caller meant to change.
-                haveObserver.Enter(typeof(Control), pm_my_DLG, new object[] {
+                observer.Enter(typeof(Control), observerDelegate, new object[] {
                             x,
                             y,
                             width,
@@ -208,19 +208,19 @@ namespace LayeredSkin.Controls.Fakes {
                 base.SetBoundsCore(x, y, width, height, specified);
                 return;
             }
-            IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            haveBehavior.VoidResult<StubLayeredCheckButton>(this, "SetBoundsCore");
+            IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubLayeredCheckButton>(this, "SetBoundsCore");
         }
         
         /// <summary>
         /// Sets the stub of Control.SetClientSizeCore(Int32 x, Int32 y)
         /// </summary>
         protected override void SetClientSizeCore(int x, int y) {
-            IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<int, int> pm_my_DLG = null;
-            if ((haveObserver != null)) {
-                pm_my_DLG = new FakesDelegates.Action<int, int>(this.SetClientSizeCore);
-                haveObserver.Enter(typeof(Control), pm_my_DLG, new object[] {
+            IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<int, int> observerDelegate = null;
+            if ((observer != null)) {
+                observerDelegate = new FakesDelegates.Action<int, int>(this.SetClientSizeCore);
+                observer.Enter(typeof(Control), observerDelegate, new object[] {
                             x,
                             y});
             }
@@ -234,19 +234,19 @@ namespace LayeredSkin.Controls.Fakes {
                 base.SetClientSizeCore(x, y);
                 return;
             }
-            IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            haveBehavior.VoidResult<StubLayeredCheckButton>(this, "SetClientSizeCore");
+            IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubLayeredCheckButton>(this, "SetClientSizeCore");
         }
         
         /// <summary>
         /// Sets the stub of Control.SetVisibleCore(Boolean value)
         /// </summary>
         protected override void SetVisibleCore(bool value) {
-            IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Action<bool> pm_my_DLG = null;
-            if ((haveObserver != null)) {
-                pm_my_DLG = new FakesDelegates.Action<bool>(this.SetVisibleCore);
-                haveObserver.Enter(typeof(Control), pm_my_DLG, new object[] {
+            IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Action<bool> observerDelegate = null;
+            if ((observer != null)) {
+                observerDelegate = new FakesDelegates.Action<bool>(this.SetVisibleCore);
+                observer.Enter(typeof(Control), observerDelegate, new object[] {
                             value});
             }
             // Replacing this hides the real show/hide handling, so Visible may not reflect the
@@ -261,8 +261,8 @@ namespace LayeredSkin.Controls.Fakes {
                 base.SetVisibleCore(value);
                 return;
             }
-            IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            haveBehavior.VoidResult<StubLayeredCheckButton>(this, "SetVisibleCore");
+            IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubLayeredCheckButton>(this, "SetVisibleCore");
         }
         
         /// <summary>
@@ -270,11 +270,11 @@ namespace LayeredSkin.Controls.Fakes {
         /// </summary>
         protected override bool ShowFocusCues {
             get {
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<bool> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ShowFocusCues", true, typeof(bool))));
-                    haveObserver.Enter(typeof(Control), pm_my_DLG);
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Func<bool> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ShowFocusCues", true, typeof(bool))));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 // Focus-cue drawing can be forced on or off here without depending on how the
                 // control was last focused.
@@ -284,8 +284,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.ShowFocusCues;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return haveBehavior.Result<StubLayeredCheckButton, bool>(this, "get_ShowFocusCues");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredCheckButton, bool>(this, "get_ShowFocusCues");
             }
         }
         
@@ -294,11 +294,11 @@ namespace LayeredSkin.Controls.Fakes {
         /// </summary>
         protected override bool ShowKeyboardCues {
             get {
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<bool> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ShowKeyboardCues", true, typeof(bool))));
-                    haveObserver.Enter(typeof(Control), pm_my_DLG);
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Func<bool> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "ShowKeyboardCues", true, typeof(bool))));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 // Same precedence as the other getters: delegate, then real control, then behavior
                 // under "get_ShowKeyboardCues".
@@ -308,8 +308,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.ShowKeyboardCues;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return haveBehavior.Result<StubLayeredCheckButton, bool>(this, "get_ShowKeyboardCues");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredCheckButton, bool>(this, "get_ShowKeyboardCues");
             }
         }
         
@@ -321,11 +321,11 @@ namespace LayeredSkin.Controls.Fakes {
                 // Site is attached to a backing field before dispatch, like RightToLeft and the
                 // text members, so it can be stored and read back when no delegate is set.
                 this.AttachBackingFieldToSite();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<ISite> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Control), "Site", true, typeof(ISite))));
-                    haveObserver.Enter(typeof(Control), pm_my_DLG);
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Func<ISite> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Func<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Control), "Site", true, typeof(ISite))));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 if ((this.SiteGet != null)) {
                     return this.SiteGet();
@@ -333,18 +333,18 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.Site;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return haveBehavior.Result<StubLayeredCheckButton, ISite>(this, "get_Site");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredCheckButton, ISite>(this, "get_Site");
             }
             set {
                 this.AttachBackingFieldToSite();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Action<ISite> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Control), "Site", false, typeof(ISite))));
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Action<ISite> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Action<ISite>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Control), "Site", false, typeof(ISite))));
                     // The observer receives the new site, which may be null when a component is
                     // removed from its container.
-                    haveObserver.Enter(typeof(Control), pm_my_DLG, value);
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
                 if ((this.SiteSetISite != null)) {
                     this.SiteSetISite(value);
@@ -354,8 +354,8 @@ namespace LayeredSkin.Controls.Fakes {
                     base.Site = value;
                     return;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                haveBehavior.VoidResult<StubLayeredCheckButton>(this, "set_Site");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubLayeredCheckButton>(this, "set_Site");
             }
         }
         
@@ -363,11 +363,11 @@ namespace LayeredSkin.Controls.Fakes {
         /// Sets the stub of Control.SizeFromClientSize(Size clientSize)
         /// </summary>
         protected override Size SizeFromClientSize(Size clientSize) {
-            IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            FakesDelegates.Func<Size, Size> pm_my_DLG = null;
-            if ((haveObserver != null)) {
-                pm_my_DLG = new FakesDelegates.Func<Size, Size>(this.SizeFromClientSize);
-                haveObserver.Enter(typeof(Control), pm_my_DLG, new object[] {
+            IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            FakesDelegates.Func<Size, Size> observerDelegate = null;
+            if ((observer != null)) {
+                observerDelegate = new FakesDelegates.Func<Size, Size>(this.SizeFromClientSize);
+                observer.Enter(typeof(Control), observerDelegate, new object[] {
                             clientSize});
             }
             // The delegate's result is returned as is; the client size is not passed to the base
@@ -378,8 +378,8 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.SizeFromClientSize(clientSize);
             }
-            IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            return haveBehavior.Result<StubLayeredCheckButton, Size>(this, "SizeFromClientSize");
+            IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubLayeredCheckButton, Size>(this, "SizeFromClientSize");
         }
         
         /// <summary>
@@ -388,13 +388,13 @@ namespace LayeredSkin.Controls.Fakes {
         public override string Text {
             get {
                 this.AttachBackingFieldToText();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<string> pm_my_DLG = null;
-                if ((haveObserver != null)) {
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Func<string> observerDelegate = null;
+                if ((observer != null)) {
                     // Text and the members below are declared on LayeredCheckButton, not Control,
                     // so the binding and the observer use that type.
-                    pm_my_DLG = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayeredCheckButton), "Text", true, typeof(string))));
-                    haveObserver.Enter(typeof(LayeredCheckButton), pm_my_DLG);
+                    observerDelegate = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(LayeredCheckButton), "Text", true, typeof(string))));
+                    observer.Enter(typeof(LayeredCheckButton), observerDelegate);
                 }
                 if ((this.TextGet != null)) {
                     return this.TextGet();
@@ -404,16 +404,16 @@ namespace LayeredSkin.Controls.Fakes {
                     // Control one.
                     return base.Text;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return haveBehavior.Result<StubLayeredCheckButton, string>(this, "get_Text");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredCheckButton, string>(this, "get_Text");
             }
             set {
                 this.AttachBackingFieldToText();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Action<string> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(LayeredCheckButton), "Text", false, typeof(string))));
-                    haveObserver.Enter(typeof(LayeredCheckButton), pm_my_DLG, value);
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Action<string> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Action<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(LayeredCheckButton), "Text", false, typeof(string))));
+                    observer.Enter(typeof(LayeredCheckButton), observerDelegate, value);
                 }
                 if ((this.TextSetString != null)) {
                     this.TextSetString(value);
@@ -425,8 +425,8 @@ namespace LayeredSkin.Controls.Fakes {
                     base.Text = value;
                     return;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                haveBehavior.VoidResult<StubLayeredCheckButton>(this, "set_Text");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubLayeredCheckButton>(this, "set_Text");
             }
         }
         
@@ -436,11 +436,11 @@ namespace LayeredSkin.Controls.Fakes {
         public override Point TextLocationOffset {
             get {
                 this.AttachBackingFieldToTextLocationOffset();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<Point> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Func<Point>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Point>), this, typeof(LayeredCheckButton), "TextLocationOffset", true, typeof(Point))));
-                    haveObserver.Enter(typeof(LayeredCheckButton), pm_my_DLG);
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Func<Point> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Func<Point>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<Point>), this, typeof(LayeredCheckButton), "TextLocationOffset", true, typeof(Point))));
+                    observer.Enter(typeof(LayeredCheckButton), observerDelegate);
                 }
                 // Point is a value type, so a default behavior yields an empty point rather than
                 // null.
@@ -450,18 +450,18 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.TextLocationOffset;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return haveBehavior.Result<StubLayeredCheckButton, Point>(this, "get_TextLocationOffset");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredCheckButton, Point>(this, "get_TextLocationOffset");
             }
             set {
                 this.AttachBackingFieldToTextLocationOffset();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Action<Point> pm_my_DLG = null;
-                if ((haveObserver != null)) {
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Action<Point> observerDelegate = null;
+                if ((observer != null)) {
                     // The setter is bound with the false flag so the observer records a set of
                     // TextLocationOffset together with the new offset.
-                    pm_my_DLG = ((FakesDelegates.Action<Point>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Point>), this, typeof(LayeredCheckButton), "TextLocationOffset", false, typeof(Point))));
-                    haveObserver.Enter(typeof(LayeredCheckButton), pm_my_DLG, value);
+                    observerDelegate = ((FakesDelegates.Action<Point>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<Point>), this, typeof(LayeredCheckButton), "TextLocationOffset", false, typeof(Point))));
+                    observer.Enter(typeof(LayeredCheckButton), observerDelegate, value);
                 }
                 if ((this.TextLocationOffsetSetPoint != null)) {
                     this.TextLocationOffsetSetPoint(value);
@@ -471,8 +471,8 @@ namespace LayeredSkin.Controls.Fakes {
                     base.TextLocationOffset = value;
                     return;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                haveBehavior.VoidResult<StubLayeredCheckButton>(this, "set_TextLocationOffset");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubLayeredCheckButton>(this, "set_TextLocationOffset");
             }
         }
         
@@ -482,11 +482,11 @@ namespace LayeredSkin.Controls.Fakes {
         public override TextRenderingHint TextRenderingHint {
             get {
                 this.AttachBackingFieldToTextRenderingHint();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Func<TextRenderingHint> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Func<TextRenderingHint>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<TextRenderingHint>), this, typeof(LayeredCheckButton), "TextRenderingHint", true, typeof(TextRenderingHint))));
-                    haveObserver.Enter(typeof(LayeredCheckButton), pm_my_DLG);
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Func<TextRenderingHint> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Func<TextRenderingHint>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<TextRenderingHint>), this, typeof(LayeredCheckButton), "TextRenderingHint", true, typeof(TextRenderingHint))));
+                    observer.Enter(typeof(LayeredCheckButton), observerDelegate);
                 }
                 // A delegate here lets a test fix the hint used for text drawing without touching
                 // the real control's state.
@@ -496,16 +496,16 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.TextRenderingHint;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return haveBehavior.Result<StubLayeredCheckButton, TextRenderingHint>(this, "get_TextRenderingHint");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredCheckButton, TextRenderingHint>(this, "get_TextRenderingHint");
             }
             set {
                 this.AttachBackingFieldToTextRenderingHint();
-                IStubObserver haveObserver = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-                FakesDelegates.Action<TextRenderingHint> pm_my_DLG = null;
-                if ((haveObserver != null)) {
-                    pm_my_DLG = ((FakesDelegates.Action<TextRenderingHint>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<TextRenderingHint>), this, typeof(LayeredCheckButton), "TextRenderingHint", false, typeof(TextRenderingHint))));
-                    haveObserver.Enter(typeof(LayeredCheckButton), pm_my_DLG, value);
+                IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+                FakesDelegates.Action<TextRenderingHint> observerDelegate = null;
+                if ((observer != null)) {
+                    observerDelegate = ((FakesDelegates.Action<TextRenderingHint>)(StubRuntime.BindProperty(typeof(FakesDelegates.Action<TextRenderingHint>), this, typeof(LayeredCheckButton), "TextRenderingHint", false, typeof(TextRenderingHint))));
+                    observer.Enter(typeof(LayeredCheckButton), observerDelegate, value);
                 }
                 // Only one of the delegate, the base setter or the behavior runs per assignment,
                 // matching every other setter in this stub.
@@ -517,8 +517,8 @@ namespace LayeredSkin.Controls.Fakes {
                     base.TextRenderingHint = value;
                     return;
                 }
-                IStubBehavior haveBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                haveBehavior.VoidResult<StubLayeredCheckButton>(this, "set_TextRenderingHint");
+                IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubLayeredCheckButton>(this, "set_TextRenderingHint");
             }
         }
     }

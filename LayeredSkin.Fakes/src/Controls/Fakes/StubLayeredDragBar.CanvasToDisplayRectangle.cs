@@ -45,8 +45,8 @@ namespace LayeredSkin.Controls.Fakes {
                 // When there is neither a hook nor call-through, the stub's instance behavior
                 // decides what comes back. The string "get_Canvas" is the accessor name the
                 // behavior keys on, so it has to match the property exactly.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Drawing.Bitmap>(this, "get_Canvas");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Drawing.Bitmap>(this, "get_Canvas");
             }
             set {
                 // The setter performs the same attach step first, for the same reason as the
@@ -73,10 +73,10 @@ namespace LayeredSkin.Controls.Fakes {
                     base.Canvas = value;
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // With no hook and no call-through, a set is only reported to the behavior as a
                 // void call, and nothing is stored by this stub.
-                bexhvr.VoidResult<StubLayeredDragBar>(this, "set_Canvas");
+                behavior.VoidResult<StubLayeredDragBar>(this, "set_Canvas");
             }
         }
         
@@ -98,10 +98,10 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.ContextMenu;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The fallback key must be the accessor name "get_ContextMenu" for the behavior to
                 // find a configured result.
-                return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.ContextMenu>(this, "get_ContextMenu");
+                return behavior.Result<StubLayeredDragBar, System.Windows.Forms.ContextMenu>(this, "get_ContextMenu");
             }
             set {
                 // The attach step runs before the setter hook, so it takes effect even when the
@@ -121,8 +121,8 @@ namespace LayeredSkin.Controls.Fakes {
                     base.ContextMenu = value;
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                bexhvr.VoidResult<StubLayeredDragBar>(this, "set_ContextMenu");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubLayeredDragBar>(this, "set_ContextMenu");
             }
         }
         
@@ -143,8 +143,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.ContextMenuStrip;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.ContextMenuStrip>(this, "get_ContextMenuStrip");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Windows.Forms.ContextMenuStrip>(this, "get_ContextMenuStrip");
             }
             set {
                 this.AttachBackingFieldToContextMenuStrip();
@@ -164,8 +164,8 @@ namespace LayeredSkin.Controls.Fakes {
                     base.ContextMenuStrip = value;
                     return;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                bexhvr.VoidResult<StubLayeredDragBar>(this, "set_ContextMenuStrip");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubLayeredDragBar>(this, "set_ContextMenuStrip");
             }
         }
         
@@ -187,8 +187,8 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.CreateAccessibilityInstance();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.AccessibleObject>(this, "CreateAccessibilityInstance");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubLayeredDragBar, System.Windows.Forms.AccessibleObject>(this, "CreateAccessibilityInstance");
         }
         
         /// <summary>
@@ -209,8 +209,8 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.CreateControlsInstance();
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.Control.ControlCollection>(this, "CreateControlsInstance");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            return behavior.Result<StubLayeredDragBar, System.Windows.Forms.Control.ControlCollection>(this, "CreateControlsInstance");
         }
         
         /// <summary>
@@ -235,8 +235,8 @@ namespace LayeredSkin.Controls.Fakes {
                 base.CreateHandle();
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            bexhvr.VoidResult<StubLayeredDragBar>(this, "CreateHandle");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubLayeredDragBar>(this, "CreateHandle");
         }
         
         /// <summary>
@@ -259,8 +259,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.CreateParams;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.CreateParams>(this, "get_CreateParams");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Windows.Forms.CreateParams>(this, "get_CreateParams");
             }
         }
         
@@ -289,13 +289,13 @@ namespace LayeredSkin.Controls.Fakes {
                 base.DefWndProc(ref m);
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
             // With no hook and no call-through, the behavior first gets the chance to assign an
             // outgoing value to m under the key "DefWndProc.m", and only then records the void
             // result. Both calls are needed: dropping the first would leave m exactly as it came
             // in, whatever the behavior was set up to supply.
-            bexhvr.ValueAtEnterAndReturn<StubLayeredDragBar, System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
-            bexhvr.VoidResult<StubLayeredDragBar>(this, "DefWndProc");
+            behavior.ValueAtEnterAndReturn<StubLayeredDragBar, System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
+            behavior.VoidResult<StubLayeredDragBar>(this, "DefWndProc");
         }
         
         /// <summary>
@@ -317,10 +317,10 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.DefaultCursor;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The key "get_DefaultCursor" is the accessor name; the behavior sees the call
                 // only when there is no hook and call-through is off.
-                return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.Cursor>(this, "get_DefaultCursor");
+                return behavior.Result<StubLayeredDragBar, System.Windows.Forms.Cursor>(this, "get_DefaultCursor");
             }
         }
         
@@ -342,8 +342,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.DefaultImeMode;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.ImeMode>(this, "get_DefaultImeMode");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Windows.Forms.ImeMode>(this, "get_DefaultImeMode");
             }
         }
         
@@ -364,8 +364,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.DefaultMargin;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.Padding>(this, "get_DefaultMargin");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Windows.Forms.Padding>(this, "get_DefaultMargin");
             }
         }
         
@@ -387,8 +387,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.DefaultMaximumSize;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Drawing.Size>(this, "get_DefaultMaximumSize");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Drawing.Size>(this, "get_DefaultMaximumSize");
             }
         }
         
@@ -410,8 +410,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.DefaultMinimumSize;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Drawing.Size>(this, "get_DefaultMinimumSize");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Drawing.Size>(this, "get_DefaultMinimumSize");
             }
         }
         
@@ -433,8 +433,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.DefaultPadding;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Windows.Forms.Padding>(this, "get_DefaultPadding");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Windows.Forms.Padding>(this, "get_DefaultPadding");
             }
         }
         
@@ -456,8 +456,8 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.DefaultSize;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return bexhvr.Result<StubLayeredDragBar, System.Drawing.Size>(this, "get_DefaultSize");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubLayeredDragBar, System.Drawing.Size>(this, "get_DefaultSize");
             }
         }
         
@@ -482,8 +482,8 @@ namespace LayeredSkin.Controls.Fakes {
                 base.DestroyHandle();
                 return;
             }
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-            bexhvr.VoidResult<StubLayeredDragBar>(this, "DestroyHandle");
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+            behavior.VoidResult<StubLayeredDragBar>(this, "DestroyHandle");
         }
         
         /// <summary>
@@ -504,10 +504,10 @@ namespace LayeredSkin.Controls.Fakes {
                 if (this.___callBase) {
                     return base.DisplayRectangle;
                 }
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior bexhvr = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The fallback key "get_DisplayRectangle" must match the accessor name for a
                 // configured behavior result to apply.
-                return bexhvr.Result<StubLayeredDragBar, System.Drawing.Rectangle>(this, "get_DisplayRectangle");
+                return behavior.Result<StubLayeredDragBar, System.Drawing.Rectangle>(this, "get_DisplayRectangle");
             }
         }
     }
