@@ -122,8 +122,8 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // A property getter has no method group, so the runtime binds a delegate to
                     // Component's CanRaiseEvents getter for the observer.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> testingFakesDelegatesFuncCallTemp = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
-                    observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(testingFakesDelegatesFuncCallTemp)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(System.ComponentModel.Component), "CanRaiseEvents", true, typeof(bool))));
+                    observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(observerDelegate)));
                 }
                 // Copied to a local so that a delegate cleared between the null check and the call
                 // cannot cause a NullReferenceException.
@@ -156,8 +156,8 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // Bound to this override, so the observer records the stubbed Dispose together
                 // with its disposing argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> @Dispose = this.Dispose;
-                observer.Enter(typeof(LayeredSkin.Controls.HotKey), ((System.Delegate)(@Dispose)), disposing);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observerDelegate = this.Dispose;
+                observer.Enter(typeof(LayeredSkin.Controls.HotKey), ((System.Delegate)(observerDelegate)), disposing);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DisposeBooleanTemp = this.DisposeBoolean;
             if ((DisposeBooleanTemp != null))
@@ -185,8 +185,8 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
             if ((observer != null))
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object> GetService = this.GetService;
-                observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(GetService)), service);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, System.Object> observerDelegate = this.GetService;
+                observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(observerDelegate)), service);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> GetServiceTypeTemp = this.GetServiceType;
             if ((GetServiceTypeTemp != null))
@@ -253,8 +253,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)(this)).InstanceObserver;
                 if ((observer != null))
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> testingFakesDelegatesFuncCallTemp = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)(object)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
-                    observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(testingFakesDelegatesFuncCallTemp)));
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", true, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(observerDelegate)));
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ISite> SiteGetTemp = this.SiteGet;
                 if ((SiteGetTemp != null))
@@ -284,8 +284,8 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // Passing false binds the set accessor instead of the getter. The value is
                     // passed on so the observer records the new site.
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> testingFakesDelegatesActionCallTemp = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)(object)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
-                    observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(testingFakesDelegatesActionCallTemp)), value);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> observerDelegate = ((Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>)(Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.ComponentModel.Component), "Site", false, typeof(System.ComponentModel.ISite))));
+                    observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(observerDelegate)), value);
                 }
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.ComponentModel.ISite> SiteSetISiteTemp = this.SiteSetISite;
                 if ((SiteSetISiteTemp != null))
@@ -314,8 +314,8 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // Bound to this override, so the observer records the stubbed ToString, not
                 // Object's.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> ToString = this.ToString;
-                observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(ToString)));
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> observerDelegate = this.ToString;
+                observer.Enter(typeof(System.ComponentModel.Component), ((System.Delegate)(observerDelegate)));
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> ToString01Temp = this.ToString01;
             if ((ToString01Temp != null))
