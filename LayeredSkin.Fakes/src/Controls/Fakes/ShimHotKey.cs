@@ -122,11 +122,11 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::System.ComponentModel.IContainer> f47 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::System.ComponentModel.IContainer> shim = value;
                 // The runtime finds the target by name, return type and this exact parameter list.
                 // The Type array must stay in step with the constructor's signature; adding or
                 // reordering entries points the shim at a different overload or at none.
-                ShimRuntime.SetShimPublicInstance(f47, typeof(global::LayeredSkin.Controls.HotKey), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::System.ComponentModel.IContainer)});
             }
         }
@@ -141,11 +141,11 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute(".ctor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.KeyModifiers, global::System.Windows.Forms.Keys> f48 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.KeyModifiers, global::System.Windows.Forms.Keys> shim = value;
                 // The replacement runs instead of the real body, so the modifier and key passed in
                 // are not stored on the object unless the delegate stores them itself. The order
                 // here, modifier then key, must match the delegate's parameters.
-                ShimRuntime.SetShimPublicInstance(f48, typeof(global::LayeredSkin.Controls.HotKey), null, ".ctor", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, ".ctor", typeof(void), new Type[] {
                             typeof(global::LayeredSkin.Controls.KeyModifiers),
                             typeof(global::System.Windows.Forms.Keys)});
             }
@@ -165,11 +165,11 @@ namespace LayeredSkin.Controls.Fakes {
                 // Uncurrify wraps the receiver-less delegate in one that takes the HotKey as its
                 // first argument, which is the shape the runtime stores. The wrapped delegate
                 // ignores that argument, so it cannot tell which object it ran for.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, bool> f49 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, bool>(value);
                 // Passing base.Instance rather than null limits the replacement to the one object
                 // this shim wraps. The AllInstances form of the same member passes null and so
                 // reaches every HotKey.
-                ShimRuntime.SetShimNonPublicInstance(f49, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "Dispose", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "Dispose", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -199,10 +199,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Enabled", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, bool> f50 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, bool>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, bool>(value);
                 // If this delegate does not keep the value, the real get_Enabled still reads the
                 // object's own state, not what was passed here.
-                ShimRuntime.SetShimPublicInstance(f50, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "set_Enabled", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "set_Enabled", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -230,10 +230,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_HotKeyTrigger", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>> f51 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>>(value);
                 // Replacing add_HotKeyTrigger replaces the subscription itself. A handler passed
                 // here reaches the real event only if the delegate forwards it.
-                ShimRuntime.SetShimPublicInstance(f51, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "add_HotKeyTrigger", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "add_HotKeyTrigger", typeof(void), new Type[] {
                             typeof(System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>)});
             }
         }
@@ -246,10 +246,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_HotKeyTrigger", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>> f52 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>>(value);
                 // Pair this with the add shim. If add is replaced and remove is not, the real
                 // remove works against handler state the add shim never changed.
-                ShimRuntime.SetShimPublicInstance(f52, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "remove_HotKeyTrigger", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "remove_HotKeyTrigger", typeof(void), new Type[] {
                             typeof(System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>)});
             }
         }
@@ -291,11 +291,11 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("KAOswXw7Jr312cejs0T", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> f53 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
                 // Static members have no receiver, so there is no per-object form and no
                 // AllInstances entry; the replacement applies to every caller at once. The
                 // parameter is typed object, so the delegate must cast it itself.
-                ShimRuntime.SetShimNonPublicStatic(f53, typeof(global::LayeredSkin.Controls.HotKey), "KAOswXw7Jr312cejs0T", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "KAOswXw7Jr312cejs0T", typeof(void), new Type[] {
                             typeof(object)});
             }
         }
@@ -335,10 +335,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_KeyModifier", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.KeyModifiers> f54 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.KeyModifiers>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.KeyModifiers> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.KeyModifiers>(value);
                 // If this delegate does not store the value, KeyModifierGet or the real getter
                 // still reports the earlier modifier.
-                ShimRuntime.SetShimPublicInstance(f54, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "set_KeyModifier", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "set_KeyModifier", typeof(void), new Type[] {
                             typeof(global::LayeredSkin.Controls.KeyModifiers)});
             }
         }
@@ -351,10 +351,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::System.Windows.Forms.Keys> f55 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, global::System.Windows.Forms.Keys>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::System.Windows.Forms.Keys> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, global::System.Windows.Forms.Keys>(value);
                 // Same rule as the modifier setter: the real get_Key keeps reading the object's
                 // own state unless this delegate updates it.
-                ShimRuntime.SetShimPublicInstance(f55, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "set_Key", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "set_Key", typeof(void), new Type[] {
                             typeof(global::System.Windows.Forms.Keys)});
             }
         }
@@ -381,10 +381,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OCnYDqwKiifeqXG1H7T", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> f56 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
                 // Same signature as the other single-object static helpers; each is told apart
                 // only by its name string.
-                ShimRuntime.SetShimNonPublicStatic(f56, typeof(global::LayeredSkin.Controls.HotKey), "OCnYDqwKiifeqXG1H7T", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "OCnYDqwKiifeqXG1H7T", typeof(void), new Type[] {
                             typeof(object)});
             }
         }
@@ -398,11 +398,11 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnTriggerHotKey", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.HotKeyEventArgs> f57 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.HotKeyEventArgs>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.HotKeyEventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.HotKeyEventArgs>(value);
                 // The delegate runs in place of the real OnTriggerHotKey body for this object
                 // only. Other HotKey objects keep the real body unless the AllInstances form is
                 // also set.
-                ShimRuntime.SetShimNonPublicInstance(f57, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "OnTriggerHotKey", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "OnTriggerHotKey", typeof(void), new Type[] {
                             typeof(global::LayeredSkin.Controls.HotKeyEventArgs)});
             }
         }
@@ -415,10 +415,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("QrT4RYwoi1FFTiwShL9", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.IntPtr> f58 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.IntPtr> shim = value;
                 // The return type IntPtr is part of the lookup, so the delegate must return an
                 // IntPtr, not an object.
-                ShimRuntime.SetShimNonPublicStatic(f58, typeof(global::LayeredSkin.Controls.HotKey), "QrT4RYwoi1FFTiwShL9", typeof(global::System.IntPtr), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "QrT4RYwoi1FFTiwShL9", typeof(global::System.IntPtr), new Type[] {
                             typeof(object)});
             }
         }
@@ -446,10 +446,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Sw6xPKwyYd64qDEdRml", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> f59 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> shim = value;
                 // The parameters are object then bool, in that order. A delegate with them swapped
                 // does not match this entry.
-                ShimRuntime.SetShimNonPublicStatic(f59, typeof(global::LayeredSkin.Controls.HotKey), "Sw6xPKwyYd64qDEdRml", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "Sw6xPKwyYd64qDEdRml", typeof(void), new Type[] {
                             typeof(object),
                             typeof(bool)});
             }
@@ -463,10 +463,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("THLjCZwmnEgnXxBpwXG", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> f60 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
                 // Both parameters are typed object. The runtime matches on the declared types, so
                 // the delegate receives them uncast.
-                ShimRuntime.SetShimNonPublicStatic(f60, typeof(global::LayeredSkin.Controls.HotKey), "THLjCZwmnEgnXxBpwXG", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "THLjCZwmnEgnXxBpwXG", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -493,10 +493,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tag", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, object> f61 = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, object>(value);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, object> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.HotKey, object>(value);
                 // If the delegate does not keep the value, the real get_Tag returns what was
                 // stored before.
-                ShimRuntime.SetShimPublicInstance(f61, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "set_Tag", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), base.Instance, "set_Tag", typeof(void), new Type[] {
                             typeof(object)});
             }
         }
@@ -509,10 +509,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("aHcUhUwpUrvqJLnP73w", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> f62 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int, int, int> shim = value;
                 // The lookup uses object, int, int and the int return. A delegate of any other
                 // shape fails to attach.
-                ShimRuntime.SetShimNonPublicStatic(f62, typeof(global::LayeredSkin.Controls.HotKey), "aHcUhUwpUrvqJLnP73w", typeof(int), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "aHcUhUwpUrvqJLnP73w", typeof(int), new Type[] {
                             typeof(object),
                             typeof(int),
                             typeof(int)});
@@ -527,10 +527,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("e72b8Uwlu2HPBQ4vBd3", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> f63 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> shim = value;
                 // The bool returned here is handed straight back to the caller in place of the
                 // real result.
-                ShimRuntime.SetShimNonPublicStatic(f63, typeof(global::LayeredSkin.Controls.HotKey), "e72b8Uwlu2HPBQ4vBd3", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "e72b8Uwlu2HPBQ4vBd3", typeof(bool), new Type[] {
                             typeof(object)});
             }
         }
@@ -584,10 +584,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("vbuYLaw5qoioKcKgTKX", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> f64 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> shim = value;
                 // The declared return type bool must match; a Func returning another type does not
                 // bind.
-                ShimRuntime.SetShimNonPublicStatic(f64, typeof(global::LayeredSkin.Controls.HotKey), "vbuYLaw5qoioKcKgTKX", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "vbuYLaw5qoioKcKgTKX", typeof(bool), new Type[] {
                             typeof(object)});
             }
         }
@@ -614,10 +614,10 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xBwqduwcOPOBlJZxOiI", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Runtime.InteropServices.GCHandle> f65 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Runtime.InteropServices.GCHandle> shim = value;
                 // GCHandle is a struct. The delegate must return one by value, and a default
                 // GCHandle is what the caller receives if the delegate returns one.
-                ShimRuntime.SetShimNonPublicStatic(f65, typeof(global::LayeredSkin.Controls.HotKey), "xBwqduwcOPOBlJZxOiI", typeof(global::System.Runtime.InteropServices.GCHandle), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "xBwqduwcOPOBlJZxOiI", typeof(global::System.Runtime.InteropServices.GCHandle), new Type[] {
                             typeof(object)});
             }
         }
@@ -630,9 +630,9 @@ namespace LayeredSkin.Controls.Fakes {
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xfFvkkwMYRjMTOYbLC8", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IntPtr, global::System.IntPtr, bool> f66 = value;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IntPtr, global::System.IntPtr, bool> shim = value;
                 // The two IntPtr parameters arrive in the order listed here.
-                ShimRuntime.SetShimNonPublicStatic(f66, typeof(global::LayeredSkin.Controls.HotKey), "xfFvkkwMYRjMTOYbLC8", typeof(bool), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(global::LayeredSkin.Controls.HotKey), "xfFvkkwMYRjMTOYbLC8", typeof(bool), new Type[] {
                             typeof(global::System.IntPtr),
                             typeof(global::System.IntPtr)});
             }
@@ -666,11 +666,11 @@ namespace LayeredSkin.Controls.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Dispose", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, bool> f67 = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, bool> shim = value;
                     // A null instance makes the shim reach every HotKey, including objects created
                     // after it is set. The delegate receives the HotKey, so unlike the
                     // per-instance form it can tell objects apart.
-                    ShimRuntime.SetShimNonPublicInstance(f67, typeof(global::LayeredSkin.Controls.HotKey), null, "Dispose", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, "Dispose", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -697,10 +697,10 @@ namespace LayeredSkin.Controls.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Enabled", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, bool> f68 = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, bool> shim = value;
                     // A setter shim for all objects. It does not change what get_Enabled returns
                     // unless EnabledGet is shimmed to agree.
-                    ShimRuntime.SetShimPublicInstance(f68, typeof(global::LayeredSkin.Controls.HotKey), null, "set_Enabled", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, "set_Enabled", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -726,10 +726,10 @@ namespace LayeredSkin.Controls.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_HotKeyTrigger", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>> f69 = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>> shim = value;
                     // This replaces subscription on every HotKey. Handlers added while it is set
                     // are only kept if the delegate keeps them.
-                    ShimRuntime.SetShimPublicInstance(f69, typeof(global::LayeredSkin.Controls.HotKey), null, "add_HotKeyTrigger", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, "add_HotKeyTrigger", typeof(void), new Type[] {
                                 typeof(System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>)});
                 }
             }
@@ -742,10 +742,10 @@ namespace LayeredSkin.Controls.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_HotKeyTrigger", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>> f70 = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>> shim = value;
                     // Keep it consistent with the add shim above, or removal acts on handlers the
                     // add shim never stored.
-                    ShimRuntime.SetShimPublicInstance(f70, typeof(global::LayeredSkin.Controls.HotKey), null, "remove_HotKeyTrigger", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, "remove_HotKeyTrigger", typeof(void), new Type[] {
                                 typeof(System.EventHandler<global::LayeredSkin.Controls.HotKeyEventArgs>)});
                 }
             }
@@ -813,10 +813,10 @@ namespace LayeredSkin.Controls.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_KeyModifier", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.KeyModifiers> f71 = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.KeyModifiers> shim = value;
                     // A replacement for every object's modifier setter; values are kept only if
                     // the delegate keeps them.
-                    ShimRuntime.SetShimPublicInstance(f71, typeof(global::LayeredSkin.Controls.HotKey), null, "set_KeyModifier", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, "set_KeyModifier", typeof(void), new Type[] {
                                 typeof(global::LayeredSkin.Controls.KeyModifiers)});
                 }
             }
@@ -829,9 +829,9 @@ namespace LayeredSkin.Controls.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Key", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::System.Windows.Forms.Keys> f72 = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::System.Windows.Forms.Keys> shim = value;
                     // Same rule for Key: the getter is unaffected unless shimmed to agree.
-                    ShimRuntime.SetShimPublicInstance(f72, typeof(global::LayeredSkin.Controls.HotKey), null, "set_Key", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, "set_Key", typeof(void), new Type[] {
                                 typeof(global::System.Windows.Forms.Keys)});
                 }
             }
@@ -844,10 +844,10 @@ namespace LayeredSkin.Controls.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnTriggerHotKey", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.HotKeyEventArgs> f73 = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, global::LayeredSkin.Controls.HotKeyEventArgs> shim = value;
                     // The non-public OnTriggerHotKey is replaced for every object, so the real
                     // body runs for none of them while this is set.
-                    ShimRuntime.SetShimNonPublicInstance(f73, typeof(global::LayeredSkin.Controls.HotKey), null, "OnTriggerHotKey", typeof(void), new Type[] {
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, "OnTriggerHotKey", typeof(void), new Type[] {
                                 typeof(global::LayeredSkin.Controls.HotKeyEventArgs)});
                 }
             }
@@ -873,10 +873,10 @@ namespace LayeredSkin.Controls.Fakes {
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Tag", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, object> f74 = value;
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.HotKey, object> shim = value;
                     // Every set_Tag call goes to the delegate; the stored Tag changes only if the
                     // delegate changes it.
-                    ShimRuntime.SetShimPublicInstance(f74, typeof(global::LayeredSkin.Controls.HotKey), null, "set_Tag", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.HotKey), null, "set_Tag", typeof(void), new Type[] {
                                 typeof(object)});
                 }
             }

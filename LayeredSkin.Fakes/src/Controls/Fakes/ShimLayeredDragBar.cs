@@ -164,11 +164,11 @@ namespace LayeredSkin.Controls.Fakes
             // Later reads through the real getter return whatever was stored before.
             [ShimMethod("set_BaseColor", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Drawing.Color> d = value.Uncurrify<LayeredDragBar, global::System.Drawing.Color>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Drawing.Color> shim = value.Uncurrify<LayeredDragBar, global::System.Drawing.Color>();
                 // The type array must list the exact parameter types of the target in order, here
                 // a single Color. A different list names another signature, and the detour is then
                 // not attached to set_BaseColor.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_BaseColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_BaseColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
             }
         }
 
@@ -189,10 +189,10 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.DragBarPositions> DragBarPositionSetDragBarPositions {
             [ShimMethod("set_DragBarPosition", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::LayeredSkin.Controls.DragBarPositions> d = value.Uncurrify<LayeredDragBar, global::LayeredSkin.Controls.DragBarPositions>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::LayeredSkin.Controls.DragBarPositions> shim = value.Uncurrify<LayeredDragBar, global::LayeredSkin.Controls.DragBarPositions>();
                 // Setters are matched with a void return type and a single argument of the
                 // property's type. Every setter detour in this class follows the same pattern.
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_DragBarPosition", typeof(void), new global::System.Type[] { typeof(global::LayeredSkin.Controls.DragBarPositions) });
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_DragBarPosition", typeof(void), new global::System.Type[] { typeof(global::LayeredSkin.Controls.DragBarPositions) });
             }
         }
 
@@ -201,11 +201,11 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Graphics> DrawButtonGraphics {
             [ShimMethod("DrawButton", BindingFlags.NonPublic | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Drawing.Graphics> d = value.Uncurrify<LayeredDragBar, global::System.Drawing.Graphics>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Drawing.Graphics> shim = value.Uncurrify<LayeredDragBar, global::System.Drawing.Graphics>();
                 // DrawButton is not public, so this goes through SetShimNonPublicInstance. The
                 // method name, flags and signature here must agree with the ShimMethod attribute
                 // above.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "DrawButton", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Graphics) });
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "DrawButton", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Graphics) });
             }
         }
 
@@ -223,8 +223,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> DrawDragBarSetBoolean {
             [ShimMethod("set_DrawDragBar", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, bool> d = value.Uncurrify<LayeredDragBar, bool>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_DrawDragBar", typeof(void), new global::System.Type[] { typeof(bool) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, bool> shim = value.Uncurrify<LayeredDragBar, bool>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_DrawDragBar", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -242,8 +242,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Color> HaloColorSetColor {
             [ShimMethod("set_HaloColor", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Drawing.Color> d = value.Uncurrify<LayeredDragBar, global::System.Drawing.Color>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_HaloColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Drawing.Color> shim = value.Uncurrify<LayeredDragBar, global::System.Drawing.Color>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_HaloColor", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Color) });
             }
         }
 
@@ -261,8 +261,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> HaloSizeSetInt32 {
             [ShimMethod("set_HaloSize", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, int> d = value.Uncurrify<LayeredDragBar, int>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_HaloSize", typeof(void), new global::System.Type[] { typeof(int) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, int> shim = value.Uncurrify<LayeredDragBar, int>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_HaloSize", typeof(void), new global::System.Type[] { typeof(int) });
             }
         }
 
@@ -280,8 +280,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> IsPureColorSetBoolean {
             [ShimMethod("set_IsPureColor", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, bool> d = value.Uncurrify<LayeredDragBar, bool>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_IsPureColor", typeof(void), new global::System.Type[] { typeof(bool) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, bool> shim = value.Uncurrify<LayeredDragBar, bool>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_IsPureColor", typeof(void), new global::System.Type[] { typeof(bool) });
             }
         }
 
@@ -290,11 +290,11 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> OnMouseDownMouseEventArgs {
             [ShimMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Windows.Forms.MouseEventArgs> d = value.Uncurrify<LayeredDragBar, global::System.Windows.Forms.MouseEventArgs>();
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Windows.Forms.MouseEventArgs> shim = value.Uncurrify<LayeredDragBar, global::System.Windows.Forms.MouseEventArgs>();
                 // The delegate runs in place of the control's own OnMouseDown for this instance.
                 // Whatever that method does with the mouse press is skipped unless the delegate
                 // does it itself.
-                ShimRuntime.SetShimNonPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "OnMouseDown", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "OnMouseDown", typeof(void), new global::System.Type[] { typeof(global::System.Windows.Forms.MouseEventArgs) });
             }
         }
 
@@ -312,8 +312,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int> RadiusSetInt32 {
             [ShimMethod("set_Radius", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, int> d = value.Uncurrify<LayeredDragBar, int>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_Radius", typeof(void), new global::System.Type[] { typeof(int) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, int> shim = value.Uncurrify<LayeredDragBar, int>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_Radius", typeof(void), new global::System.Type[] { typeof(int) });
             }
         }
 
@@ -351,8 +351,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Point> TextLocationOffsetSetPoint {
             [ShimMethod("set_TextLocationOffset", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Drawing.Point> d = value.Uncurrify<LayeredDragBar, global::System.Drawing.Point>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_TextLocationOffset", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Point) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::System.Drawing.Point> shim = value.Uncurrify<LayeredDragBar, global::System.Drawing.Point>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_TextLocationOffset", typeof(void), new global::System.Type[] { typeof(global::System.Drawing.Point) });
             }
         }
 
@@ -370,8 +370,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Text.TextRenderingHint> TextRenderingHintSetTextRenderingHint {
             [ShimMethod("set_TextRenderingHint", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, System.Drawing.Text.TextRenderingHint> d = value.Uncurrify<LayeredDragBar, System.Drawing.Text.TextRenderingHint>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_TextRenderingHint", typeof(void), new global::System.Type[] { typeof(System.Drawing.Text.TextRenderingHint) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, System.Drawing.Text.TextRenderingHint> shim = value.Uncurrify<LayeredDragBar, System.Drawing.Text.TextRenderingHint>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_TextRenderingHint", typeof(void), new global::System.Type[] { typeof(System.Drawing.Text.TextRenderingHint) });
             }
         }
 
@@ -380,8 +380,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<string> TextSetString {
             [ShimMethod("set_Text", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, string> d = value.Uncurrify<LayeredDragBar, string>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_Text", typeof(void), new global::System.Type[] { typeof(string) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, string> shim = value.Uncurrify<LayeredDragBar, string>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_Text", typeof(void), new global::System.Type[] { typeof(string) });
             }
         }
 
@@ -399,8 +399,8 @@ namespace LayeredSkin.Controls.Fakes
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.TextShowModes> TextShowModeSetTextShowModes {
             [ShimMethod("set_TextShowMode", BindingFlags.Public | BindingFlags.Instance)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::LayeredSkin.TextShowModes> d = value.Uncurrify<LayeredDragBar, global::LayeredSkin.TextShowModes>();
-                ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_TextShowMode", typeof(void), new global::System.Type[] { typeof(global::LayeredSkin.TextShowModes) });
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredDragBar, global::LayeredSkin.TextShowModes> shim = value.Uncurrify<LayeredDragBar, global::LayeredSkin.TextShowModes>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(global::LayeredSkin.Controls.LayeredDragBar), this.Instance, "set_TextShowMode", typeof(void), new global::System.Type[] { typeof(global::LayeredSkin.TextShowModes) });
             }
         }
 
