@@ -29,15 +29,15 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // The delegate applies to every LayeredListBox instance, because the instance
                     // argument passed to SetShimPublicInstance is null rather than one object.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.LayeredListBox, global::System.EventHandler> b = value;
-                    global::System.Type c = typeof(global::LayeredSkin.Controls.LayeredListBox);
-                    global::System.String d = "remove_ValueChanged";
-                    global::System.Type e = typeof(void);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.LayeredListBox, global::System.EventHandler> shim = value;
+                    global::System.Type declaringType = typeof(global::LayeredSkin.Controls.LayeredListBox);
+                    global::System.String name = "remove_ValueChanged";
+                    global::System.Type returnType = typeof(void);
                     // Only the handler type appears in the array; the instance comes first in the
                     // delegate signature and is not listed here.
-                    global::System.Type[] a = new global::System.Type[1];
-                    a[0] = typeof(System.EventHandler);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)((object)(b))), c, null, d, e, a);
+                    global::System.Type[] parameterTypes = new global::System.Type[1];
+                    parameterTypes[0] = typeof(System.EventHandler);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)((object)(shim))), declaringType, null, name, returnType, parameterTypes);
                 }
             }
 
@@ -64,15 +64,15 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.LayeredListBox, global::System.Double> b = value;
-                    global::System.Type c = typeof(global::LayeredSkin.Controls.LayeredListBox);
-                    global::System.String d = "set_Value";
-                    global::System.Type e = typeof(void);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Controls.LayeredListBox, global::System.Double> shim = value;
+                    global::System.Type declaringType = typeof(global::LayeredSkin.Controls.LayeredListBox);
+                    global::System.String name = "set_Value";
+                    global::System.Type returnType = typeof(void);
                     // A single Double entry selects the setter that takes the new value; void is
-                    // the return type of a property setter.
-                    global::System.Type[] a = new global::System.Type[1];
-                    a[0] = typeof(System.Double);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)((object)(b))), c, null, d, e, a);
+                    // the return type of parameterTypes property setter.
+                    global::System.Type[] parameterTypes = new global::System.Type[1];
+                    parameterTypes[0] = typeof(System.Double);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((System.Delegate)((object)(shim))), declaringType, null, name, returnType, parameterTypes);
                 }
             }
 
@@ -87,19 +87,19 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("a2mMimU7x6", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredListBox, global::System.Object, global::LayeredSkin.DirectUI.DuiControlEventArgs> b = value;
-                    global::System.Type c = typeof(global::LayeredSkin.Controls.LayeredListBox);
-                    global::System.String d = "a2mMimU7x6";
-                    global::System.Type e = typeof(void);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredListBox, global::System.Object, global::LayeredSkin.DirectUI.DuiControlEventArgs> shim = value;
+                    global::System.Type declaringType = typeof(global::LayeredSkin.Controls.LayeredListBox);
+                    global::System.String name = "a2mMimU7x6";
+                    global::System.Type returnType = typeof(void);
                     // Parameter types are listed in declaration order, sender object first and
                     // event args second, and must match the target's signature exactly for the
                     // detour to bind.
-                    global::System.Type[] a = new global::System.Type[2];
-                    a[0] = typeof(System.Object);
-                    a[1] = typeof(global::LayeredSkin.DirectUI.DuiControlEventArgs);
+                    global::System.Type[] parameterTypes = new global::System.Type[2];
+                    parameterTypes[0] = typeof(System.Object);
+                    parameterTypes[1] = typeof(global::LayeredSkin.DirectUI.DuiControlEventArgs);
                     // Non-public members go through SetShimNonPublicInstance; using the public
                     // variant here would not find the method.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)((object)(b))), c, null, d, e, a);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)((object)(shim))), declaringType, null, name, returnType, parameterTypes);
                 }
             }
 
@@ -113,13 +113,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // The Int32 argument is passed through unchanged to the replacement delegate
                     // along with the instance it was called on.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredListBox, global::System.Int32> b = value;
-                    global::System.Type c = typeof(global::LayeredSkin.Controls.LayeredListBox);
-                    global::System.String d = "tK7MhdYASi";
-                    global::System.Type e = typeof(void);
-                    global::System.Type[] a = new global::System.Type[1];
-                    a[0] = typeof(System.Int32);
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)((object)(b))), c, null, d, e, a);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredListBox, global::System.Int32> shim = value;
+                    global::System.Type declaringType = typeof(global::LayeredSkin.Controls.LayeredListBox);
+                    global::System.String name = "tK7MhdYASi";
+                    global::System.Type returnType = typeof(void);
+                    global::System.Type[] parameterTypes = new global::System.Type[1];
+                    parameterTypes[0] = typeof(System.Int32);
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((System.Delegate)((object)(shim))), declaringType, null, name, returnType, parameterTypes);
                 }
             }
 
