@@ -68,15 +68,15 @@ namespace LayeredSkin.DirectUI.Fakes
             // Every override here follows the same order: notify the observer, then try the hook,
             // then the base class when CallBase is set, and only then the behavior. The observer
             // is told first, so the call is recorded even if the hook or the base throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The delegate binds to this override, not the base method. Replaying it from an
                 // observer therefore runs this whole dispatch again, including the observer
                 // notification.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Type, bool> d = this.CanConvertFrom;
                 // The call is recorded under TypeConverter as the declaring type. Tests that
                 // filter observed calls by type must use TypeConverter for this method.
-                stub.Enter(typeof(TypeConverter), d, context, sourceType);
+                observer.Enter(typeof(TypeConverter), d, context, sourceType);
             }
             // TypeConverter's shorter overloads, such as CanConvertFrom(Type), forward here with a
             // null context. Hooks and base calls must therefore accept a null context.
@@ -90,19 +90,19 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.CanConvertFrom(context, sourceType);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
                 // The name passed here identifies the method to the behavior. It is the same for
                 // every overload sharing that name.
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, bool>(this, "CanConvertFrom");
+                return behavior.Result<StubBordersPropertyOrderConverter, bool>(this, "CanConvertFrom");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.CanConvertTo(ITypeDescriptorContext context, Type destinationType)</summary>
         public override bool CanConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Type destinationType) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Type, bool> d = this.CanConvertTo;
-                stub.Enter(typeof(TypeConverter), d, context, destinationType);
+                observer.Enter(typeof(TypeConverter), d, context, destinationType);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Type, bool> hook = this.CanConvertToITypeDescriptorContextType;
             if ((hook != null)) {
@@ -112,17 +112,17 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.CanConvertTo(context, destinationType);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, bool>(this, "CanConvertTo");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, bool>(this, "CanConvertTo");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, Object value)</summary>
         public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Globalization.CultureInfo, object, object> d = this.ConvertFrom;
-                stub.Enter(typeof(TypeConverter), d, context, culture, value);
+                observer.Enter(typeof(TypeConverter), d, context, culture, value);
             }
             // ConvertFrom(object) and the ConvertFromString family also end up here. They pass a
             // null context, and the culture can be null as well, so a hook should handle both.
@@ -134,19 +134,19 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.ConvertFrom(context, culture, value);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, object>(this, "ConvertFrom");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, object>(this, "ConvertFrom");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.ConvertTo(ITypeDescriptorContext context, CultureInfo culture, Object value, Type destinationType)</summary>
         public override object ConvertTo(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, System.Type destinationType) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Globalization.CultureInfo, object, System.Type, object> d = this.ConvertTo;
                 // With four arguments, they go to Enter as an explicit array. Observers see them
                 // in declaration order: context, culture, value, destinationType.
-                stub.Enter(typeof(TypeConverter), d, new object[] {
+                observer.Enter(typeof(TypeConverter), d, new object[] {
                         context,
                         culture,
                         value,
@@ -162,17 +162,17 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.ConvertTo(context, culture, value, destinationType);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, object>(this, "ConvertTo");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, object>(this, "ConvertTo");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.CreateInstance(ITypeDescriptorContext context, IDictionary propertyValues)</summary>
         public override object CreateInstance(System.ComponentModel.ITypeDescriptorContext context, System.Collections.IDictionary propertyValues) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Collections.IDictionary, object> d = this.CreateInstance;
-                stub.Enter(typeof(TypeConverter), d, context, propertyValues);
+                observer.Enter(typeof(TypeConverter), d, context, propertyValues);
             }
             // CreateInstance and GetCreateInstanceSupported have separate hooks. Stubbing only one
             // leaves the other on the fallback, so a caller that checks support first may never
@@ -185,17 +185,17 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.CreateInstance(context, propertyValues);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, object>(this, "CreateInstance");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, object>(this, "CreateInstance");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.GetCreateInstanceSupported(ITypeDescriptorContext context)</summary>
         public override bool GetCreateInstanceSupported(System.ComponentModel.ITypeDescriptorContext context) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> d = this.GetCreateInstanceSupported;
-                stub.Enter(typeof(TypeConverter), d, context);
+                observer.Enter(typeof(TypeConverter), d, context);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> hook = this.GetCreateInstanceSupportedITypeDescriptorContext;
             if ((hook != null)) {
@@ -205,21 +205,21 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.GetCreateInstanceSupported(context);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, bool>(this, "GetCreateInstanceSupported");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, bool>(this, "GetCreateInstanceSupported");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.GetProperties(ITypeDescriptorContext context, Object value, Attribute[] attributes)</summary>
         public override System.ComponentModel.PropertyDescriptorCollection GetProperties(System.ComponentModel.ITypeDescriptorContext context, object value, System.Attribute[] attributes) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // This delegate is built explicitly, unlike the converter methods above, but it
                 // still binds to this override.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, object, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, object, System.Attribute[], System.ComponentModel.PropertyDescriptorCollection>(this.GetProperties);
                 // This call is recorded under BordersPropertyOrderConverter, not TypeConverter. A
                 // type filter written for the other methods will not match it.
-                stub.Enter(typeof(BordersPropertyOrderConverter), d, context, value, attributes);
+                observer.Enter(typeof(BordersPropertyOrderConverter), d, context, value, attributes);
             }
             // Pair this hook with GetPropertiesSupported. A caller that asks whether properties
             // are supported first will not call GetProperties while that returns false.
@@ -231,19 +231,19 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.GetProperties(context, value, attributes);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, System.ComponentModel.PropertyDescriptorCollection>(this, "GetProperties");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, System.ComponentModel.PropertyDescriptorCollection>(this, "GetProperties");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.GetPropertiesSupported(ITypeDescriptorContext context)</summary>
         public override bool GetPropertiesSupported(System.ComponentModel.ITypeDescriptorContext context) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool>(this.GetPropertiesSupported);
                 // Like GetProperties, this call is recorded under BordersPropertyOrderConverter
                 // rather than TypeConverter.
-                stub.Enter(typeof(BordersPropertyOrderConverter), d, context);
+                observer.Enter(typeof(BordersPropertyOrderConverter), d, context);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> hook = this.GetPropertiesSupportedITypeDescriptorContext;
             if ((hook != null)) {
@@ -253,17 +253,17 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.GetPropertiesSupported(context);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, bool>(this, "GetPropertiesSupported");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, bool>(this, "GetPropertiesSupported");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.GetStandardValues(ITypeDescriptorContext context)</summary>
         public override System.ComponentModel.TypeConverter.StandardValuesCollection GetStandardValues(System.ComponentModel.ITypeDescriptorContext context) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.ComponentModel.TypeConverter.StandardValuesCollection> d = this.GetStandardValues;
-                stub.Enter(typeof(TypeConverter), d, context);
+                observer.Enter(typeof(TypeConverter), d, context);
             }
             // GetStandardValuesSupported, GetStandardValues and GetStandardValuesExclusive are
             // stubbed independently. Setting only one leaves the others on the fallback, which can
@@ -276,17 +276,17 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.GetStandardValues(context);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, System.ComponentModel.TypeConverter.StandardValuesCollection>(this, "GetStandardValues");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, System.ComponentModel.TypeConverter.StandardValuesCollection>(this, "GetStandardValues");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.GetStandardValuesExclusive(ITypeDescriptorContext context)</summary>
         public override bool GetStandardValuesExclusive(System.ComponentModel.ITypeDescriptorContext context) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> d = this.GetStandardValuesExclusive;
-                stub.Enter(typeof(TypeConverter), d, context);
+                observer.Enter(typeof(TypeConverter), d, context);
             }
             // This result only matters when standard values are reported as supported. Its hook
             // alone does not make a list appear.
@@ -298,17 +298,17 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.GetStandardValuesExclusive(context);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, bool>(this, "GetStandardValuesExclusive");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, bool>(this, "GetStandardValuesExclusive");
             }
         }
         
         /// <summary>Sets the stub of TypeConverter.GetStandardValuesSupported(ITypeDescriptorContext context)</summary>
         public override bool GetStandardValuesSupported(System.ComponentModel.ITypeDescriptorContext context) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> d = this.GetStandardValuesSupported;
-                stub.Enter(typeof(TypeConverter), d, context);
+                observer.Enter(typeof(TypeConverter), d, context);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool> hook = this.GetStandardValuesSupportedITypeDescriptorContext;
             if ((hook != null)) {
@@ -318,8 +318,8 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.GetStandardValuesSupported(context);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, bool>(this, "GetStandardValuesSupported");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, bool>(this, "GetStandardValuesSupported");
             }
         }
         
@@ -352,10 +352,10 @@ namespace LayeredSkin.DirectUI.Fakes
         
         /// <summary>Sets the stub of TypeConverter.IsValid(ITypeDescriptorContext context, Object value)</summary>
         public override bool IsValid(System.ComponentModel.ITypeDescriptorContext context, object value) {
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, object, bool> d = this.IsValid;
-                stub.Enter(typeof(TypeConverter), d, context, value);
+                observer.Enter(typeof(TypeConverter), d, context, value);
             }
             // IsValid(object) forwards here with a null context, so this hook also sees calls made
             // without one.
@@ -367,8 +367,8 @@ namespace LayeredSkin.DirectUI.Fakes
                 return base.IsValid(context, value);
             }
             else {
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                return stubBehavior.Result<StubBordersPropertyOrderConverter, bool>(this, "IsValid");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                return behavior.Result<StubBordersPropertyOrderConverter, bool>(this, "IsValid");
             }
         }
     }

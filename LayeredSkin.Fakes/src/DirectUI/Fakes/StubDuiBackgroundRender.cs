@@ -67,12 +67,12 @@ namespace LayeredSkin.DirectUI.Fakes
         public override void RenderBackground(System.Drawing.Graphics g, LayeredSkin.DirectUI.DuiBaseControl control, System.Drawing.Rectangle invalidateRect) {
             // The observer is notified before the hook, so the call is recorded even when the hook
             // throws.
-            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
-            if ((stub != null)) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
                 // The delegate is bound to this override. Replaying it runs the observer
                 // notification and the hook again.
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, LayeredSkin.DirectUI.DuiBaseControl, System.Drawing.Rectangle> d = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, LayeredSkin.DirectUI.DuiBaseControl, System.Drawing.Rectangle>(this.RenderBackground);
-                stub.Enter(typeof(DuiBackgroundRender), d, g, control, invalidateRect);
+                observer.Enter(typeof(DuiBackgroundRender), d, g, control, invalidateRect);
             }
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Graphics, LayeredSkin.DirectUI.DuiBaseControl, System.Drawing.Rectangle> hook = this.RenderBackgroundGraphicsDuiBaseControlRectangle;
             if ((hook != null)) {
@@ -81,8 +81,8 @@ namespace LayeredSkin.DirectUI.Fakes
             else {
                 // Without a hook, the behavior in force decides what happens. CallBase plays no
                 // part in this choice.
-                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stubBehavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
-                stubBehavior.VoidResult<StubDuiBackgroundRender>(this, "RenderBackground");
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior;
+                behavior.VoidResult<StubDuiBackgroundRender>(this, "RenderBackground");
             }
         }
     }

@@ -108,16 +108,16 @@ namespace LayeredSkin.DirectUI.Fakes
         {
             // Read once per call through the interface, so the getter's fallback to the current
             // observer applies. A null result skips recording entirely.
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Object, System.Boolean> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.Object, System.Boolean> observerDelegate;
+            if ((observer != null))
             {
                 // The method-group delegate is built only while someone observes, so unobserved
                 // calls allocate nothing for it.
-                ___observedMethodDE = this.CanRemoveInstance;
+                observerDelegate = this.CanRemoveInstance;
                 // Arguments are forwarded in declaration order. The type given is the one the call
                 // is recorded under.
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE, value);
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate, value);
             }
             if ((this.CanRemoveInstanceObject != null))
                 return this.CanRemoveInstanceObject(value);
@@ -130,14 +130,14 @@ namespace LayeredSkin.DirectUI.Fakes
 
         protected override bool CanSelectMultipleInstances()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Boolean> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.Boolean> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.CanSelectMultipleInstances;
+                observerDelegate = this.CanSelectMultipleInstances;
                 // Recorded against DuiControlCollectionEditor rather than CollectionEditor;
                 // CreateNewItemTypes is recorded the same way.
-                ___observer.Enter(typeof(LayeredSkin.DirectUI.DuiControlCollectionEditor), ___observedMethodDE);
+                observer.Enter(typeof(LayeredSkin.DirectUI.DuiControlCollectionEditor), observerDelegate);
             }
             if ((this.CanSelectMultipleInstances01 != null))
                 return this.CanSelectMultipleInstances01();
@@ -148,12 +148,12 @@ namespace LayeredSkin.DirectUI.Fakes
 
         protected override void CancelChanges()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Action observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.CancelChanges;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE);
+                observerDelegate = this.CancelChanges;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate);
             }
             if ((this.CancelChanges01 != null))
             {
@@ -174,12 +174,12 @@ namespace LayeredSkin.DirectUI.Fakes
         /// <summary>Sets the stub of CollectionEditor.CreateCollectionForm()</summary>
         protected override System.ComponentModel.Design.CollectionEditor.CollectionForm CreateCollectionForm()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.ComponentModel.Design.CollectionEditor.CollectionForm> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.ComponentModel.Design.CollectionEditor.CollectionForm> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.CreateCollectionForm;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE);
+                observerDelegate = this.CreateCollectionForm;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate);
             }
             // CreateCollectionForm01 is protected, so only a subclass of this stub can replace the
             // form. Other callers get the base form or the behavior's result.
@@ -195,12 +195,12 @@ namespace LayeredSkin.DirectUI.Fakes
         /// </summary>
         protected override System.Type CreateCollectionItemType()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Type> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.Type> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.CreateCollectionItemType;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE);
+                observerDelegate = this.CreateCollectionItemType;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate);
             }
             if ((this.CreateCollectionItemType01 != null))
                 return this.CreateCollectionItemType01();
@@ -211,12 +211,12 @@ namespace LayeredSkin.DirectUI.Fakes
 
         protected override System.Type[] CreateNewItemTypes()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Type[]> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.Type[]> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.CreateNewItemTypes;
-                ___observer.Enter(typeof(LayeredSkin.DirectUI.DuiControlCollectionEditor), ___observedMethodDE);
+                observerDelegate = this.CreateNewItemTypes;
+                observer.Enter(typeof(LayeredSkin.DirectUI.DuiControlCollectionEditor), observerDelegate);
             }
             if ((this.CreateNewItemTypes01 != null))
                 return this.CreateNewItemTypes01();
@@ -227,12 +227,12 @@ namespace LayeredSkin.DirectUI.Fakes
 
         protected override void DestroyInstance(System.Object instance)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<System.Object> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Action<System.Object> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.DestroyInstance;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE, instance);
+                observerDelegate = this.DestroyInstance;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate, instance);
             }
             if ((this.DestroyInstanceObject != null))
             {
@@ -255,12 +255,12 @@ namespace LayeredSkin.DirectUI.Fakes
         /// </summary>
         public override object EditValue(System.ComponentModel.ITypeDescriptorContext context, System.IServiceProvider provider, System.Object value)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.IServiceProvider, System.Object, System.Object> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.IServiceProvider, System.Object, System.Object> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.EditValue;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE, context, provider, value);
+                observerDelegate = this.EditValue;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate, context, provider, value);
             }
             if ((this.EditValueITypeDescriptorContextIServiceProviderObject != null))
                 return this.EditValueITypeDescriptorContextIServiceProviderObject(context, provider, value);
@@ -271,12 +271,12 @@ namespace LayeredSkin.DirectUI.Fakes
 
         protected override string GetDisplayText(System.Object value)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Object, System.String> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.Object, System.String> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.GetDisplayText;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE, value);
+                observerDelegate = this.GetDisplayText;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate, value);
             }
             if ((this.GetDisplayTextObject != null))
                 return this.GetDisplayTextObject(value);
@@ -287,12 +287,12 @@ namespace LayeredSkin.DirectUI.Fakes
 
         public override System.Drawing.Design.UITypeEditorEditStyle GetEditStyle(System.ComponentModel.ITypeDescriptorContext context)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Drawing.Design.UITypeEditorEditStyle> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Drawing.Design.UITypeEditorEditStyle> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.GetEditStyle;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE, context);
+                observerDelegate = this.GetEditStyle;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate, context);
             }
             if ((this.GetEditStyleITypeDescriptorContext != null))
                 return this.GetEditStyleITypeDescriptorContext(context);
@@ -303,12 +303,12 @@ namespace LayeredSkin.DirectUI.Fakes
 
         protected override Object[] GetItems(System.Object editValue)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Object, System.Object[]> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.Object, System.Object[]> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.GetItems;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE, editValue);
+                observerDelegate = this.GetItems;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate, editValue);
             }
             if ((this.GetItemsObject != null))
                 return this.GetItemsObject(editValue);
@@ -319,12 +319,12 @@ namespace LayeredSkin.DirectUI.Fakes
 
         protected override System.Collections.IList GetObjectsFromInstance(System.Object instance)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Object, System.Collections.IList> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.Object, System.Collections.IList> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.GetObjectsFromInstance;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE, instance);
+                observerDelegate = this.GetObjectsFromInstance;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate, instance);
             }
             if ((this.GetObjectsFromInstanceObject != null))
                 return this.GetObjectsFromInstanceObject(instance);
@@ -335,14 +335,14 @@ namespace LayeredSkin.DirectUI.Fakes
 
         public override bool GetPaintValueSupported(System.ComponentModel.ITypeDescriptorContext context)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Boolean> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.Boolean> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.GetPaintValueSupported;
+                observerDelegate = this.GetPaintValueSupported;
                 // GetPaintValueSupported, IsDropDownResizable and PaintValue are recorded against
                 // UITypeEditor, not CollectionEditor.
-                ___observer.Enter(typeof(System.Drawing.Design.UITypeEditor), ___observedMethodDE, context);
+                observer.Enter(typeof(System.Drawing.Design.UITypeEditor), observerDelegate, context);
             }
             if ((this.GetPaintValueSupportedITypeDescriptorContext != null))
                 return this.GetPaintValueSupportedITypeDescriptorContext(context);
@@ -355,14 +355,14 @@ namespace LayeredSkin.DirectUI.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.String> ___observedPropDE;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<System.String> observerDelegate;
+                if ((observer != null))
                 {
                     // A property cannot be turned into a delegate as a method group, so
                     // BindProperty builds a getter delegate for the observer to record.
-                    ___observedPropDE = (FakesDelegates.Func<String>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(System.ComponentModel.Design.CollectionEditor), "HelpTopic", true, typeof(String));
-                    ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedPropDE);
+                    observerDelegate = (FakesDelegates.Func<String>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<String>), this, typeof(System.ComponentModel.Design.CollectionEditor), "HelpTopic", true, typeof(String));
+                    observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate);
                 }
                 if ((this.HelpTopicGet != null))
                     return this.HelpTopicGet();
@@ -420,12 +420,12 @@ namespace LayeredSkin.DirectUI.Fakes
         {
             get
             {
-                var ___observer = ((IStubObservable)this).InstanceObserver;
-                FakesDelegates.Func<System.Boolean> ___observedPropDE;
-                if ((___observer != null))
+                var observer = ((IStubObservable)this).InstanceObserver;
+                FakesDelegates.Func<System.Boolean> observerDelegate;
+                if ((observer != null))
                 {
-                    ___observedPropDE = (FakesDelegates.Func<Boolean>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(System.Drawing.Design.UITypeEditor), "IsDropDownResizable", true, typeof(Boolean));
-                    ___observer.Enter(typeof(System.Drawing.Design.UITypeEditor), ___observedPropDE);
+                    observerDelegate = (FakesDelegates.Func<Boolean>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Boolean>), this, typeof(System.Drawing.Design.UITypeEditor), "IsDropDownResizable", true, typeof(Boolean));
+                    observer.Enter(typeof(System.Drawing.Design.UITypeEditor), observerDelegate);
                 }
                 if ((this.IsDropDownResizableGet != null))
                     return this.IsDropDownResizableGet();
@@ -439,12 +439,12 @@ namespace LayeredSkin.DirectUI.Fakes
 
         public override void PaintValue(System.Drawing.Design.PaintValueEventArgs e)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action<System.Drawing.Design.PaintValueEventArgs> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Action<System.Drawing.Design.PaintValueEventArgs> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.PaintValue;
-                ___observer.Enter(typeof(System.Drawing.Design.UITypeEditor), ___observedMethodDE, e);
+                observerDelegate = this.PaintValue;
+                observer.Enter(typeof(System.Drawing.Design.UITypeEditor), observerDelegate, e);
             }
             if ((this.PaintValuePaintValueEventArgs != null))
             {
@@ -463,14 +463,14 @@ namespace LayeredSkin.DirectUI.Fakes
 
         protected override Object SetItems(System.Object editValue, System.Object[] value)
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Func<System.Object, System.Object[], System.Object> ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Func<System.Object, System.Object[], System.Object> observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.SetItems;
+                observerDelegate = this.SetItems;
                 // editValue and value are recorded in that order, matching the delegate's
                 // parameters.
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE, editValue, value);
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate, editValue, value);
             }
             if ((this.SetItemsObjectObjectArray != null))
                 return this.SetItemsObjectObjectArray(editValue, value);
@@ -483,12 +483,12 @@ namespace LayeredSkin.DirectUI.Fakes
         /// <summary>Sets the stub of CollectionEditor.ShowHelp()</summary>
         protected override void ShowHelp()
         {
-            var ___observer = ((IStubObservable)this).InstanceObserver;
-            FakesDelegates.Action ___observedMethodDE;
-            if ((___observer != null))
+            var observer = ((IStubObservable)this).InstanceObserver;
+            FakesDelegates.Action observerDelegate;
+            if ((observer != null))
             {
-                ___observedMethodDE = this.ShowHelp;
-                ___observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), ___observedMethodDE);
+                observerDelegate = this.ShowHelp;
+                observer.Enter(typeof(System.ComponentModel.Design.CollectionEditor), observerDelegate);
             }
             if ((this.ShowHelp01 != null))
             {
