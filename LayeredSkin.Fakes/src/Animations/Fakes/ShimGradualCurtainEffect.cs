@@ -49,9 +49,9 @@ namespace LayeredSkin.Animations.Fakes
                 // declaration order. If either drifts from the real signature, the shim attaches
                 // to a different member or to none. The static delegate is stored as given because
                 // there is no instance argument to strip.
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "rkJ0S5hBNfyY618A1vg", typeof(void), (Type[])(new Type[] {
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "rkJ0S5hBNfyY618A1vg", typeof(void), new Type[] {
                             typeof(object),
-                            typeof(System.Drawing.Color)}));
+                            typeof(System.Drawing.Color)});
             }
         }
         
@@ -65,7 +65,7 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // The empty type array selects the parameterless overload, and leaving it
                 // non-empty would look for a different signature.
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "mxGKYMhGf6ABDowK3Uj", typeof(void), (Type[])(new Type[0]));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "mxGKYMhGf6ABDowK3Uj", typeof(void), new Type[0]);
             }
         }
         
@@ -77,8 +77,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("xJY7QthHsT2XCZwlqMl", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "xJY7QthHsT2XCZwlqMl", typeof(void), (Type[])(new Type[] {
-                            typeof(object)}));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "xJY7QthHsT2XCZwlqMl", typeof(void), new Type[] {
+                            typeof(object)});
             }
         }
         
@@ -92,7 +92,7 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // The return type given here must be bool to match the target. A Func<bool> with
                 // any other declared return type would not line up with the method found by name.
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "rg4JJNhAHvBtMR0shfU", typeof(bool), (Type[])(new Type[0]));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "rg4JJNhAHvBtMR0shfU", typeof(bool), new Type[0]);
             }
         }
         
@@ -104,7 +104,7 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("KwUI3BhspjbMGpCJNPk", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "KwUI3BhspjbMGpCJNPk", typeof(bool), (Type[])(new Type[0]));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "KwUI3BhspjbMGpCJNPk", typeof(bool), new Type[0]);
             }
         }
         
@@ -116,8 +116,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("m3j1Cvhu3oEk7nYrWXn", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "m3j1Cvhu3oEk7nYrWXn", typeof(void), (Type[])(new Type[] {
-                            typeof(object)}));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "m3j1Cvhu3oEk7nYrWXn", typeof(void), new Type[] {
+                            typeof(object)});
             }
         }
         
@@ -129,8 +129,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("z32rpZhkLpDE9Vyn8JH", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "z32rpZhkLpDE9Vyn8JH", typeof(void), (Type[])(new Type[] {
-                            typeof(object)}));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "z32rpZhkLpDE9Vyn8JH", typeof(void), new Type[] {
+                            typeof(object)});
             }
         }
         
@@ -144,9 +144,9 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // Both parameters are typed object, so only the order in the array and in the
                 // delegate ties each argument to its position.
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "or0LNihNFk9rSAQjjvs", typeof(void), (Type[])(new Type[] {
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "or0LNihNFk9rSAQjjvs", typeof(void), new Type[] {
                             typeof(object),
-                            typeof(object)}));
+                            typeof(object)});
             }
         }
         
@@ -160,7 +160,7 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // The return type is Color, a value type, and it must be passed as typeof(Color)
                 // so the lookup finds the method that returns it by value.
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "kJVjXrhT10axKswqWVE", typeof(System.Drawing.Color), (Type[])(new Type[0]));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "kJVjXrhT10axKswqWVE", typeof(System.Drawing.Color), new Type[0]);
             }
         }
         
@@ -172,8 +172,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("tNtXUPhId3EYnr931ed", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "tNtXUPhId3EYnr931ed", typeof(int), (Type[])(new Type[] {
-                            typeof(object)}));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "tNtXUPhId3EYnr931ed", typeof(int), new Type[] {
+                            typeof(object)});
             }
         }
         
@@ -185,8 +185,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("TFStTuhj9XUuNwenOB5", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "TFStTuhj9XUuNwenOB5", typeof(int), (Type[])(new Type[] {
-                            typeof(object)}));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "TFStTuhj9XUuNwenOB5", typeof(int), new Type[] {
+                            typeof(object)});
             }
         }
         
@@ -198,8 +198,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("As6hQYh0WTxJVboZGpc", 40)]
             set
             {
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "As6hQYh0WTxJVboZGpc", typeof(object), (Type[])(new Type[] {
-                            typeof(object)}));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "As6hQYh0WTxJVboZGpc", typeof(object), new Type[] {
+                            typeof(object)});
             }
         }
         
@@ -214,10 +214,10 @@ namespace LayeredSkin.Animations.Fakes
                 // The parameter types must stay in this order: object, Rectangle, int. The
                 // delegate's generic arguments follow the same order, with the returned object
                 // last.
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "DenSWAhgG5607cFLGbw", typeof(object), (Type[])(new Type[] {
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), "DenSWAhgG5607cFLGbw", typeof(object), new Type[] {
                             typeof(object),
                             typeof(System.Drawing.Rectangle),
-                            typeof(int)}));
+                            typeof(int)});
             }
         }
         
@@ -235,7 +235,7 @@ namespace LayeredSkin.Animations.Fakes
                 // type initializer at most once per application domain. A shim set after the type
                 // has already been initialized therefore changes nothing, so set it before any
                 // member of the type is touched in the test.
-                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), ".cctor", typeof(void), (Type[])(new Type[0]));
+                ShimRuntime.SetShimNonPublicStatic((Delegate)value, typeof(GradualCurtainEffect), ".cctor", typeof(void), new Type[0]);
             }
         }
         #endregion
@@ -327,7 +327,7 @@ namespace LayeredSkin.Animations.Fakes
                 // argument. Passing base.Instance then limits the shim to that single object. The
                 // generic arguments list the instance type first, then the delegate's own type,
                 // and they must match the delegate exactly.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.String>()), typeof(GradualCurtainEffect), base.Instance, "get_Name", typeof(string), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.String>()), typeof(GradualCurtainEffect), base.Instance, "get_Name", typeof(string), new Type[0]);
             }
         }
         
@@ -339,7 +339,7 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("get_Original", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Drawing.Bitmap>()), typeof(GradualCurtainEffect), base.Instance, "get_Original", typeof(System.Drawing.Bitmap), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Drawing.Bitmap>()), typeof(GradualCurtainEffect), base.Instance, "get_Original", typeof(System.Drawing.Bitmap), new Type[0]);
             }
         }
         
@@ -354,8 +354,8 @@ namespace LayeredSkin.Animations.Fakes
                 // The setter takes the Bitmap as its only parameter and returns void. The delegate
                 // therefore receives the instance first and the new Bitmap second once it has been
                 // uncurried.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Drawing.Bitmap>()), typeof(GradualCurtainEffect), base.Instance, "set_Original", typeof(void), (Type[])(new Type[] {
-                            typeof(System.Drawing.Bitmap)}));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Drawing.Bitmap>()), typeof(GradualCurtainEffect), base.Instance, "set_Original", typeof(void), new Type[] {
+                            typeof(System.Drawing.Bitmap)});
             }
         }
         
@@ -369,7 +369,7 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // This getter and the setter below are separate members with separate shims.
                 // Shimming one leaves the other running unchanged.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Int32>()), typeof(GradualCurtainEffect), base.Instance, "get_GradualHeight", typeof(int), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Int32>()), typeof(GradualCurtainEffect), base.Instance, "get_GradualHeight", typeof(int), new Type[0]);
             }
         }
         
@@ -381,8 +381,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("set_GradualHeight", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Int32>()), typeof(GradualCurtainEffect), base.Instance, "set_GradualHeight", typeof(void), (Type[])(new Type[] {
-                            typeof(int)}));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Int32>()), typeof(GradualCurtainEffect), base.Instance, "set_GradualHeight", typeof(void), new Type[] {
+                            typeof(int)});
             }
         }
         
@@ -394,7 +394,7 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("get_ChangeHeight", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Int32>()), typeof(GradualCurtainEffect), base.Instance, "get_ChangeHeight", typeof(int), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Int32>()), typeof(GradualCurtainEffect), base.Instance, "get_ChangeHeight", typeof(int), new Type[0]);
             }
         }
         
@@ -406,8 +406,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("set_ChangeHeight", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Int32>()), typeof(GradualCurtainEffect), base.Instance, "set_ChangeHeight", typeof(void), (Type[])(new Type[] {
-                            typeof(int)}));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Int32>()), typeof(GradualCurtainEffect), base.Instance, "set_ChangeHeight", typeof(void), new Type[] {
+                            typeof(int)});
             }
         }
         
@@ -421,7 +421,7 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // Only a getter is shimmed for CanDesc, so no setter for it is matched through
                 // this shim.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "get_CanDesc", typeof(bool), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "get_CanDesc", typeof(bool), new Type[0]);
             }
         }
         
@@ -433,7 +433,7 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("get_IsAsc", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "get_IsAsc", typeof(bool), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "get_IsAsc", typeof(bool), new Type[0]);
             }
         }
         
@@ -445,8 +445,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("set_IsAsc", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "set_IsAsc", typeof(void), (Type[])(new Type[] {
-                            typeof(bool)}));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "set_IsAsc", typeof(void), new Type[] {
+                            typeof(bool)});
             }
         }
         
@@ -458,7 +458,7 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("get_IsFinal", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "get_IsFinal", typeof(bool), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "get_IsFinal", typeof(bool), new Type[0]);
             }
         }
         
@@ -470,8 +470,8 @@ namespace LayeredSkin.Animations.Fakes
             [ShimMethodAttribute("set_IsFinal", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "set_IsFinal", typeof(void), (Type[])(new Type[] {
-                            typeof(bool)}));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Boolean>()), typeof(GradualCurtainEffect), base.Instance, "set_IsFinal", typeof(void), new Type[] {
+                            typeof(bool)});
             }
         }
         
@@ -485,7 +485,7 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // Reset is matched with no parameters and a void return. The delegate replaces the
                 // whole body for this instance only.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect>()), typeof(GradualCurtainEffect), base.Instance, "Reset", typeof(void), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect>()), typeof(GradualCurtainEffect), base.Instance, "Reset", typeof(void), new Type[0]);
             }
         }
         
@@ -500,7 +500,7 @@ namespace LayeredSkin.Animations.Fakes
                 // The constructor shim is static and passes null as the instance, so it applies to
                 // every construction of GradualCurtainEffect. The delegate receives the object
                 // under construction as its only argument.
-                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, ".ctor", typeof(void), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, ".ctor", typeof(void), new Type[0]);
             }
         }
         
@@ -514,7 +514,7 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // DoEffect is matched as returning a Bitmap. Whatever Bitmap the delegate returns
                 // is handed to the caller in place of the drawn result.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Drawing.Bitmap>()), typeof(GradualCurtainEffect), base.Instance, "DoEffect", typeof(System.Drawing.Bitmap), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect, System.Drawing.Bitmap>()), typeof(GradualCurtainEffect), base.Instance, "DoEffect", typeof(System.Drawing.Bitmap), new Type[0]);
             }
         }
         
@@ -528,7 +528,7 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // This replaces Dispose for this one instance. The per-type counterpart is
                 // AllInstances.Dispose.
-                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect>()), typeof(GradualCurtainEffect), base.Instance, "Dispose", typeof(void), (Type[])(new Type[0]));
+                ShimRuntime.SetShimPublicInstance((Delegate)(value.Uncurrify<LayeredSkin.Animations.GradualCurtainEffect>()), typeof(GradualCurtainEffect), base.Instance, "Dispose", typeof(void), new Type[0]);
             }
         }
         #endregion
@@ -550,7 +550,7 @@ namespace LayeredSkin.Animations.Fakes
                     // Null as the instance applies this shim to every GradualCurtainEffect rather
                     // than one object. For that reason the delegate takes the instance explicitly
                     // and is passed without Uncurrify.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_Name", typeof(string), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_Name", typeof(string), new Type[0]);
                 }
             }
             
@@ -562,7 +562,7 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("get_Original", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_Original", typeof(System.Drawing.Bitmap), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_Original", typeof(System.Drawing.Bitmap), new Type[0]);
                 }
             }
             
@@ -574,8 +574,8 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("set_Original", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_Original", typeof(void), (Type[])(new Type[] {
-                                typeof(System.Drawing.Bitmap)}));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_Original", typeof(void), new Type[] {
+                                typeof(System.Drawing.Bitmap)});
                 }
             }
             
@@ -587,7 +587,7 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("get_GradualHeight", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_GradualHeight", typeof(int), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_GradualHeight", typeof(int), new Type[0]);
                 }
             }
             
@@ -601,8 +601,8 @@ namespace LayeredSkin.Animations.Fakes
                 {
                     // The int the setter receives follows the instance as the delegate's second
                     // argument.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_GradualHeight", typeof(void), (Type[])(new Type[] {
-                                typeof(int)}));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_GradualHeight", typeof(void), new Type[] {
+                                typeof(int)});
                 }
             }
             
@@ -614,7 +614,7 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("get_ChangeHeight", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_ChangeHeight", typeof(int), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_ChangeHeight", typeof(int), new Type[0]);
                 }
             }
             
@@ -626,8 +626,8 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("set_ChangeHeight", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_ChangeHeight", typeof(void), (Type[])(new Type[] {
-                                typeof(int)}));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_ChangeHeight", typeof(void), new Type[] {
+                                typeof(int)});
                 }
             }
             
@@ -639,7 +639,7 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("get_CanDesc", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_CanDesc", typeof(bool), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_CanDesc", typeof(bool), new Type[0]);
                 }
             }
             
@@ -651,7 +651,7 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("get_IsAsc", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_IsAsc", typeof(bool), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_IsAsc", typeof(bool), new Type[0]);
                 }
             }
             
@@ -663,8 +663,8 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("set_IsAsc", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_IsAsc", typeof(void), (Type[])(new Type[] {
-                                typeof(bool)}));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_IsAsc", typeof(void), new Type[] {
+                                typeof(bool)});
                 }
             }
             
@@ -676,7 +676,7 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("get_IsFinal", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_IsFinal", typeof(bool), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "get_IsFinal", typeof(bool), new Type[0]);
                 }
             }
             
@@ -688,8 +688,8 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("set_IsFinal", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_IsFinal", typeof(void), (Type[])(new Type[] {
-                                typeof(bool)}));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "set_IsFinal", typeof(void), new Type[] {
+                                typeof(bool)});
                 }
             }
             
@@ -701,7 +701,7 @@ namespace LayeredSkin.Animations.Fakes
                 [ShimMethodAttribute("Reset", 20)]
                 set
                 {
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "Reset", typeof(void), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "Reset", typeof(void), new Type[0]);
                 }
             }
             
@@ -715,7 +715,7 @@ namespace LayeredSkin.Animations.Fakes
                 {
                     // This applies to every instance, and the delegate is handed the object being
                     // disposed.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "Dispose", typeof(void), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "Dispose", typeof(void), new Type[0]);
                 }
             }
             
@@ -729,7 +729,7 @@ namespace LayeredSkin.Animations.Fakes
                 {
                     // Every instance's DoEffect is redirected here, and the delegate receives the
                     // instance whose frame is being drawn.
-                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "DoEffect", typeof(System.Drawing.Bitmap), (Type[])(new Type[0]));
+                    ShimRuntime.SetShimPublicInstance((Delegate)value, typeof(GradualCurtainEffect), null, "DoEffect", typeof(System.Drawing.Bitmap), new Type[0]);
                 }
             }
         }
