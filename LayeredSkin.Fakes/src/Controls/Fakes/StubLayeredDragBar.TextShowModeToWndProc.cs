@@ -20,39 +20,39 @@ namespace LayeredSkin.Controls.Fakes
             get
             {
                 this.AttachBackingFieldToTextShowMode();
-                IStubObserver instanceObserver0 = ((IStubObservable)this).InstanceObserver;
-                if (((IStubObserver)instanceObserver0) != null)
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<global::LayeredSkin.TextShowModes> callDel0;
-                    callDel0 = ((FakesDelegates.Func<global::LayeredSkin.TextShowModes>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::LayeredSkin.TextShowModes>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextShowMode", true, typeof(global::LayeredSkin.TextShowModes))));
-                    instanceObserver0.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), callDel0);
+                    FakesDelegates.Func<global::LayeredSkin.TextShowModes> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Func<global::LayeredSkin.TextShowModes>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::LayeredSkin.TextShowModes>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextShowMode", true, typeof(global::LayeredSkin.TextShowModes))));
+                    instanceObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), observerDelegate);
                 }
-                FakesDelegates.Func<global::LayeredSkin.TextShowModes> hook0 = this.TextShowModeGet;
-                if (((FakesDelegates.Func<global::LayeredSkin.TextShowModes>)(hook0)) != null)
+                FakesDelegates.Func<global::LayeredSkin.TextShowModes> hook = this.TextShowModeGet;
+                if (hook != null)
                 {
-                    return hook0();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
                     return base.TextShowMode;
                 }
-                IStubBehavior instanceBehavior0 = ((IStub)this).InstanceBehavior;
-                return instanceBehavior0.Result<StubLayeredDragBar, global::LayeredSkin.TextShowModes>(this, "get_TextShowMode");
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                return instanceBehavior.Result<StubLayeredDragBar, global::LayeredSkin.TextShowModes>(this, "get_TextShowMode");
             }
             set
             {
                 this.AttachBackingFieldToTextShowMode();
-                IStubObserver instanceObserver0 = ((IStubObservable)this).InstanceObserver;
-                if (((IStubObserver)instanceObserver0) != null)
+                IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+                if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<global::LayeredSkin.TextShowModes> callDel0;
-                    callDel0 = ((FakesDelegates.Action<global::LayeredSkin.TextShowModes>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::LayeredSkin.TextShowModes>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextShowMode", false, typeof(global::LayeredSkin.TextShowModes))));
-                    instanceObserver0.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), callDel0, value);
+                    FakesDelegates.Action<global::LayeredSkin.TextShowModes> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Action<global::LayeredSkin.TextShowModes>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::LayeredSkin.TextShowModes>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextShowMode", false, typeof(global::LayeredSkin.TextShowModes))));
+                    instanceObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), observerDelegate, value);
                 }
-                FakesDelegates.Action<global::LayeredSkin.TextShowModes> hook0 = this.TextShowModeSetTextShowModes;
-                if (((FakesDelegates.Action<global::LayeredSkin.TextShowModes>)(hook0)) != null)
+                FakesDelegates.Action<global::LayeredSkin.TextShowModes> hook = this.TextShowModeSetTextShowModes;
+                if (hook != null)
                 {
-                    hook0(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase)
@@ -60,46 +60,46 @@ namespace LayeredSkin.Controls.Fakes
                     base.TextShowMode = value;
                     return;
                 }
-                IStubBehavior instanceBehavior0 = ((IStub)this).InstanceBehavior;
-                instanceBehavior0.VoidResult<StubLayeredDragBar>(this, "set_TextShowMode");
+                IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+                instanceBehavior.VoidResult<StubLayeredDragBar>(this, "set_TextShowMode");
             }
         }
         
         public override string ToString()
         {
-            IStubObserver instanceObserver0 = ((IStubObservable)this).InstanceObserver;
-            if (((IStubObserver)instanceObserver0) != null)
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
             {
-                FakesDelegates.Func<string> callDel0;
-                callDel0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
-                instanceObserver0.Enter(typeof(global::System.ComponentModel.Component), callDel0);
+                FakesDelegates.Func<string> observerDelegate;
+                observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>(this.ToString);
+                instanceObserver.Enter(typeof(global::System.ComponentModel.Component), observerDelegate);
             }
-            FakesDelegates.Func<string> hook0 = this.ToString01;
-            if (((FakesDelegates.Func<string>)(hook0)) != null)
+            FakesDelegates.Func<string> hook = this.ToString01;
+            if (hook != null)
             {
-                return hook0();
+                return hook();
             }
             if (this.___callBase)
             {
                 return base.ToString();
             }
-            IStubBehavior instanceBehavior0 = ((IStub)this).InstanceBehavior;
-            return instanceBehavior0.Result<StubLayeredDragBar, string>(this, "ToString");
+            IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+            return instanceBehavior.Result<StubLayeredDragBar, string>(this, "ToString");
         }
         
         protected override void WndProc(ref global::System.Windows.Forms.Message m)
         {
-            IStubObserver instanceObserver0 = ((IStubObservable)this).InstanceObserver;
-            if (((IStubObserver)instanceObserver0) != null)
+            IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
+            if (instanceObserver != null)
             {
-                FakesDelegates.RefAction<global::System.Windows.Forms.Message> callDel0;
-                callDel0 = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message>(this.WndProc);
-                instanceObserver0.Enter(typeof(global::System.Windows.Forms.Control), callDel0, m);
+                FakesDelegates.RefAction<global::System.Windows.Forms.Message> observerDelegate;
+                observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefAction<global::System.Windows.Forms.Message>(this.WndProc);
+                instanceObserver.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, m);
             }
-            FakesDelegates.RefAction<global::System.Windows.Forms.Message> hook0 = this.WndProcMessageRef;
-            if (((FakesDelegates.RefAction<global::System.Windows.Forms.Message>)(hook0)) != null)
+            FakesDelegates.RefAction<global::System.Windows.Forms.Message> hook = this.WndProcMessageRef;
+            if (hook != null)
             {
-                hook0(ref m);
+                hook(ref m);
                 return;
             }
             if (this.___callBase)
@@ -107,9 +107,9 @@ namespace LayeredSkin.Controls.Fakes
                 base.WndProc(ref m);
                 return;
             }
-            IStubBehavior instanceBehavior0 = ((IStub)this).InstanceBehavior;
-            instanceBehavior0.ValueAtEnterAndReturn<StubLayeredDragBar, global::System.Windows.Forms.Message>(this, "WndProc.m", ref m);
-            instanceBehavior0.VoidResult<StubLayeredDragBar>(this, "WndProc");
+            IStubBehavior instanceBehavior = ((IStub)this).InstanceBehavior;
+            instanceBehavior.ValueAtEnterAndReturn<StubLayeredDragBar, global::System.Windows.Forms.Message>(this, "WndProc.m", ref m);
+            instanceBehavior.VoidResult<StubLayeredDragBar>(this, "WndProc");
         }
     }
 }

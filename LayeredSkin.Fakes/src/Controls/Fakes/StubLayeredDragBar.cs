@@ -27,16 +27,16 @@ namespace LayeredSkin.Controls.Fakes
                     // The true flag asks BindProperty for the getter of Control.RightToLeft, and
                     // the declared type is the property's type. The setter below passes false for
                     // the same property.
-                    FakesDelegates.Func<System.Windows.Forms.RightToLeft> func = (FakesDelegates.Func<System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.RightToLeft>), this, typeof(System.Windows.Forms.Control), "RightToLeft", true, typeof(System.Windows.Forms.RightToLeft));
-                    stubObserver.Enter(typeof(System.Windows.Forms.Control), func);
+                    FakesDelegates.Func<System.Windows.Forms.RightToLeft> observerDelegate = (FakesDelegates.Func<System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.RightToLeft>), this, typeof(System.Windows.Forms.Control), "RightToLeft", true, typeof(System.Windows.Forms.RightToLeft));
+                    stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate);
                 }
                 // The delegate is copied to a local once. A test that clears or replaces
                 // RightToLeftGet on another thread cannot make the null check and the call see
                 // different values.
-                FakesDelegates.Func<System.Windows.Forms.RightToLeft> func2 = this.RightToLeftGet;
-                if (func2 != null)
+                FakesDelegates.Func<System.Windows.Forms.RightToLeft> hook = this.RightToLeftGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 // This is reached only when no RightToLeftGet delegate is set. A set delegate
                 // always wins over calling the real control.
@@ -58,13 +58,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.RightToLeft> action = (FakesDelegates.Action<System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.RightToLeft>), this, typeof(System.Windows.Forms.Control), "RightToLeft", false, typeof(System.Windows.Forms.RightToLeft));
-                    stubObserver.Enter(typeof(System.Windows.Forms.Control), action, value);
+                    FakesDelegates.Action<System.Windows.Forms.RightToLeft> observerDelegate = (FakesDelegates.Action<System.Windows.Forms.RightToLeft>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.RightToLeft>), this, typeof(System.Windows.Forms.Control), "RightToLeft", false, typeof(System.Windows.Forms.RightToLeft));
+                    stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<System.Windows.Forms.RightToLeft> action2 = this.RightToLeftSetRightToLeft;
-                if (action2 != null)
+                FakesDelegates.Action<System.Windows.Forms.RightToLeft> hook = this.RightToLeftSetRightToLeft;
+                if (hook != null)
                 {
-                    action2(value);
+                    hook(value);
                     // The return matters. Without it a replaced setter would also fall through to
                     // the base setter or to the instance behaviour, and the write would happen
                     // twice.
@@ -95,13 +95,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // ScaleChildren has only a getter, so only the true (getter) form is bound.
                     // There is no setter path to keep in step with it.
-                    FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "ScaleChildren", true, typeof(bool));
-                    stubObserver.Enter(typeof(System.Windows.Forms.Control), func);
+                    FakesDelegates.Func<bool> observerDelegate = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "ScaleChildren", true, typeof(bool));
+                    stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate);
                 }
-                FakesDelegates.Func<bool> func2 = this.ScaleChildrenGet;
-                if (func2 != null)
+                FakesDelegates.Func<bool> hook = this.ScaleChildrenGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -123,15 +123,15 @@ namespace LayeredSkin.Controls.Fakes
                 // The observer receives a delegate bound to this override, not to the base method.
                 // Invoking it later re-enters this same dispatch, so it will notify the observer
                 // again.
-                FakesDelegates.Action<System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified> action = new FakesDelegates.Action<System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified>(this.ScaleControl);
+                FakesDelegates.Action<System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified> observerDelegate = new FakesDelegates.Action<System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified>(this.ScaleControl);
                 // The factor and the bounds flags are passed as they arrive. A zero or negative
                 // factor is not checked here and reaches whichever branch runs.
-                stubObserver.Enter(typeof(System.Windows.Forms.Control), action, factor, specified);
+                stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, factor, specified);
             }
-            FakesDelegates.Action<System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified> action2 = this.ScaleControlSizeFBoundsSpecified;
-            if (action2 != null)
+            FakesDelegates.Action<System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified> hook = this.ScaleControlSizeFBoundsSpecified;
+            if (hook != null)
             {
-                action2(factor, specified);
+                hook(factor, specified);
                 return;
             }
             // Scaling reaches the real control only when no ScaleControlSizeFBoundsSpecified
@@ -156,13 +156,13 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // As with ScaleControl, the recorded delegate points back at this override, so
                 // replaying it goes through the stub again.
-                FakesDelegates.Action<float, float> action = new FakesDelegates.Action<float, float>(this.ScaleCore);
-                stubObserver.Enter(typeof(System.Windows.Forms.Control), action, dx, dy);
+                FakesDelegates.Action<float, float> observerDelegate = new FakesDelegates.Action<float, float>(this.ScaleCore);
+                stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, dx, dy);
             }
-            FakesDelegates.Action<float, float> action2 = this.ScaleCoreSingleSingle;
-            if (action2 != null)
+            FakesDelegates.Action<float, float> hook = this.ScaleCoreSingleSingle;
+            if (hook != null)
             {
-                action2(dx, dy);
+                hook(dx, dy);
                 return;
             }
             if (this.___callBase)
@@ -185,13 +185,13 @@ namespace LayeredSkin.Controls.Fakes
                 // This delegate refers to the two-argument protected Select, because its parameter
                 // types pick that overload. Replaying it through the observer calls this stub
                 // again.
-                FakesDelegates.Action<bool, bool> action = new FakesDelegates.Action<bool, bool>(this.Select);
-                stubObserver.Enter(typeof(System.Windows.Forms.Control), action, directed, forward);
+                FakesDelegates.Action<bool, bool> observerDelegate = new FakesDelegates.Action<bool, bool>(this.Select);
+                stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, directed, forward);
             }
-            FakesDelegates.Action<bool, bool> action2 = this.SelectBooleanBoolean;
-            if (action2 != null)
+            FakesDelegates.Action<bool, bool> hook = this.SelectBooleanBoolean;
+            if (hook != null)
             {
-                action2(directed, forward);
+                hook(directed, forward);
                 return;
             }
             if (this.___callBase)
@@ -211,7 +211,7 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
             if (stubObserver != null)
             {
-                FakesDelegates.Action<int, int, int, int, System.Windows.Forms.BoundsSpecified> action = new FakesDelegates.Action<int, int, int, int, System.Windows.Forms.BoundsSpecified>(this.SetBoundsCore);
+                FakesDelegates.Action<int, int, int, int, System.Windows.Forms.BoundsSpecified> observerDelegate = new FakesDelegates.Action<int, int, int, int, System.Windows.Forms.BoundsSpecified>(this.SetBoundsCore);
                 // Five arguments are packed into an object array for the observer. The ints and
                 // the enum are boxed, and the order must stay x, y, width, height, specified to
                 // match the bound delegate.
@@ -223,12 +223,12 @@ namespace LayeredSkin.Controls.Fakes
                 array[4] = specified;
                 // Only the observer gets the array. The replacement and base calls below take the
                 // original typed values.
-                stubObserver.Enter(typeof(System.Windows.Forms.Control), action, array);
+                stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, array);
             }
-            FakesDelegates.Action<int, int, int, int, System.Windows.Forms.BoundsSpecified> action2 = this.SetBoundsCoreInt32Int32Int32Int32BoundsSpecified;
-            if (action2 != null)
+            FakesDelegates.Action<int, int, int, int, System.Windows.Forms.BoundsSpecified> hook = this.SetBoundsCoreInt32Int32Int32Int32BoundsSpecified;
+            if (hook != null)
             {
-                action2(x, y, width, height, specified);
+                hook(x, y, width, height, specified);
                 return;
             }
             // Bounds change on the real control only through this branch. With a replacement set,
@@ -251,15 +251,15 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
             if (stubObserver != null)
             {
-                FakesDelegates.Action<int, int> action = new FakesDelegates.Action<int, int>(this.SetClientSizeCore);
+                FakesDelegates.Action<int, int> observerDelegate = new FakesDelegates.Action<int, int>(this.SetClientSizeCore);
                 // The width and height are recorded as given. Negative values are not rejected
                 // before they reach the replacement or the base call.
-                stubObserver.Enter(typeof(System.Windows.Forms.Control), action, x, y);
+                stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, x, y);
             }
-            FakesDelegates.Action<int, int> action2 = this.SetClientSizeCoreInt32Int32;
-            if (action2 != null)
+            FakesDelegates.Action<int, int> hook = this.SetClientSizeCoreInt32Int32;
+            if (hook != null)
             {
-                action2(x, y);
+                hook(x, y);
                 return;
             }
             if (this.___callBase)
@@ -281,13 +281,13 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // The observer sees every visibility change, including a hide during disposal,
                 // before the replacement or the base decides what to do with it.
-                FakesDelegates.Action<bool> action = new FakesDelegates.Action<bool>(this.SetVisibleCore);
-                stubObserver.Enter(typeof(System.Windows.Forms.Control), action, value);
+                FakesDelegates.Action<bool> observerDelegate = new FakesDelegates.Action<bool>(this.SetVisibleCore);
+                stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, value);
             }
-            FakesDelegates.Action<bool> action2 = this.SetVisibleCoreBoolean;
-            if (action2 != null)
+            FakesDelegates.Action<bool> hook = this.SetVisibleCoreBoolean;
+            if (hook != null)
             {
-                action2(value);
+                hook(value);
                 return;
             }
             // The control's shown state is updated only here. A replacement that ignores the value
@@ -313,13 +313,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // ShowFocusCues follows the same order as the other getters: observer, then
                     // delegate, then base, then behaviour.
-                    FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "ShowFocusCues", true, typeof(bool));
-                    stubObserver.Enter(typeof(System.Windows.Forms.Control), func);
+                    FakesDelegates.Func<bool> observerDelegate = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "ShowFocusCues", true, typeof(bool));
+                    stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate);
                 }
-                FakesDelegates.Func<bool> func2 = this.ShowFocusCuesGet;
-                if (func2 != null)
+                FakesDelegates.Func<bool> hook = this.ShowFocusCuesGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -342,13 +342,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // ShowKeyboardCues is read-only and is answered in the same order as
                     // ShowFocusCues.
-                    FakesDelegates.Func<bool> func = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "ShowKeyboardCues", true, typeof(bool));
-                    stubObserver.Enter(typeof(System.Windows.Forms.Control), func);
+                    FakesDelegates.Func<bool> observerDelegate = (FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "ShowKeyboardCues", true, typeof(bool));
+                    stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate);
                 }
-                FakesDelegates.Func<bool> func2 = this.ShowKeyboardCuesGet;
-                if (func2 != null)
+                FakesDelegates.Func<bool> hook = this.ShowKeyboardCuesGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -372,15 +372,15 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    FakesDelegates.Func<System.ComponentModel.ISite> func = (FakesDelegates.Func<System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.Windows.Forms.Control), "Site", true, typeof(System.ComponentModel.ISite));
-                    stubObserver.Enter(typeof(System.Windows.Forms.Control), func);
+                    FakesDelegates.Func<System.ComponentModel.ISite> observerDelegate = (FakesDelegates.Func<System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.ComponentModel.ISite>), this, typeof(System.Windows.Forms.Control), "Site", true, typeof(System.ComponentModel.ISite));
+                    stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate);
                 }
-                FakesDelegates.Func<System.ComponentModel.ISite> func2 = this.SiteGet;
-                if (func2 != null)
+                FakesDelegates.Func<System.ComponentModel.ISite> hook = this.SiteGet;
+                if (hook != null)
                 {
                     // A SiteGet delegate may return null. That null is passed on as the site
                     // without any check here.
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -397,13 +397,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    FakesDelegates.Action<System.ComponentModel.ISite> action = (FakesDelegates.Action<System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.Windows.Forms.Control), "Site", false, typeof(System.ComponentModel.ISite));
-                    stubObserver.Enter(typeof(System.Windows.Forms.Control), action, value);
+                    FakesDelegates.Action<System.ComponentModel.ISite> observerDelegate = (FakesDelegates.Action<System.ComponentModel.ISite>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.ComponentModel.ISite>), this, typeof(System.Windows.Forms.Control), "Site", false, typeof(System.ComponentModel.ISite));
+                    stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<System.ComponentModel.ISite> action2 = this.SiteSetISite;
-                if (action2 != null)
+                FakesDelegates.Action<System.ComponentModel.ISite> hook = this.SiteSetISite;
+                if (hook != null)
                 {
-                    action2(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase)
@@ -426,15 +426,15 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // The observer gets a delegate bound to this override. The client size is recorded
                 // as given, even if it is empty.
-                FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> func = new FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size>(this.SizeFromClientSize);
-                stubObserver.Enter(typeof(System.Windows.Forms.Control), func, clientSize);
+                FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> observerDelegate = new FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size>(this.SizeFromClientSize);
+                stubObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, clientSize);
             }
-            FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> func2 = this.SizeFromClientSizeSize;
-            if (func2 != null)
+            FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> hook = this.SizeFromClientSizeSize;
+            if (hook != null)
             {
                 // The replacement's result is returned as the outer size, with no check against
                 // the client size it was given.
-                return func2(clientSize);
+                return hook(clientSize);
             }
             if (this.___callBase)
             {
@@ -462,15 +462,15 @@ namespace LayeredSkin.Controls.Fakes
                     // Text, TextLocationOffset and TextRenderingHint are bound against
                     // LayeredDragBar, not Control. An observer filtering by declaring type must
                     // look for LayeredDragBar to see them.
-                    FakesDelegates.Func<string> func = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "Text", true, typeof(string));
-                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), func);
+                    FakesDelegates.Func<string> observerDelegate = (FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "Text", true, typeof(string));
+                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), observerDelegate);
                 }
-                FakesDelegates.Func<string> func2 = this.TextGet;
-                if (func2 != null)
+                FakesDelegates.Func<string> hook = this.TextGet;
+                if (hook != null)
                 {
                     // A TextGet delegate may return null or an empty string. Either value is
                     // returned as the control's text unchanged.
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -485,15 +485,15 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    FakesDelegates.Action<string> action = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "Text", false, typeof(string));
-                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), action, value);
+                    FakesDelegates.Action<string> observerDelegate = (FakesDelegates.Action<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "Text", false, typeof(string));
+                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), observerDelegate, value);
                 }
-                FakesDelegates.Action<string> action2 = this.TextSetString;
-                if (action2 != null)
+                FakesDelegates.Action<string> hook = this.TextSetString;
+                if (hook != null)
                 {
                     // The text goes only to the replacement. The base control's text, and anything
                     // it updates from it, stays as it was.
-                    action2(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase)
@@ -519,13 +519,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // A Point is a value type, so the observer and any replacement get their own
                     // copy of the offset. Changing it there does not move the text.
-                    FakesDelegates.Func<System.Drawing.Point> func = (FakesDelegates.Func<System.Drawing.Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Point>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextLocationOffset", true, typeof(System.Drawing.Point));
-                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), func);
+                    FakesDelegates.Func<System.Drawing.Point> observerDelegate = (FakesDelegates.Func<System.Drawing.Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Point>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextLocationOffset", true, typeof(System.Drawing.Point));
+                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), observerDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Point> func2 = this.TextLocationOffsetGet;
-                if (func2 != null)
+                FakesDelegates.Func<System.Drawing.Point> hook = this.TextLocationOffsetGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -540,13 +540,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    FakesDelegates.Action<System.Drawing.Point> action = (FakesDelegates.Action<System.Drawing.Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Point>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextLocationOffset", false, typeof(System.Drawing.Point));
-                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), action, value);
+                    FakesDelegates.Action<System.Drawing.Point> observerDelegate = (FakesDelegates.Action<System.Drawing.Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Point>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextLocationOffset", false, typeof(System.Drawing.Point));
+                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), observerDelegate, value);
                 }
-                FakesDelegates.Action<System.Drawing.Point> action2 = this.TextLocationOffsetSetPoint;
-                if (action2 != null)
+                FakesDelegates.Action<System.Drawing.Point> hook = this.TextLocationOffsetSetPoint;
+                if (hook != null)
                 {
-                    action2(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase)
@@ -572,13 +572,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // The declared type passed here must match the property's enum type. If it
                     // does not, BindProperty cannot find the getter.
-                    FakesDelegates.Func<System.Drawing.Text.TextRenderingHint> func = (FakesDelegates.Func<System.Drawing.Text.TextRenderingHint>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Text.TextRenderingHint>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextRenderingHint", true, typeof(System.Drawing.Text.TextRenderingHint));
-                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), func);
+                    FakesDelegates.Func<System.Drawing.Text.TextRenderingHint> observerDelegate = (FakesDelegates.Func<System.Drawing.Text.TextRenderingHint>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Text.TextRenderingHint>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextRenderingHint", true, typeof(System.Drawing.Text.TextRenderingHint));
+                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), observerDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Text.TextRenderingHint> func2 = this.TextRenderingHintGet;
-                if (func2 != null)
+                FakesDelegates.Func<System.Drawing.Text.TextRenderingHint> hook = this.TextRenderingHintGet;
+                if (hook != null)
                 {
-                    return func2();
+                    return hook();
                 }
                 if (this.___callBase)
                 {
@@ -593,13 +593,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver stubObserver = ((IStubObservable)this).InstanceObserver;
                 if (stubObserver != null)
                 {
-                    FakesDelegates.Action<System.Drawing.Text.TextRenderingHint> action = (FakesDelegates.Action<System.Drawing.Text.TextRenderingHint>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Text.TextRenderingHint>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextRenderingHint", false, typeof(System.Drawing.Text.TextRenderingHint));
-                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), action, value);
+                    FakesDelegates.Action<System.Drawing.Text.TextRenderingHint> observerDelegate = (FakesDelegates.Action<System.Drawing.Text.TextRenderingHint>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Text.TextRenderingHint>), this, typeof(global::LayeredSkin.Controls.LayeredDragBar), "TextRenderingHint", false, typeof(System.Drawing.Text.TextRenderingHint));
+                    stubObserver.Enter(typeof(global::LayeredSkin.Controls.LayeredDragBar), observerDelegate, value);
                 }
-                FakesDelegates.Action<System.Drawing.Text.TextRenderingHint> action2 = this.TextRenderingHintSetTextRenderingHint;
-                if (action2 != null)
+                FakesDelegates.Action<System.Drawing.Text.TextRenderingHint> hook = this.TextRenderingHintSetTextRenderingHint;
+                if (hook != null)
                 {
-                    action2(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase)
