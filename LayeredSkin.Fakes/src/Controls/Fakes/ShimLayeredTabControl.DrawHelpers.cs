@@ -26,15 +26,11 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("eXxUb1r1qQdkvfqUK1D", 40)]
             set
             {
-                // The local copy is passed on unchanged. The delegate the caller assigns is the
-                // one registered.
-                FakesDelegates.Action<object, System.Windows.Forms.ImageLayout> body;
-                body = value;
                 // Static detours are registered against the type, not an instance. Every call to
                 // this method anywhere in the process is routed to the delegate while the shims
                 // context is active. The type list reads return type first (void), then the
                 // parameters in the delegate's order.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "eXxUb1r1qQdkvfqUK1D", typeof(void), typeof(object), typeof(System.Windows.Forms.ImageLayout));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "eXxUb1r1qQdkvfqUK1D", typeof(void), typeof(object), typeof(System.Windows.Forms.ImageLayout));
             }
         }
         
@@ -46,11 +42,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("f2OwJFY7kcDl5iFAvhF", 40)]
             set
             {
-                FakesDelegates.Func<object, int> body;
-                body = value;
                 // The return type int comes before the single object parameter. Swapping them
                 // would describe a different signature.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "f2OwJFY7kcDl5iFAvhF", typeof(int), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "f2OwJFY7kcDl5iFAvhF", typeof(int), typeof(object));
             }
         }
         
@@ -62,12 +56,10 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("gUu9DErTAE3RcgWYXn0", 40)]
             set
             {
-                FakesDelegates.Action<object, object> body;
-                body = value;
                 // Both parameters are typed object, so the delegate must accept the same two
                 // object arguments. Any cast to the real argument types is the test's own
                 // responsibility.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "gUu9DErTAE3RcgWYXn0", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "gUu9DErTAE3RcgWYXn0", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -79,12 +71,10 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("gVmknKY8V7KNAJGON3c", 40)]
             set
             {
-                FakesDelegates.Func<object, object> body;
-                body = value;
                 // A Func returning object must be registered with object as its return type. The
                 // caller has to return something the real call site can cast, or the cast fails at
                 // run time.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "gVmknKY8V7KNAJGON3c", typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "gVmknKY8V7KNAJGON3c", typeof(object), typeof(object));
             }
         }
         
@@ -96,11 +86,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("glsjj4Yff1dy06TmyRB", 40)]
             set
             {
-                FakesDelegates.Func<object, System.Drawing.Rectangle> body;
-                body = value;
                 // Rectangle is a value type, so the delegate's result is returned by value to the
                 // caller of the detoured method.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "glsjj4Yff1dy06TmyRB", typeof(System.Drawing.Rectangle), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "glsjj4Yff1dy06TmyRB", typeof(System.Drawing.Rectangle), typeof(object));
             }
         }
         
@@ -112,11 +100,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("gnVwLHrjXPw7wdjIxHh", 40)]
             set
             {
-                FakesDelegates.Func<object, int> body;
-                body = value;
                 // An int-returning detour can report any count, including zero or a negative
                 // value. The library code that consumes it decides how those are handled.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "gnVwLHrjXPw7wdjIxHh", typeof(int), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "gnVwLHrjXPw7wdjIxHh", typeof(int), typeof(object));
             }
         }
         
@@ -128,11 +114,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("gowdn6DCCtUoTNUpYIv", 40)]
             set
             {
-                FakesDelegates.Action<object, object> body;
-                body = value;
                 // This has the same shape as SetCaptionButtonStateObjectObject but is a separate
                 // method name. Each needs its own detour.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "gowdn6DCCtUoTNUpYIv", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "gowdn6DCCtUoTNUpYIv", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -144,10 +128,8 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("hM2CktDwbuj31TkHob4", 40)]
             set
             {
-                FakesDelegates.Func<object, System.Drawing.Size> body;
-                body = value;
                 // The return type Size comes first in the list, then the one object parameter.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "hM2CktDwbuj31TkHob4", typeof(System.Drawing.Size), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "hM2CktDwbuj31TkHob4", typeof(System.Drawing.Size), typeof(object));
             }
         }
         
@@ -175,11 +157,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("in2aAfrMZEVXCXxyS4J", 40)]
             set
             {
-                FakesDelegates.Func<object, int, System.Drawing.Rectangle> body;
-                body = value;
                 // The int parameter comes after the object one, both in the delegate and in the
                 // type list. The order must stay aligned.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "in2aAfrMZEVXCXxyS4J", typeof(System.Drawing.Rectangle), typeof(object), typeof(int));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "in2aAfrMZEVXCXxyS4J", typeof(System.Drawing.Rectangle), typeof(object), typeof(int));
             }
         }
         
@@ -191,11 +171,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("jTNXbprObkLWeeEhYOb", 40)]
             set
             {
-                FakesDelegates.Func<object, int> body;
-                body = value;
                 // This is registered the same way as the other int-returning detours. Only the
                 // method name string distinguishes it.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "jTNXbprObkLWeeEhYOb", typeof(int), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "jTNXbprObkLWeeEhYOb", typeof(int), typeof(object));
             }
         }
         
@@ -208,8 +186,7 @@ namespace LayeredSkin.Controls.Fakes
             set
             {
                 // This method takes no parameters, so only the return type follows the method
-                // name. The value is passed straight through without the local copy used by the
-                // other setters.
+                // name.
                 ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "kDcY6VYHURfMjUrCxuB", typeof(System.Drawing.Color));
             }
         }
@@ -238,11 +215,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("lUOrOhrF0BN9TN8L7AC", 40)]
             set
             {
-                FakesDelegates.Func<object, object> body;
-                body = value;
                 // The object result is handed back unchanged to the code that called the detoured
                 // method.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "lUOrOhrF0BN9TN8L7AC", typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "lUOrOhrF0BN9TN8L7AC", typeof(object), typeof(object));
             }
         }
         
@@ -254,11 +229,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("lbiK2tDeAcd0t9k5Af6", 40)]
             set
             {
-                FakesDelegates.Action<object, object> body;
-                body = value;
                 // A no-op delegate here suppresses the real behaviour entirely for the duration of
                 // the shims context.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "lbiK2tDeAcd0t9k5Af6", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "lbiK2tDeAcd0t9k5Af6", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -270,10 +243,8 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ldCHKfrXVYCuoF82BD1", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.Color> body;
-                body = value;
                 // Color is passed by value as the second argument.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "ldCHKfrXVYCuoF82BD1", typeof(void), typeof(object), typeof(System.Drawing.Color));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "ldCHKfrXVYCuoF82BD1", typeof(void), typeof(object), typeof(System.Drawing.Color));
             }
         }
         
@@ -285,11 +256,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("m36sxarEiuklYFPArNK", 40)]
             set
             {
-                FakesDelegates.Func<object, object> body;
-                body = value;
                 // The result must be compatible with whatever the caller expects, because the
                 // declared return type is only object.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "m36sxarEiuklYFPArNK", typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "m36sxarEiuklYFPArNK", typeof(object), typeof(object));
             }
         }
         
@@ -301,10 +270,8 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("nJK895rWNroD7wxXMpq", 40)]
             set
             {
-                FakesDelegates.Func<object, object> body;
-                body = value;
                 // The registration matches a single object parameter that returns object.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "nJK895rWNroD7wxXMpq", typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "nJK895rWNroD7wxXMpq", typeof(object), typeof(object));
             }
         }
         
@@ -316,11 +283,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ovyh0QDH5Uv89YACTyu", 40)]
             set
             {
-                FakesDelegates.Action<object, object> body;
-                body = value;
                 // With void as the return type, any work the real method did is skipped unless the
                 // delegate repeats it.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "ovyh0QDH5Uv89YACTyu", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "ovyh0QDH5Uv89YACTyu", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -346,11 +311,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("q97lEPrpZ6LJPBhCc7J", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.Drawing2D.SmoothingMode> body;
-                body = value;
                 // The SmoothingMode value arrives as the second argument, in the order given in
                 // the type list.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "q97lEPrpZ6LJPBhCc7J", typeof(void), typeof(object), typeof(System.Drawing.Drawing2D.SmoothingMode));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "q97lEPrpZ6LJPBhCc7J", typeof(void), typeof(object), typeof(System.Drawing.Drawing2D.SmoothingMode));
             }
         }
         
@@ -362,11 +325,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("qUuAcCr8lgXdJw5G1Rd", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.Color> body;
-                body = value;
                 // The Color parameter comes after the object parameter, in the same order as the
                 // delegate.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "qUuAcCr8lgXdJw5G1Rd", typeof(void), typeof(object), typeof(System.Drawing.Color));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "qUuAcCr8lgXdJw5G1Rd", typeof(void), typeof(object), typeof(System.Drawing.Color));
             }
         }
         
@@ -378,10 +339,8 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("qmEUmArStWoc5WsI9Ix", 40)]
             set
             {
-                FakesDelegates.Func<object, int, object> body;
-                body = value;
                 // The return type object is listed before the parameters object and int.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "qmEUmArStWoc5WsI9Ix", typeof(object), typeof(object), typeof(int));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "qmEUmArStWoc5WsI9Ix", typeof(object), typeof(object), typeof(int));
             }
         }
         
@@ -393,10 +352,8 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ro7fvOY9voGdvjHo7DP", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Windows.Forms.TabSizeMode> body;
-                body = value;
                 // The TabSizeMode value is passed as the second argument.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "ro7fvOY9voGdvjHo7DP", typeof(void), typeof(object), typeof(System.Windows.Forms.TabSizeMode));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "ro7fvOY9voGdvjHo7DP", typeof(void), typeof(object), typeof(System.Windows.Forms.TabSizeMode));
             }
         }
         
@@ -422,11 +379,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("sX4lZDrLHorG7rrN2NN", 40)]
             set
             {
-                FakesDelegates.Func<object, System.Windows.Forms.ImageLayout> body;
-                body = value;
                 // The delegate returns an ImageLayout, so this is registered with ImageLayout as
                 // the return type.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "sX4lZDrLHorG7rrN2NN", typeof(System.Windows.Forms.ImageLayout), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "sX4lZDrLHorG7rrN2NN", typeof(System.Windows.Forms.ImageLayout), typeof(object));
             }
         }
         
@@ -438,11 +393,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("sw3vmgDYPwVPyj1Nurv", 40)]
             set
             {
-                FakesDelegates.Action<object, object> body;
-                body = value;
                 // Like the other Action<object, object> detours, this one is told apart only by
                 // its method name.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "sw3vmgDYPwVPyj1Nurv", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "sw3vmgDYPwVPyj1Nurv", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -454,11 +407,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("vMaFHXYGf4leEJ3DQwc", 40)]
             set
             {
-                FakesDelegates.Action<object> body;
-                body = value;
                 // There is a single object parameter and no return value, so the type list holds
                 // void and object only.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "vMaFHXYGf4leEJ3DQwc", typeof(void), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "vMaFHXYGf4leEJ3DQwc", typeof(void), typeof(object));
             }
         }
         
@@ -470,10 +421,8 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("vc7gaFDhKDbCiMYOlba", 40)]
             set
             {
-                FakesDelegates.Func<object, object> body;
-                body = value;
                 // The single object parameter returns object.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "vc7gaFDhKDbCiMYOlba", typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "vc7gaFDhKDbCiMYOlba", typeof(object), typeof(object));
             }
         }
         
@@ -485,11 +434,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("vr1aSiD3vPySp49rmuG", 40)]
             set
             {
-                FakesDelegates.Action<object, object> body;
-                body = value;
                 // This has the same shape as the other two-object actions. The method name selects
                 // the target.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "vr1aSiD3vPySp49rmuG", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "vr1aSiD3vPySp49rmuG", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -501,11 +448,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("w0cNArrzlXvY41F0xiG", 40)]
             set
             {
-                FakesDelegates.Action<object, object> body;
-                body = value;
                 // The method is registered as returning void, even though the property name
                 // suggests a getter. The type list follows the delegate, which is an Action.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "w0cNArrzlXvY41F0xiG", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "w0cNArrzlXvY41F0xiG", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -517,10 +462,8 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xR0JbfrcZNn0G2Wx4wj", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.Rectangle> body;
-                body = value;
                 // The Rectangle value arrives as the second argument.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "xR0JbfrcZNn0G2Wx4wj", typeof(void), typeof(object), typeof(System.Drawing.Rectangle));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "xR0JbfrcZNn0G2Wx4wj", typeof(void), typeof(object), typeof(System.Drawing.Rectangle));
             }
         }
         
@@ -532,10 +475,8 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("yBQC5nYpSFclaXV1Z40", 40)]
             set
             {
-                FakesDelegates.Func<object, System.Drawing.Rectangle> body;
-                body = value;
                 // Rectangle is listed as the return type, followed by the single object parameter.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "yBQC5nYpSFclaXV1Z40", typeof(System.Drawing.Rectangle), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "yBQC5nYpSFclaXV1Z40", typeof(System.Drawing.Rectangle), typeof(object));
             }
         }
         
@@ -547,11 +488,9 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("yMQvxhDD7NIyy87mnii", 40)]
             set
             {
-                FakesDelegates.Action<object, object> body;
-                body = value;
                 // This is a static detour, so it affects every LayeredTabControl while the context
                 // lasts.
-                ShimRuntime.SetShimNonPublicStatic(body, typeof(LayeredTabControl), "yMQvxhDD7NIyy87mnii", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredTabControl), "yMQvxhDD7NIyy87mnii", typeof(void), typeof(object), typeof(object));
             }
         }
     }
