@@ -22,14 +22,12 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("ytIJoojE1GGd4L7dV2Z", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                // Copying the value into a typed local pins the delegate to three object arguments
-                // and an object result. That shape has to match the object return type and the
-                // three object entries in the type array on the next line.
-                FakesDelegates.Func<object,object,object,object> method = value;
+                // The delegate takes three object arguments and returns an object. That shape has
+                // to match the object return type and the three object entries in the type array.
                 // The method name string and the parameter type array together pick one overload
                 // by exact signature. If the target is renamed or its parameters change, the
                 // lookup no longer matches and the shim cannot be attached.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), "ytIJoojE1GGd4L7dV2Z", typeof(object), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), "ytIJoojE1GGd4L7dV2Z", typeof(object), new System.Type[] {
                             typeof(object),
                             typeof(object),
                             typeof(object)});
@@ -46,11 +44,10 @@ namespace LayeredSkin.Controls.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("zZdUpxjD5Gekqh66GOL", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)]
             set
             {
-                FakesDelegates.Func<int,System.IntPtr> method = value;
                 // The return type is given as IntPtr and the single parameter as int. Both must
                 // agree with the delegate's type arguments, or a different member, or none, is
                 // matched.
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), "zZdUpxjD5Gekqh66GOL", typeof(System.IntPtr), new System.Type[] {
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), "zZdUpxjD5Gekqh66GOL", typeof(System.IntPtr), new System.Type[] {
                             typeof(int)});
             }
         }
@@ -105,11 +102,10 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("Ckdbhtr1vL", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,int,int,int,int> method = value;
                     // An instance shim's delegate takes the LayeredFlashBox instance as its first
                     // argument, followed by the method's own arguments. So the type array lists
                     // only the three ints, while the delegate has four inputs and an int result.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "Ckdbhtr1vL", typeof(System.Int32), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "Ckdbhtr1vL", typeof(System.Int32), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int)});
@@ -191,10 +187,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_CallFunction", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,string,string> method = value;
                     // The string return type and the single string parameter must match the real
                     // method signature. Otherwise the detour is not applied to this overload.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_CallFunction", typeof(System.String), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_CallFunction", typeof(System.String), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -252,10 +247,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_FrameLoaded", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,int,bool> method = value;
                     // One int parameter and a bool result. The delegate's type arguments list the
                     // instance, the int and the bool, in that order.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_FrameLoaded", typeof(System.Boolean), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_FrameLoaded", typeof(System.Boolean), new System.Type[] {
                             typeof(int)});
                 }
             }
@@ -269,10 +263,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_GetVariable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,string,string> method = value;
                     // One string in and a string out. The signature matches
                     // FlashMethod_CallFunction, but the name string keeps the two detours apart.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_GetVariable", typeof(System.String), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_GetVariable", typeof(System.String), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -286,10 +279,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_GotoFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,int> method = value;
                     // Action with the instance and an int, because the target returns void and
                     // takes one int.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_GotoFrame", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_GotoFrame", typeof(void), new System.Type[] {
                             typeof(int)});
                 }
             }
@@ -317,10 +309,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_LoadMovie", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,int,string> method = value;
                     // Parameter order matters: int first, then string. Swapping the entries in the
                     // type array would look for a method that does not match.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_LoadMovie", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_LoadMovie", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(string)});
                 }
@@ -335,10 +326,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_Pan", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,int,int,int> method = value;
                     // Three ints, in the order the target declares them. The delegate gets the
                     // instance followed by those three values.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_Pan", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_Pan", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int)});
@@ -396,9 +386,8 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_SetReturnValue", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string> method = value;
                     // One string parameter and a void result.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_SetReturnValue", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_SetReturnValue", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -412,9 +401,8 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_SetVariable", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string,string> method = value;
                     // Two string parameters in declared order, with a void result.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_SetVariable", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_SetVariable", typeof(void), new System.Type[] {
                             typeof(string),
                             typeof(string)});
                 }
@@ -429,10 +417,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_SetZoomRect", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,int,int,int,int> method = value;
                     // Four ints in declared order. The delegate receives the instance first, then
                     // the four values.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_SetZoomRect", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_SetZoomRect", typeof(void), new System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int),
@@ -478,10 +465,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TCallFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string,int> method = value;
                     // A string and then an int, with a void result. The order must match the
                     // declaration.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TCallFrame", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TCallFrame", typeof(void), new System.Type[] {
                             typeof(string),
                             typeof(int)});
                 }
@@ -496,10 +482,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TCallLabel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string,string> method = value;
                     // Two strings and a void result. The shape is the same as
                     // FlashMethod_SetVariable, but the name picks a different member.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TCallLabel", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TCallLabel", typeof(void), new System.Type[] {
                             typeof(string),
                             typeof(string)});
                 }
@@ -514,9 +499,8 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TCurrentFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,string,int> method = value;
                     // One string in and an Int32 out.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TCurrentFrame", typeof(System.Int32), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TCurrentFrame", typeof(System.Int32), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -530,9 +514,8 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TCurrentLabel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,string,string> method = value;
                     // One string in and a string out.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TCurrentLabel", typeof(System.String), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TCurrentLabel", typeof(System.String), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -546,10 +529,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TGetPropertyAsNumber", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,string,int,double> method = value;
                     // A string and an int in, with a Double out. FlashMethod_TGetPropertyNum below
                     // has the same signature, so only the name string tells the two apart.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGetPropertyAsNumber", typeof(System.Double), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGetPropertyAsNumber", typeof(System.Double), new System.Type[] {
                             typeof(string),
                             typeof(int)});
                 }
@@ -564,10 +546,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TGetPropertyNum", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,string,int,double> method = value;
                     // Same signature as FlashMethod_TGetPropertyAsNumber. Each needs its own shim,
                     // because faking one does not affect the other.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGetPropertyNum", typeof(System.Double), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGetPropertyNum", typeof(System.Double), new System.Type[] {
                             typeof(string),
                             typeof(int)});
                 }
@@ -582,10 +563,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TGetProperty", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Func<global::LayeredSkin.Controls.LayeredFlashBox,string,int,string> method = value;
                     // A string and an int in, with a string out. It is told apart from the Num
                     // variants by both name and return type.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGetProperty", typeof(System.String), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGetProperty", typeof(System.String), new System.Type[] {
                             typeof(string),
                             typeof(int)});
                 }
@@ -600,9 +580,8 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TGotoFrame", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string,int> method = value;
                     // A string and then an int, with a void result.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGotoFrame", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGotoFrame", typeof(void), new System.Type[] {
                             typeof(string),
                             typeof(int)});
                 }
@@ -617,9 +596,8 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TGotoLabel", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string,string> method = value;
                     // Two strings and a void result.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGotoLabel", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TGotoLabel", typeof(void), new System.Type[] {
                             typeof(string),
                             typeof(string)});
                 }
@@ -634,9 +612,8 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TPlay", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string> method = value;
                     // One string and a void result.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TPlay", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TPlay", typeof(void), new System.Type[] {
                             typeof(string)});
                 }
             }
@@ -650,10 +627,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TSetPropertyNum", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string,int,double> method = value;
                     // A string, an int and a double, in declared order, with a void result. The
                     // double must stay typeof(double) to match.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TSetPropertyNum", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TSetPropertyNum", typeof(void), new System.Type[] {
                             typeof(string),
                             typeof(int),
                             typeof(double)});
@@ -669,10 +645,9 @@ namespace LayeredSkin.Controls.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("FlashMethod_TSetProperty", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public)]
                 set
                 {
-                    FakesDelegates.Action<global::LayeredSkin.Controls.LayeredFlashBox,string,int,string> method = value;
                     // A string, an int and a string, with a void result. It differs from the Num
                     // variant only in the type of the last parameter.
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(method, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TSetProperty", typeof(void), new System.Type[] {
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.Controls.LayeredFlashBox), null, "FlashMethod_TSetProperty", typeof(void), new System.Type[] {
                             typeof(string),
                             typeof(int),
                             typeof(string)});
