@@ -236,13 +236,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("EIA38yCfMQYljv9Fusu", 40)]
             set
             {
-                // The local only restates the delegate's declared type; the same reference is
-                // passed on unchanged.
-                FakesDelegates.Action<object> value1 = value;
                 // The parameter is typed object in the registered signature, so the delegate must
                 // accept object and cast inside if it needs a concrete type. A delegate declared
                 // over a narrower type would not match.
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "EIA38yCfMQYljv9Fusu", typeof(void), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "EIA38yCfMQYljv9Fusu", typeof(void), typeof(object));
             }
         }
         
@@ -253,10 +250,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("Elvg8LCH8xuV85RpBtM", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.ContentAlignment> value1 = value;
                 // The parameter types follow void in call order: object, then ContentAlignment.
                 // Swapping them describes a different signature that the runtime will not match.
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "Elvg8LCH8xuV85RpBtM", typeof(void), typeof(object), typeof(System.Drawing.ContentAlignment));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "Elvg8LCH8xuV85RpBtM", typeof(void), typeof(object), typeof(System.Drawing.ContentAlignment));
             }
         }
         
@@ -301,8 +297,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("INvLmLCqjOMJdae9t0B", 40)]
             set
             {
-                FakesDelegates.Action<object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "INvLmLCqjOMJdae9t0B", typeof(void), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "INvLmLCqjOMJdae9t0B", typeof(void), typeof(object));
             }
         }
         
@@ -313,10 +308,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("IbJfQ6CVgow2HDYwZBE", 40)]
             set
             {
-                FakesDelegates.Func<object, System.Drawing.Size> value1 = value;
                 // The return type comes first here even though it is the last type argument of the
                 // Func. For example, Func<object, Size> is registered as Size, object.
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "IbJfQ6CVgow2HDYwZBE", typeof(System.Drawing.Size), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "IbJfQ6CVgow2HDYwZBE", typeof(System.Drawing.Size), typeof(object));
             }
         }
         
@@ -363,8 +357,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("LbciCPC9clSQ4lD7hew", 40)]
             set
             {
-                FakesDelegates.Func<object, System.Windows.Forms.MouseButtons> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "LbciCPC9clSQ4lD7hew", typeof(System.Windows.Forms.MouseButtons), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "LbciCPC9clSQ4lD7hew", typeof(System.Windows.Forms.MouseButtons), typeof(object));
             }
         }
         
@@ -375,10 +368,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("MCTffZCP5FWNgmiebpG", 40)]
             set
             {
-                FakesDelegates.Func<int, int, int, System.Drawing.Color> value1 = value;
                 // Three ints go in and a Color comes out, so the list reads Color, int, int, int.
                 // The next property follows the same pattern with four ints.
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "MCTffZCP5FWNgmiebpG", typeof(System.Drawing.Color), typeof(int), typeof(int), typeof(int));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "MCTffZCP5FWNgmiebpG", typeof(System.Drawing.Color), typeof(int), typeof(int), typeof(int));
             }
         }
         
@@ -389,8 +381,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("NIQIF8C1q6VbCkjfTtD", 40)]
             set
             {
-                FakesDelegates.Func<int, int, int, int, System.Drawing.Color> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "NIQIF8C1q6VbCkjfTtD", typeof(System.Drawing.Color), typeof(int), typeof(int), typeof(int), typeof(int));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "NIQIF8C1q6VbCkjfTtD", typeof(System.Drawing.Color), typeof(int), typeof(int), typeof(int), typeof(int));
             }
         }
         
@@ -423,8 +414,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("OkofbICUARg3PFGLZe1", 40)]
             set
             {
-                FakesDelegates.Action<object, object, object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "OkofbICUARg3PFGLZe1", typeof(void), typeof(object), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "OkofbICUARg3PFGLZe1", typeof(void), typeof(object), typeof(object), typeof(object));
             }
         }
         
@@ -582,10 +572,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("TyoxHJC7dX18naGyWh2", 40)]
             set
             {
-                FakesDelegates.Func<int, object, object> value1 = value;
                 // For Func<int, object, object> the return object is listed first, then int, then
                 // object, giving three entries for a two-parameter method.
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "TyoxHJC7dX18naGyWh2", typeof(object), typeof(int), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "TyoxHJC7dX18naGyWh2", typeof(object), typeof(int), typeof(object));
             }
         }
         
@@ -607,8 +596,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("YBnoP5CuMKO4GGRclVc", 40)]
             set
             {
-                FakesDelegates.Action<object, object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "YBnoP5CuMKO4GGRclVc", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "YBnoP5CuMKO4GGRclVc", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -619,10 +607,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("YXWqOGCac777gvpMQVb", 40)]
             set
             {
-                FakesDelegates.Func<System.Drawing.Color, System.Drawing.Color, bool> value1 = value;
                 // This takes two Colors and returns bool, registered as bool, Color, Color. The
                 // Func's last type argument moves to the front of the list.
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "YXWqOGCac777gvpMQVb", typeof(bool), typeof(System.Drawing.Color), typeof(System.Drawing.Color));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "YXWqOGCac777gvpMQVb", typeof(bool), typeof(System.Drawing.Color), typeof(System.Drawing.Color));
             }
         }
         
@@ -633,8 +620,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("aNHqXiCJxQkcxNFltNt", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.Drawing2D.SmoothingMode> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "aNHqXiCJxQkcxNFltNt", typeof(void), typeof(object), typeof(System.Drawing.Drawing2D.SmoothingMode));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "aNHqXiCJxQkcxNFltNt", typeof(void), typeof(object), typeof(System.Drawing.Drawing2D.SmoothingMode));
             }
         }
         
@@ -645,8 +631,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("ds7go1CGXGnxIvjuTFt", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.Size> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "ds7go1CGXGnxIvjuTFt", typeof(void), typeof(object), typeof(System.Drawing.Size));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "ds7go1CGXGnxIvjuTFt", typeof(void), typeof(object), typeof(System.Drawing.Size));
             }
         }
         
@@ -657,8 +642,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("eVT28iCp0t4oYHMsq38", 40)]
             set
             {
-                FakesDelegates.Action<object, object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "eVT28iCp0t4oYHMsq38", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "eVT28iCp0t4oYHMsq38", typeof(void), typeof(object), typeof(object));
             }
         }
         
@@ -669,9 +653,8 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("ecBw5hCnmOSOFnw6M36", 40)]
             set
             {
-                FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size, bool> value1 = value;
                 // The same ordering applies: bool first, then the two Size parameters.
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "ecBw5hCnmOSOFnw6M36", typeof(bool), typeof(System.Drawing.Size), typeof(System.Drawing.Size));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "ecBw5hCnmOSOFnw6M36", typeof(bool), typeof(System.Drawing.Size), typeof(System.Drawing.Size));
             }
         }
         
@@ -682,8 +665,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("l2Ci5jCFkKNBOk2X5h9", 40)]
             set
             {
-                FakesDelegates.Action<object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "l2Ci5jCFkKNBOk2X5h9", typeof(void), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "l2Ci5jCFkKNBOk2X5h9", typeof(void), typeof(object));
             }
         }
         
@@ -694,8 +676,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("lc9hRSCEiHvXYeGLgVW", 40)]
             set
             {
-                FakesDelegates.Action<object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "lc9hRSCEiHvXYeGLgVW", typeof(void), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "lc9hRSCEiHvXYeGLgVW", typeof(void), typeof(object));
             }
         }
         
@@ -730,8 +711,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("qKj9krC84G1PJNk24RO", 40)]
             set
             {
-                FakesDelegates.Action<object, object, object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "qKj9krC84G1PJNk24RO", typeof(void), typeof(object), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "qKj9krC84G1PJNk24RO", typeof(void), typeof(object), typeof(object), typeof(object));
             }
         }
         
@@ -742,11 +722,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("rAXU6SCbfGjNfZ3LByD", 40)]
             set
             {
-                FakesDelegates.Action<object, int, int, int, int, float, float> value1 = value;
                 // Seven parameters follow void: object, four ints, two floats. Single in the
                 // property name is the float type; the list must use typeof(float) in that
                 // position.
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "rAXU6SCbfGjNfZ3LByD", typeof(void), typeof(object), typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "rAXU6SCbfGjNfZ3LByD", typeof(void), typeof(object), typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(float));
             }
         }
         
@@ -757,8 +736,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("tGw8O5CXrcgaojaQvpY", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.Rectangle> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "tGw8O5CXrcgaojaQvpY", typeof(void), typeof(object), typeof(System.Drawing.Rectangle));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "tGw8O5CXrcgaojaQvpY", typeof(void), typeof(object), typeof(System.Drawing.Rectangle));
             }
         }
         
@@ -769,8 +747,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("tPlDilCBtkqr9ScvNp7", 40)]
             set
             {
-                FakesDelegates.Action<object, object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "tPlDilCBtkqr9ScvNp7", typeof(void), typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "tPlDilCBtkqr9ScvNp7", typeof(void), typeof(object), typeof(object));
             }
         }
 
@@ -792,8 +769,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("txJZ5lCimiEtJB57D8r", 40)]
             set
             {
-                FakesDelegates.Func<object, object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "txJZ5lCimiEtJB57D8r", typeof(object), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "txJZ5lCimiEtJB57D8r", typeof(object), typeof(object));
             }
         }
         
@@ -815,8 +791,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("xrS3VlCW0uhTsQVqDrg", 40)]
             set
             {
-                FakesDelegates.Action<object, object, System.Drawing.Rectangle> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "xrS3VlCW0uhTsQVqDrg", typeof(void), typeof(object), typeof(object), typeof(System.Drawing.Rectangle));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "xrS3VlCW0uhTsQVqDrg", typeof(void), typeof(object), typeof(object), typeof(System.Drawing.Rectangle));
             }
         }
         
@@ -827,8 +802,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("xx8DIiCx6fuC9lYMmoS", 40)]
             set
             {
-                FakesDelegates.Func<object, System.Drawing.Size> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "xx8DIiCx6fuC9lYMmoS", typeof(System.Drawing.Size), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "xx8DIiCx6fuC9lYMmoS", typeof(System.Drawing.Size), typeof(object));
             }
         }
         
@@ -839,8 +813,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [ShimMethod("ztII52CkVQNpeJObLGv", 40)]
             set
             {
-                FakesDelegates.Action<object> value1 = value;
-                ShimRuntime.SetShimNonPublicStatic(value1, typeof(LayeredSkin.DirectUI.DuiButton), "ztII52CkVQNpeJObLGv", typeof(void), typeof(object));
+                ShimRuntime.SetShimNonPublicStatic(value, typeof(LayeredSkin.DirectUI.DuiButton), "ztII52CkVQNpeJObLGv", typeof(void), typeof(object));
             }
         }
         
@@ -869,10 +842,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_AdaptImage", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, bool> value1 = value;
                     // The delegate's first argument is the button being assigned to and the second
                     // is the new value. The type list still omits the button and reads void, bool.
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_AdaptImage", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_AdaptImage", typeof(void), typeof(bool));
                 }
             }
 
@@ -894,8 +866,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_AutoSize", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, bool> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_AutoSize", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_AutoSize", typeof(void), typeof(bool));
                 }
             }
 
@@ -917,8 +888,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_BaseColor", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, System.Drawing.Color> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_BaseColor", typeof(void), typeof(System.Drawing.Color));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_BaseColor", typeof(void), typeof(System.Drawing.Color));
                 }
             }
 
@@ -942,8 +912,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_ControlState", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, LayeredSkin.DirectUI.ControlStates> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_ControlState", typeof(void), typeof(LayeredSkin.DirectUI.ControlStates));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_ControlState", typeof(void), typeof(LayeredSkin.DirectUI.ControlStates));
                 }
             }
 
@@ -954,10 +923,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("DrawButton", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, System.Drawing.Graphics> value1 = value;
                     // Every button's DrawButton call goes to this delegate with that button and
                     // its Graphics.
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "DrawButton", typeof(void), typeof(System.Drawing.Graphics));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "DrawButton", typeof(void), typeof(System.Drawing.Graphics));
                 }
             }
 
@@ -979,8 +947,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_HoverImage", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, System.Drawing.Image> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_HoverImage", typeof(void), typeof(System.Drawing.Image));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_HoverImage", typeof(void), typeof(System.Drawing.Image));
                 }
             }
 
@@ -1002,8 +969,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_IsPureColor", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, bool> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_IsPureColor", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_IsPureColor", typeof(void), typeof(bool));
                 }
             }
 
@@ -1014,8 +980,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("LZ0RblcYDf", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, object, System.EventArgs> value1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "LZ0RblcYDf", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "LZ0RblcYDf", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
 
@@ -1037,8 +1002,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_NormalImage", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, System.Drawing.Image> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_NormalImage", typeof(void), typeof(System.Drawing.Image));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_NormalImage", typeof(void), typeof(System.Drawing.Image));
                 }
             }
 
@@ -1049,10 +1013,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("OnPaint", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, System.Windows.Forms.PaintEventArgs> value1 = value;
                     // While this is set, every DuiButton paints through the delegate. The real
                     // OnPaint runs for none of them unless the delegate calls it.
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "OnPaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
                 }
             }
 
@@ -1063,8 +1026,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("OnPrePaint", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, System.Windows.Forms.PaintEventArgs> value1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "OnPrePaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "OnPrePaint", typeof(void), typeof(System.Windows.Forms.PaintEventArgs));
                 }
             }
 
@@ -1075,10 +1037,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("OnSizeChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, System.EventArgs> value1 = value;
                     // As with the per-instance form, the base OnSizeChanged is not reached, so no
                     // button raises SizeChanged unless the delegate does.
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "OnSizeChanged", typeof(void), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "OnSizeChanged", typeof(void), typeof(System.EventArgs));
                 }
             }
 
@@ -1089,10 +1050,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("PFWR0VaMVc", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, int, int, int, int, int> value1 = value;
                     // The delegate takes six arguments, the button then five ints. The registered
                     // list is still void plus five ints.
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "PFWR0VaMVc", typeof(void), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "PFWR0VaMVc", typeof(void), typeof(int), typeof(int), typeof(int), typeof(int), typeof(int));
                 }
             }
 
@@ -1114,8 +1074,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_PressedImage", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, System.Drawing.Image> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_PressedImage", typeof(void), typeof(System.Drawing.Image));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_PressedImage", typeof(void), typeof(System.Drawing.Image));
                 }
             }
 
@@ -1137,8 +1096,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_Radius", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, int> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_Radius", typeof(void), typeof(int));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_Radius", typeof(void), typeof(int));
                 }
             }
 
@@ -1160,8 +1118,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("set_ShowBorder", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, bool> value1 = value;
-                    ShimRuntime.SetShimPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_ShowBorder", typeof(void), typeof(bool));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "set_ShowBorder", typeof(void), typeof(bool));
                 }
             }
 
@@ -1172,8 +1129,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("TXORM5jf9Q", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, object, System.EventArgs> value1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "TXORM5jf9Q", typeof(void), typeof(object), typeof(System.EventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "TXORM5jf9Q", typeof(void), typeof(object), typeof(System.EventArgs));
                 }
             }
 
@@ -1184,8 +1140,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("VKhRBIfRqJ", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, object, System.Windows.Forms.MouseEventArgs> value1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "VKhRBIfRqJ", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "VKhRBIfRqJ", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
                 }
             }
 
@@ -1196,8 +1151,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [ShimMethod("ntxREaJODb", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredSkin.DirectUI.DuiButton, object, System.Windows.Forms.MouseEventArgs> value1 = value;
-                    ShimRuntime.SetShimNonPublicInstance(value1, typeof(LayeredSkin.DirectUI.DuiButton), null, "ntxREaJODb", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(LayeredSkin.DirectUI.DuiButton), null, "ntxREaJODb", typeof(void), typeof(object), typeof(System.Windows.Forms.MouseEventArgs));
                 }
             }
 

@@ -120,13 +120,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Cc4ajlLqCm5hOWiFEZK", 40)]
             set
             {
-                // The local holds the same delegate reference as value, so the detour installed is
-                // exactly the delegate the test assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Color> @__target = value;
                 // The Type array lists the parameter types in declaration order, object then
                 // Color. Together with the name it selects exactly one method. Swapping the
                 // entries or dropping one describes a signature the lookup will not find.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "Cc4ajlLqCm5hOWiFEZK", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "Cc4ajlLqCm5hOWiFEZK", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.Drawing.Color)});
             }
@@ -176,11 +173,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("DNvh7ZLoyX0r72WmjnI", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object> @__target = value;
                 // The three Type entries must stay object, object, object in that order.
                 // InvokeSecondObjectObjectObject has the same shape, so only the name string keeps
                 // the two apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "DNvh7ZLoyX0r72WmjnI", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "DNvh7ZLoyX0r72WmjnI", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(object),
                             typeof(object)});
@@ -195,10 +191,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("FYyveAL5jfQWkBr1AZw", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object> @__target = value;
                 // The method takes two objects and returns object. CombineSecondObjectObject has
                 // the same signature, so the string is what tells them apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "FYyveAL5jfQWkBr1AZw", typeof(object), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "FYyveAL5jfQWkBr1AZw", typeof(object), new global::System.Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -212,10 +207,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("HaK6CLLnFfeTnJrwPYx", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::System.Drawing.Color, global::System.Drawing.Color> @__target = value;
                 // The return type Color and the parameter order int then Color are both part of
                 // the match. Reversing the array would look for a method that does not exist.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "HaK6CLLnFfeTnJrwPYx", typeof(global::System.Drawing.Color), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "HaK6CLLnFfeTnJrwPYx", typeof(global::System.Drawing.Color), new global::System.Type[] {
                             typeof(int),
                             typeof(global::System.Drawing.Color)});
             }
@@ -257,10 +251,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("THxGJaLiZVlEH7FsIOG", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> @__target = value;
                 // The method takes one object and returns int. GetSecondInt32Object has the same
                 // signature and is told apart only by its string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "THxGJaLiZVlEH7FsIOG", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "THxGJaLiZVlEH7FsIOG", typeof(int), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -273,10 +266,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("VWxLcYL1ppD4wdQqxqT", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__target = value;
                 // ProcessObject and ProcessSecondObject both take one object and return void. Only
                 // the string tells them apart.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "VWxLcYL1ppD4wdQqxqT", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "VWxLcYL1ppD4wdQqxqT", typeof(void), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -289,9 +281,8 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("XSTHfKLf5NmgL8m6Q1w", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> @__target = value;
                 // This is the twin of ProcessObject, keyed by this string alone.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "XSTHfKLf5NmgL8m6Q1w", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "XSTHfKLf5NmgL8m6Q1w", typeof(void), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -304,10 +295,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Y7Bv6WLc1s5xyRiTQUA", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, object> @__target = value;
                 // This is a twin in shape of CombineObjectObject; keep this string paired with
                 // this property.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "Y7Bv6WLc1s5xyRiTQUA", typeof(object), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "Y7Bv6WLc1s5xyRiTQUA", typeof(object), new global::System.Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -321,10 +311,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("aon1fnL8bIGU49GRf2J", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Color, global::System.Drawing.Color, bool> @__target = value;
                 // Two Color parameters in order and a bool return identify this helper. A delegate
                 // returning a fixed bool makes every comparison through it give that answer.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "aon1fnL8bIGU49GRf2J", typeof(bool), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "aon1fnL8bIGU49GRf2J", typeof(bool), new global::System.Type[] {
                             typeof(global::System.Drawing.Color),
                             typeof(global::System.Drawing.Color)});
             }
@@ -338,11 +327,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("c2eQXYLUsqRLK6rxPU6", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Color> @__target = value;
                 // This has the same signature as SetColorObjectColor, (object, Color) returning
                 // void. The name string is the only difference, so it must stay paired with this
                 // property and not with its twin.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "c2eQXYLUsqRLK6rxPU6", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "c2eQXYLUsqRLK6rxPU6", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.Drawing.Color)});
             }
@@ -356,10 +344,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cMkR4mLPrGdy867oaGr", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object> @__target = value;
                 // This has the same signature as InvokeObjectObjectObject; the name string is the
                 // sole difference.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "cMkR4mLPrGdy867oaGr", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "cMkR4mLPrGdy867oaGr", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(object),
                             typeof(object)});
@@ -374,9 +361,8 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("cpalqfLm2aqmFXgS9cv", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> @__target = value;
                 // The Type array is object then bool, returning void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "cpalqfLm2aqmFXgS9cv", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "cpalqfLm2aqmFXgS9cv", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(bool)});
             }
@@ -390,11 +376,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("eSXmqGLJKIIL2NpiYq1", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Rectangle> @__target = value;
                 // This takes (object, Rectangle). ApplyRectangleObjectObjectRectangle takes an
                 // extra object first, so the parameter count separates the two as well as the
                 // name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "eSXmqGLJKIIL2NpiYq1", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "eSXmqGLJKIIL2NpiYq1", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.Drawing.Rectangle)});
             }
@@ -422,10 +407,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("fsSd0ALXpnvxBxmwVNS", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Size> @__target = value;
                 // The Type array is object then System.Drawing.Size. Size and Rectangle are
                 // different types, so this is not confused with the rectangle helpers.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "fsSd0ALXpnvxBxmwVNS", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "fsSd0ALXpnvxBxmwVNS", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(global::System.Drawing.Size)});
             }
@@ -439,10 +423,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("g5nQk2LxT0j7qsTKsHS", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, global::System.Drawing.Color> @__target = value;
                 // Three int parameters returning Color. The array must hold exactly three int
                 // entries, or a method with a different parameter count is sought.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "g5nQk2LxT0j7qsTKsHS", typeof(global::System.Drawing.Color), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "g5nQk2LxT0j7qsTKsHS", typeof(global::System.Drawing.Color), new global::System.Type[] {
                             typeof(int),
                             typeof(int),
                             typeof(int)});
@@ -457,10 +440,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("iuvm45Lp5vZfHKyOlIo", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.Keys> @__target = value;
                 // This returns System.Windows.Forms.Keys from one object. GetSecondKeyCodeObject
                 // has the same signature and is told apart only by its string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "iuvm45Lp5vZfHKyOlIo", typeof(global::System.Windows.Forms.Keys), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "iuvm45Lp5vZfHKyOlIo", typeof(global::System.Windows.Forms.Keys), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -473,11 +455,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("kVbIe7LEmNmUkJIXgor", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, global::System.Drawing.Rectangle> @__target = value;
                 // This is the three-parameter form: object, object, then Rectangle. Dropping the
                 // middle entry would describe the two-parameter helper's signature under this
                 // name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "kVbIe7LEmNmUkJIXgor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "kVbIe7LEmNmUkJIXgor", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(object),
                             typeof(global::System.Drawing.Rectangle)});
@@ -507,10 +488,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("rlLcteLbpshQ1TQE89f", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> @__target = value;
                 // Two object parameters here, against three for the Invoke helpers above. The
                 // count is part of the match.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "rlLcteLbpshQ1TQE89f", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "rlLcteLbpshQ1TQE89f", typeof(void), new global::System.Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -524,10 +504,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("sPtudFLWAnghZlirej5", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> @__target = value;
                 // This is the twin of GetInt32Object; the string decides which helper the detour
                 // replaces.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "sPtudFLWAnghZlirej5", typeof(int), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "sPtudFLWAnghZlirej5", typeof(int), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -540,10 +519,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("uck3WRL7UIWfvadJd6R", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Drawing.Point> @__target = value;
                 // The return type System.Drawing.Point is part of the lookup, together with the
                 // single object parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "uck3WRL7UIWfvadJd6R", typeof(global::System.Drawing.Point), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "uck3WRL7UIWfvadJd6R", typeof(global::System.Drawing.Point), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -556,9 +534,8 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("xb1jafLlZ1S4FyBuFo0", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.Keys> @__target = value;
                 // This is the twin of GetKeyCodeObject, matched by this string.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "xb1jafLlZ1S4FyBuFo0", typeof(global::System.Windows.Forms.Keys), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "xb1jafLlZ1S4FyBuFo0", typeof(global::System.Windows.Forms.Keys), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -571,10 +548,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("ztPYr8LFr7GvZS8qgy6", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> @__target = value;
                 // This takes one object and returns object. No other helper in this class has that
                 // exact shape.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "ztPYr8LFr7GvZS8qgy6", typeof(object), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), "ztPYr8LFr7GvZS8qgy6", typeof(object), new global::System.Type[] {
                             typeof(object)});
             }
         }
@@ -608,8 +584,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 // Action<DuiScrollBar, int>, and the instance is dropped before the test's
                 // delegate runs. The Type array names only int because the instance is the
                 // implicit this, not a declared parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowHeight", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowHeight", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -636,10 +611,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHoverColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // This detours set_ArrowHoverColor for this instance only. The getter is a
                 // separate member and is not affected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowHoverColor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowHoverColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -666,9 +640,8 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowNormalColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // The Type array holds System.Drawing.Color, the declared type of the property.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowNormalColor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ArrowNormalColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -713,10 +686,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LargeChange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // A detoured set_LargeChange receives the value the caller passed; the control's
                 // own handling of that value is skipped.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_LargeChange", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_LargeChange", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -744,11 +716,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Maximum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // Replacing set_Maximum means the value a test assigns is handed to the delegate
                 // and not stored, unless the delegate stores it. A later read of Maximum then
                 // still runs whatever get_Maximum does.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Maximum", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Maximum", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -774,10 +745,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Minimum", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // The Type array selects set_Minimum(int). The instance argument is supplied by
                 // the runtime and is not listed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Minimum", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Minimum", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -790,11 +760,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnKeyDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.KeyEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.KeyEventArgs>();
                 // OnKeyDown is non-public, hence SetShimNonPublicInstance. The detour replaces the
                 // method for this instance, so anything the real method would go on to call does
                 // not run unless the delegate calls it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnKeyDown", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.KeyEventArgs>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnKeyDown", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.KeyEventArgs)});
             }
         }
@@ -807,10 +776,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>();
                 // The Type array names MouseEventArgs, which picks OnMouseDown(MouseEventArgs).
                 // The detour receives the same event-args object the caller passed.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseDown", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseDown", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -823,10 +791,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseLeave", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs>();
                 // OnMouseLeave takes plain EventArgs, not MouseEventArgs, so its Type array
                 // differs from the other mouse handlers.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseLeave", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseLeave", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventArgs)});
             }
         }
@@ -839,10 +806,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseMove", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>();
                 // Mouse-move events can arrive many times per gesture. A detour here runs on every
                 // call for this instance while the context is open.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseMove", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseMove", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -855,11 +821,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseUp", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>();
                 // Replacing OnMouseUp alone while leaving OnMouseDown real can leave any press
                 // state that OnMouseDown sets unfinished. Detour the pair together when a test
                 // drives a full click.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseUp", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnMouseUp", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.MouseEventArgs)});
             }
         }
@@ -872,10 +837,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPrePaint", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PaintEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PaintEventArgs>();
                 // The detour receives the PaintEventArgs as passed in. For this instance, only
                 // what the delegate draws through its Graphics is drawn by this method.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnPrePaint", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PaintEventArgs>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnPrePaint", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -888,10 +852,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPreviewKeyDown", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PreviewKeyDownEventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PreviewKeyDownEventArgs>();
                 // PreviewKeyDown is detoured separately from KeyDown. Replacing one does not
                 // change whether the other runs.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnPreviewKeyDown", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PreviewKeyDownEventArgs>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnPreviewKeyDown", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.PreviewKeyDownEventArgs)});
             }
         }
@@ -904,11 +867,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnValueChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs>();
                 // OnValueChanged is a separate member from the ValueChanged accessors. Detouring
                 // it changes what runs when the control calls OnValueChanged, but it does not
                 // change which handlers are registered.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "OnValueChanged", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventArgs)});
             }
         }
@@ -935,10 +897,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Orientation", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.Orientation> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.Orientation>();
                 // The Type array names System.Windows.Forms.Orientation, matching the property's
                 // declared type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Orientation", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.Orientation>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Orientation", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.Orientation)});
             }
         }
@@ -965,10 +926,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarHoverColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // The setter detour replaces the real body, so whatever the real setter does
                 // beyond storing the color does not happen for this instance.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarHoverColor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarHoverColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -996,10 +956,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarLenght", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // The same exact-name rule applies to set_ScrollBarLenght. The Type array names
                 // int, the property's type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarLenght", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarLenght", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -1026,9 +985,8 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarNormalColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // This pairs with the getter above; the two can be detoured independently.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarNormalColor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarNormalColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -1055,9 +1013,8 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarPressColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>();
                 // The Type array names Color, which selects set_ScrollBarPressColor(Color).
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarPressColor", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_ScrollBarPressColor", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Color)});
             }
         }
@@ -1084,10 +1041,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SmallChange", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // Only calls on this instance reach the delegate; other DuiScrollBar objects keep
                 // their own SmallChange setter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_SmallChange", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_SmallChange", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -1100,10 +1056,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ValueChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler>();
                 // Detouring the add accessor means handlers given with += on this instance go to
                 // the test's delegate, and the control's own add accessor does not run for them.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "add_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "add_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventHandler)});
             }
         }
@@ -1116,11 +1071,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ValueChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler>();
                 // Add and remove are separate members. Detouring one leaves the other running the
                 // control's own code, so a test that replaces either one usually needs to replace
                 // both.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "remove_ValueChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "remove_ValueChanged", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventHandler)});
             }
         }
@@ -1148,11 +1102,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>();
                 // A detoured set_Value replaces the whole setter body. Any range check against
                 // Minimum and Maximum and any call to OnValueChanged that the real setter makes
                 // will not run unless the delegate does them itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Value", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiScrollBar, int>(), typeof(global::LayeredSkin.DirectUI.DuiScrollBar), base.Instance, "set_Value", typeof(void), new global::System.Type[] {
                             typeof(int)});
             }
         }
@@ -1188,10 +1141,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 {
                     // No Uncurrify is used here: the delegate already takes the DuiScrollBar
                     // first, which is the shape the runtime expects for an instance method.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value;
                     // The Type array holds only int. The DuiScrollBar the delegate receives first
                     // is the implicit this of the setter and is not listed.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ArrowHeight", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ArrowHeight", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1218,8 +1170,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowHoverColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ArrowHoverColor", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ArrowHoverColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -1244,8 +1195,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ArrowNormalColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ArrowNormalColor", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ArrowNormalColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -1287,8 +1237,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_LargeChange", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_LargeChange", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_LargeChange", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1315,10 +1264,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Maximum", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value;
                     // Assignments to Maximum on any instance reach this delegate instead of the
                     // control's setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_Maximum", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_Maximum", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1345,8 +1293,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Minimum", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_Minimum", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_Minimum", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1359,10 +1306,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnKeyDown", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.KeyEventArgs> @__target = value;
                     // Replacing OnKeyDown for all instances changes key handling on every
                     // DuiScrollBar inside the context.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnKeyDown", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnKeyDown", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.KeyEventArgs)});
                 }
             }
@@ -1375,10 +1321,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseDown", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value;
                     // Every mouse press on any DuiScrollBar goes to this delegate while the
                     // context is open.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnMouseDown", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnMouseDown", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
             }
@@ -1391,8 +1336,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseLeave", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnMouseLeave", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnMouseLeave", typeof(void), new global::System.Type[] {
                                 typeof(global::System.EventArgs)});
                 }
             }
@@ -1405,8 +1349,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseMove", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnMouseMove", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnMouseMove", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
             }
@@ -1419,8 +1362,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnMouseUp", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.MouseEventArgs> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnMouseUp", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnMouseUp", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.MouseEventArgs)});
                 }
             }
@@ -1433,10 +1375,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPrePaint", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PaintEventArgs> @__target = value;
                     // Detouring OnPrePaint for all instances replaces this paint step on every
                     // DuiScrollBar, including ones inside forms the test does not inspect.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnPrePaint", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnPrePaint", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.PaintEventArgs)});
                 }
             }
@@ -1449,8 +1390,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnPreviewKeyDown", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.PreviewKeyDownEventArgs> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnPreviewKeyDown", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnPreviewKeyDown", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.PreviewKeyDownEventArgs)});
                 }
             }
@@ -1463,10 +1403,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnValueChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventArgs> @__target = value;
                     // All instances route OnValueChanged here. The ValueChanged accessors are
                     // separate and are not affected.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "OnValueChanged", typeof(void), new global::System.Type[] {
                                 typeof(global::System.EventArgs)});
                 }
             }
@@ -1491,8 +1430,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Orientation", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Windows.Forms.Orientation> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_Orientation", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_Orientation", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Windows.Forms.Orientation)});
                 }
             }
@@ -1517,8 +1455,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarHoverColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ScrollBarHoverColor", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ScrollBarHoverColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -1545,8 +1482,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarLenght", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ScrollBarLenght", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ScrollBarLenght", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1571,8 +1507,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarNormalColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ScrollBarNormalColor", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ScrollBarNormalColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -1597,8 +1532,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ScrollBarPressColor", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.Drawing.Color> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ScrollBarPressColor", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_ScrollBarPressColor", typeof(void), new global::System.Type[] {
                                 typeof(global::System.Drawing.Color)});
                 }
             }
@@ -1623,8 +1557,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_SmallChange", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_SmallChange", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_SmallChange", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
@@ -1637,10 +1570,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ValueChanged", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler> @__target = value;
                     // With this set, handlers added on any instance go to the delegate, and the
                     // control's own add accessor does not run for them.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "add_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "add_ValueChanged", typeof(void), new global::System.Type[] {
                                 typeof(global::System.EventHandler)});
                 }
             }
@@ -1653,10 +1585,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ValueChanged", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, global::System.EventHandler> @__target = value;
                     // This is detoured separately from add; replacing only one leaves the other
                     // running the control's own code.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "remove_ValueChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "remove_ValueChanged", typeof(void), new global::System.Type[] {
                                 typeof(global::System.EventHandler)});
                 }
             }
@@ -1683,10 +1614,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Value", 20)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiScrollBar, int> @__target = value;
                     // Every assignment to Value on any instance goes to this delegate, and the
                     // control's own setter body does not run.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(@__target, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_Value", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiScrollBar), null, "set_Value", typeof(void), new global::System.Type[] {
                                 typeof(int)});
                 }
             }
