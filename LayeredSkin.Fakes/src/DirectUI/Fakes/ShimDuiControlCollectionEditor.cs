@@ -91,10 +91,9 @@ namespace LayeredSkin.DirectUI.Fakes {
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Type, object> CreateInstanceType {
             [ShimMethod("CreateInstance", 36)]
             set {
-                FakesDelegates.Func<DuiControlCollectionEditor, System.Type, object> func = FakesExtensions.Uncurrify<DuiControlCollectionEditor, System.Type, object>(value);
                 // Registered with an object return and a single Type parameter to match
                 // CreateInstance's signature.
-                ShimRuntime.SetShimNonPublicInstance(func, typeof(DuiControlCollectionEditor), Instance, "CreateInstance", typeof(object), typeof(System.Type));
+                ShimRuntime.SetShimNonPublicInstance(FakesExtensions.Uncurrify<DuiControlCollectionEditor, System.Type, object>(value), typeof(DuiControlCollectionEditor), Instance, "CreateInstance", typeof(object), typeof(System.Type));
             }
         }
         
@@ -168,8 +167,7 @@ namespace LayeredSkin.DirectUI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DuiControlCollectionEditor, System.Type, object> CreateInstanceType {
                 [ShimMethod("CreateInstance", 36)]
                 set {
-                    FakesDelegates.Func<DuiControlCollectionEditor, System.Type, object> func = value;
-                    ShimRuntime.SetShimNonPublicInstance(func, typeof(DuiControlCollectionEditor), null, "CreateInstance", typeof(object), typeof(System.Type));
+                    ShimRuntime.SetShimNonPublicInstance(value, typeof(DuiControlCollectionEditor), null, "CreateInstance", typeof(object), typeof(System.Type));
                 }
             }
             

@@ -78,8 +78,7 @@ namespace LayeredSkin.DirectUI.Fakes {
             set {
                 // The registered delegate takes the receiver, then the DuiBaseControl value,
                 // matching set_Control's void return and single parameter.
-                FakesDelegates.Action<DuiControlEventArgs, DuiBaseControl> action = FakesExtensions.Uncurrify<DuiControlEventArgs, DuiBaseControl>(value);
-                ShimRuntime.SetShimPublicInstance(action, typeof(DuiControlEventArgs), Instance, "set_Control", typeof(void), typeof(DuiBaseControl));
+                ShimRuntime.SetShimPublicInstance(FakesExtensions.Uncurrify<DuiControlEventArgs, DuiBaseControl>(value), typeof(DuiControlEventArgs), Instance, "set_Control", typeof(void), typeof(DuiBaseControl));
             }
         }
         
@@ -135,8 +134,7 @@ namespace LayeredSkin.DirectUI.Fakes {
             public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<DuiControlEventArgs, DuiBaseControl> ControlSetDuiBaseControl {
                 [ShimMethod("set_Control", 20)]
                 set {
-                    FakesDelegates.Action<DuiControlEventArgs, DuiBaseControl> action = value;
-                    ShimRuntime.SetShimPublicInstance(action, typeof(DuiControlEventArgs), null, "set_Control", typeof(void), typeof(DuiBaseControl));
+                    ShimRuntime.SetShimPublicInstance(value, typeof(DuiControlEventArgs), null, "set_Control", typeof(void), typeof(DuiBaseControl));
                 }
             }
         }

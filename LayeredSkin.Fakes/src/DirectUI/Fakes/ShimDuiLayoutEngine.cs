@@ -78,8 +78,7 @@ namespace LayeredSkin.DirectUI.Fakes
 			{
 				// The instance is prepended ahead of the sender and event-args parameters, so the
 				// stored delegate has three inputs.
-				var value0 = value.Uncurrify<global::LayeredSkin.DirectUI.DuiLayoutEngine, object, EventArgs>();
-				ShimRuntime.SetShimNonPublicInstance(value0, typeof (global::LayeredSkin.DirectUI.DuiLayoutEngine), base.Instance, "iYaddZjKUl", typeof (void), typeof (object), typeof (EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiLayoutEngine, object, EventArgs>(), typeof (global::LayeredSkin.DirectUI.DuiLayoutEngine), base.Instance, "iYaddZjKUl", typeof (void), typeof (object), typeof (EventArgs));
 			}
 		}
 
@@ -89,8 +88,7 @@ namespace LayeredSkin.DirectUI.Fakes
 			[ShimMethodAttribute("ok5dK9EeYx", 36)]
 			set
 			{
-				var value0 = value.Uncurrify<global::LayeredSkin.DirectUI.DuiLayoutEngine, object, EventArgs>();
-				ShimRuntime.SetShimNonPublicInstance(value0, typeof (global::LayeredSkin.DirectUI.DuiLayoutEngine), base.Instance, "ok5dK9EeYx", typeof (void), typeof (object), typeof (EventArgs));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiLayoutEngine, object, EventArgs>(), typeof (global::LayeredSkin.DirectUI.DuiLayoutEngine), base.Instance, "ok5dK9EeYx", typeof (void), typeof (object), typeof (EventArgs));
 			}
 		}
 
@@ -100,11 +98,10 @@ namespace LayeredSkin.DirectUI.Fakes
 			[ShimMethodAttribute("sOmdRd5Rin", 36)]
 			set
 			{
-				var value0 = value.Uncurrify<global::LayeredSkin.DirectUI.DuiLayoutEngine, DuiBaseControl, Rectangle, Rectangle>();
 				// The type list is the return type followed by the parameter types in order. The
 				// target is matched by name and these types, so they must equal the real signature
 				// exactly.
-				ShimRuntime.SetShimNonPublicInstance(value0, typeof (global::LayeredSkin.DirectUI.DuiLayoutEngine), base.Instance, "sOmdRd5Rin", typeof (Rectangle), typeof (DuiBaseControl), typeof (Rectangle));
+				ShimRuntime.SetShimNonPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiLayoutEngine, DuiBaseControl, Rectangle, Rectangle>(), typeof (global::LayeredSkin.DirectUI.DuiLayoutEngine), base.Instance, "sOmdRd5Rin", typeof (Rectangle), typeof (DuiBaseControl), typeof (Rectangle));
 			}
 		}
 

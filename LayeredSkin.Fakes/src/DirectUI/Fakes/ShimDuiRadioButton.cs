@@ -125,10 +125,9 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // The delegate is uncurried first, so its first parameter is the receiver and the
                 // second is the CheckState being assigned.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Windows.Forms.CheckState> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Windows.Forms.CheckState>(value);
                 // The single CheckState entry in the type array must match the setter's one
                 // parameter, and the return type is void.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Windows.Forms.CheckState>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "set_CheckState", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Windows.Forms.CheckState>(value), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "set_CheckState", typeof(void), new global::System.Type[] {
                         typeof(global::System.Windows.Forms.CheckState)});
             }
         }
@@ -251,8 +250,7 @@ namespace LayeredSkin.DirectUI.Fakes
             {
                 // The receiver comes first, then the int being assigned. A test that records the
                 // value must read the second parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, int> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, int>(value);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, int>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "set_InnerRectInflate", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, int>(value), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "set_InnerRectInflate", typeof(void), new global::System.Type[] {
                         typeof(int)});
             }
         }
@@ -311,10 +309,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnCheckedChanged", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.EventArgs>(value);
                 // The non-public instance lookup is needed, as for ClickToChangeState, with a
                 // single EventArgs parameter.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.EventArgs>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "OnCheckedChanged", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.EventArgs>(value), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "OnCheckedChanged", typeof(void), new global::System.Type[] {
                         typeof(global::System.EventArgs)});
             }
         }
@@ -327,11 +324,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnDraw", 36)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Drawing.Rectangle, global::System.Drawing.Graphics> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Drawing.Rectangle, global::System.Drawing.Graphics>(value);
                 // The types must be listed in the target's order, Rectangle then Graphics. The
                 // uncurried delegate receives the receiver, the rectangle and the graphics, in
                 // that order.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Drawing.Rectangle, global::System.Drawing.Graphics>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "OnDraw", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Drawing.Rectangle, global::System.Drawing.Graphics>(value), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "OnDraw", typeof(void), new global::System.Type[] {
                         typeof(global::System.Drawing.Rectangle),
                         typeof(global::System.Drawing.Graphics)});
             }
@@ -418,9 +414,8 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ThreeState", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, bool> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, bool>(value);
                 // The receiver comes first, then the bool being assigned to ThreeState.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, bool>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "set_ThreeState", typeof(void), new global::System.Type[] {
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.DirectUI.DuiRadioButton, bool>(value), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), this.Instance, "set_ThreeState", typeof(void), new global::System.Type[] {
                         typeof(bool)});
             }
         }
@@ -578,8 +573,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 {
                     // The delegate already has the receiver as its first parameter, so it is used
                     // without conversion.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Windows.Forms.CheckState> shim = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Windows.Forms.CheckState>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "set_CheckState", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "set_CheckState", typeof(void), new global::System.Type[] {
                             typeof(global::System.Windows.Forms.CheckState)});
                 }
             }
@@ -622,8 +616,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 {
                     // The delegate already has the receiver as its first parameter, so it is used
                     // without conversion.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, int> shim = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, int>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "set_InnerRectInflate", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "set_InnerRectInflate", typeof(void), new global::System.Type[] {
                             typeof(int)});
                 }
             }
@@ -636,10 +629,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnCheckedChanged", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.EventArgs> shim = value;
                     // With a null instance, the change notification of every object goes to this
                     // delegate.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.EventArgs>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "OnCheckedChanged", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "OnCheckedChanged", typeof(void), new global::System.Type[] {
                             typeof(global::System.EventArgs)});
                 }
             }
@@ -652,10 +644,9 @@ namespace LayeredSkin.DirectUI.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("OnDraw", 36)]
                 set
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Drawing.Rectangle, global::System.Drawing.Graphics> shim = value;
                     // With a null instance, drawing of every object goes to this delegate. It
                     // receives the receiver, the rectangle and the graphics, in that order.
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, global::System.Drawing.Rectangle, global::System.Drawing.Graphics>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "OnDraw", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "OnDraw", typeof(void), new global::System.Type[] {
                             typeof(global::System.Drawing.Rectangle),
                             typeof(global::System.Drawing.Graphics)});
                 }
@@ -685,8 +676,7 @@ namespace LayeredSkin.DirectUI.Fakes
                 {
                     // The delegate already has the receiver as its first parameter, then the bool
                     // being assigned.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, bool> shim = value;
-                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(((global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiRadioButton, bool>)(shim)), typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "set_ThreeState", typeof(void), new global::System.Type[] {
+                    global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::LayeredSkin.DirectUI.DuiRadioButton), null, "set_ThreeState", typeof(void), new global::System.Type[] {
                             typeof(bool)});
                 }
             }
