@@ -28,7 +28,7 @@ namespace LayeredSkin.Forms.Fakes {
                 // one that takes the form as its first argument, so the runtime can pass the
                 // receiving instance when the shimmed method is hit.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 // base.Instance binds this shim to one form object; other LayeredForm instances
                 // keep running their real OnShown.
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
@@ -38,11 +38,11 @@ namespace LayeredSkin.Forms.Fakes {
                 global::System.Type returnType = typeof(void);
                 // The parameter types, in order, pick one overload; they must match the real
                 // signature exactly, or a different overload or none is matched.
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(global::System.EventArgs);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(global::System.EventArgs);
                 // The non-public instance variant is used because OnShown is a protected override
                 // and is not reachable through the public lookup.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -55,18 +55,18 @@ namespace LayeredSkin.Forms.Fakes {
                 // The form is prepended as the first delegate argument, so inside the replacement
                 // the test can still reach the object whose size changed.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 // The shim applies only to the form wrapped by this ShimLayeredForm, so resizing
                 // other forms still runs the real handler.
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "OnSizeChanged";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(global::System.EventArgs);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(global::System.EventArgs);
                 // Once set, the real OnSizeChanged body no longer runs for this instance, so any
                 // layout or redraw it would trigger must be simulated by the delegate if a test
                 // relies on it.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -79,16 +79,16 @@ namespace LayeredSkin.Forms.Fakes {
                 // The form is prepended as the first delegate argument, so the replacement can
                 // inspect or change the form's state when visibility toggles.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.EventArgs>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "OnVisibleChanged";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(global::System.EventArgs);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(global::System.EventArgs);
                 // This replaces the protected OnVisibleChanged for this instance only; the base
                 // Form handling that would normally follow is skipped unless the delegate calls it
                 // itself.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -114,17 +114,17 @@ namespace LayeredSkin.Forms.Fakes {
                 // The setter receives the form first and then the new value, so a test can record
                 // the requested opacity without it reaching the real window.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, double> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, double>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 // Property setters are shimmed through their accessor method, so the name is
                 // set_Opacity, not Opacity.
                 string name = "set_Opacity";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(double);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(double);
                 // Public instance lookup: the Opacity accessor is public on LayeredForm, unlike
                 // the On... overrides above.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -137,15 +137,15 @@ namespace LayeredSkin.Forms.Fakes {
                 // The delegate is used as it is, with no Uncurrify, because a static method has no
                 // receiving instance to prepend.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Rectangle> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "OyBUGDGKDoBiGoblvnC";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(global::System.Drawing.Rectangle);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(global::System.Drawing.Rectangle);
                 // A static shim is not tied to base.Instance, so it affects every LayeredForm in
                 // the test's shims context, not just the wrapped one.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -170,14 +170,14 @@ namespace LayeredSkin.Forms.Fakes {
                 // The returned int replaces the real result for every caller in the shims context,
                 // so the test must supply a value that callers can accept.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "PL8D00kk9AbUCNrvfAG";
                 global::System.Type returnType = typeof(int);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(object);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(object);
                 // Non-public static lookup; passing the wrong visibility or staticness here leaves
                 // the method unresolved.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -190,18 +190,18 @@ namespace LayeredSkin.Forms.Fakes {
                 // The replacement receives the form, the Graphics and the Rectangle in that order,
                 // matching PrePaint's two parameters with the instance placed first.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Graphics, global::System.Drawing.Rectangle>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "PrePaint";
                 global::System.Type returnType = typeof(void);
                 // Two parameter types, Graphics then Rectangle. The order must match the
                 // declaration, because a swapped array names a different signature.
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(global::System.Drawing.Graphics);
-                parameters[1] = typeof(global::System.Drawing.Rectangle);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(global::System.Drawing.Graphics);
+                parameterTypes[1] = typeof(global::System.Drawing.Rectangle);
                 // PrePaint is shimmed per instance, so a test can replace drawing for one form
                 // while other forms still paint for real.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -214,16 +214,16 @@ namespace LayeredSkin.Forms.Fakes {
                 // Even though the delegate's first declared parameter is object, Uncurrify adds
                 // the form in front of it, so the final delegate takes three arguments.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, object, global::LayeredSkin.Animations.AnimationEventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, object, global::LayeredSkin.Animations.AnimationEventArgs>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "QVdPbj7gc5";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(global::LayeredSkin.Animations.AnimationEventArgs);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(global::LayeredSkin.Animations.AnimationEventArgs);
                 // Instance-level and non-public: only the wrapped form's calls to this handler are
                 // redirected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -236,12 +236,12 @@ namespace LayeredSkin.Forms.Fakes {
                 // The FormWindowState returned here stands in for the real result for all forms in
                 // the shims context.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Windows.Forms.FormWindowState> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "QXrY8KGUTMZraSUpCto";
                 global::System.Type returnType = typeof(global::System.Windows.Forms.FormWindowState);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(object);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -254,17 +254,17 @@ namespace LayeredSkin.Forms.Fakes {
                 // Four arguments in declaration order: three objects and then a Rectangle. The
                 // delegate's type parameters must line up with the parameters array below.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object, global::System.Drawing.Rectangle> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "QdMopvkON8fQIhXS4sp";
                 global::System.Type returnType = typeof(void);
                 // The array length must equal the method's parameter count; a mismatch selects no
                 // method.
-                global::System.Type[] parameters = new global::System.Type[4];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(object);
-                parameters[2] = typeof(object);
-                parameters[3] = typeof(global::System.Drawing.Rectangle);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[4];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(object);
+                parameterTypes[3] = typeof(global::System.Drawing.Rectangle);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -277,16 +277,16 @@ namespace LayeredSkin.Forms.Fakes {
                 // No instance is bound, so the delegate receives exactly the method's own
                 // arguments.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, global::System.Drawing.Rectangle> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "QyG77NksBRHddgMue0x";
                 global::System.Type returnType = typeof(void);
                 // Three entries, object, object and Rectangle, mirroring the delegate's type
                 // arguments one for one.
-                global::System.Type[] parameters = new global::System.Type[3];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(object);
-                parameters[2] = typeof(global::System.Drawing.Rectangle);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[3];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(global::System.Drawing.Rectangle);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -299,12 +299,12 @@ namespace LayeredSkin.Forms.Fakes {
                 // This is a single-argument static shim; the delegate and the parameters array
                 // must both list exactly one object.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "R3FZbRGVZPIF5cygqle";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(object);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -317,12 +317,12 @@ namespace LayeredSkin.Forms.Fakes {
                 // The object returned by the delegate is handed back to callers in place of the
                 // real result, so returning null here passes null on to them.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "RO3lGRkgTb1tWN2DcnT";
                 global::System.Type returnType = typeof(object);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(object);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -347,15 +347,15 @@ namespace LayeredSkin.Forms.Fakes {
                 // The setter delegate receives the form and then the requested radius, so the test
                 // can observe values without them being applied.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 // The accessor name set_Radius is required because shims target the underlying
                 // method, not the property.
                 string name = "set_Radius";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(int);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(int);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -380,13 +380,13 @@ namespace LayeredSkin.Forms.Fakes {
                 // The delegate is taken as it is, without Uncurrify, because a static method has
                 // no receiver to add.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "RrHl5WkJjidVI2E1gqs";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -399,12 +399,12 @@ namespace LayeredSkin.Forms.Fakes {
                 // The value returned replaces the real result for every caller while the shims
                 // context is active.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "RwQGkBk32oDWcrUNieC";
                 global::System.Type returnType = typeof(object);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(object);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -417,13 +417,13 @@ namespace LayeredSkin.Forms.Fakes {
                 // The two Rectangle arguments are passed in declaration order and the bool result
                 // replaces the real one, so the test fully decides the outcome of each call.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, bool> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "S0QC1iGewbqyLjEynPF";
                 global::System.Type returnType = typeof(bool);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(global::System.Drawing.Rectangle);
-                parameters[1] = typeof(global::System.Drawing.Rectangle);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(global::System.Drawing.Rectangle);
+                parameterTypes[1] = typeof(global::System.Drawing.Rectangle);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -436,13 +436,13 @@ namespace LayeredSkin.Forms.Fakes {
                 // This is a static two-object action; it takes effect for all LayeredForm
                 // instances, not only the wrapped one.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "S5sWIoGOCf3WDkFJcjr";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -455,21 +455,21 @@ namespace LayeredSkin.Forms.Fakes {
                 // The delegate receives the form and then x, y, width, height and the
                 // BoundsSpecified flags, matching the five parameters of SetBoundsCore.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int, int, int, int, global::System.Windows.Forms.BoundsSpecified> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int, int, int, int, global::System.Windows.Forms.BoundsSpecified>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "SetBoundsCore";
                 global::System.Type returnType = typeof(void);
                 // Five types in the exact order of SetBoundsCore: four ints followed by
                 // BoundsSpecified.
-                global::System.Type[] parameters = new global::System.Type[5];
-                parameters[0] = typeof(int);
-                parameters[1] = typeof(int);
-                parameters[2] = typeof(int);
-                parameters[3] = typeof(int);
-                parameters[4] = typeof(global::System.Windows.Forms.BoundsSpecified);
+                global::System.Type[] parameterTypes = new global::System.Type[5];
+                parameterTypes[0] = typeof(int);
+                parameterTypes[1] = typeof(int);
+                parameterTypes[2] = typeof(int);
+                parameterTypes[3] = typeof(int);
+                parameterTypes[4] = typeof(global::System.Windows.Forms.BoundsSpecified);
                 // Replacing SetBoundsCore stops the real bounds change on this form, so Location
                 // and Size keep their old values unless the delegate calls back into the form.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -481,16 +481,16 @@ namespace LayeredSkin.Forms.Fakes {
             set {
                 // The form comes first, then the requested client width and height.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, int, int> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, int, int>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "SetClientSizeCore";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(int);
-                parameters[1] = typeof(int);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(int);
+                parameterTypes[1] = typeof(int);
                 // Non-public instance: SetClientSizeCore is a protected override, and only the
                 // wrapped form is redirected.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -503,14 +503,14 @@ namespace LayeredSkin.Forms.Fakes {
                 // The returned Size becomes the window size computed from the given client size,
                 // so later sizing on this form works from whatever the delegate returns.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Size, global::System.Drawing.Size> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, global::System.Drawing.Size, global::System.Drawing.Size>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "SizeFromClientSize";
                 global::System.Type returnType = typeof(global::System.Drawing.Size);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(global::System.Drawing.Size);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(global::System.Drawing.Size);
                 // Non-public instance lookup with a single Size parameter and a Size return type.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -536,14 +536,14 @@ namespace LayeredSkin.Forms.Fakes {
                 // The SmoothingMode argument follows the object argument; the parameter order
                 // below must match.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Drawing2D.SmoothingMode> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "SuR9GUGcyDO5tB26Anx";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(global::System.Drawing.Drawing2D.SmoothingMode);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(global::System.Drawing.Drawing2D.SmoothingMode);
                 // Static and non-public, so this applies to all forms in the shims context.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -556,16 +556,16 @@ namespace LayeredSkin.Forms.Fakes {
                 // Uncurrify adds the form before the usual sender and EventArgs pair, so the final
                 // delegate takes three arguments.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, object, global::System.EventArgs>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "TH6Pu7WHbP";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(global::System.EventArgs);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(global::System.EventArgs);
                 // Redirects this handler only for the wrapped form; other instances still run the
                 // real handler.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -602,15 +602,15 @@ namespace LayeredSkin.Forms.Fakes {
                 // The form comes first, then the new caption string, so the test can capture the
                 // assigned text.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Forms.LayeredForm, string> shim = global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Forms.LayeredForm, string>(value);
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 global::LayeredSkin.Forms.LayeredForm instance = base.Instance;
                 string name = "set_Text";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(string);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(string);
                 // Public instance lookup via set_Text, because Text is a public property on
                 // LayeredForm.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, type, instance, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(shim, declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -623,12 +623,12 @@ namespace LayeredSkin.Forms.Fakes {
                 // The bool result the test returns is handed to every caller in place of the real
                 // one.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "TkrqFvG90hQ6iVy4Brg";
                 global::System.Type returnType = typeof(bool);
-                global::System.Type[] parameters = new global::System.Type[1];
-                parameters[0] = typeof(object);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[1];
+                parameterTypes[0] = typeof(object);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -641,14 +641,14 @@ namespace LayeredSkin.Forms.Fakes {
                 // Three parameters, object, ControlStyles and bool, in declaration order; the
                 // delegate's type arguments must match them exactly.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Windows.Forms.ControlStyles, bool> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "TycCXAHl0r5fBQmpJyP";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[3];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(global::System.Windows.Forms.ControlStyles);
-                parameters[2] = typeof(bool);
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::System.Type[] parameterTypes = new global::System.Type[3];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(global::System.Windows.Forms.ControlStyles);
+                parameterTypes[2] = typeof(bool);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -661,15 +661,15 @@ namespace LayeredSkin.Forms.Fakes {
                 // The delegate is used without Uncurrify because there is no instance; it receives
                 // the two object arguments as given.
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
-                global::System.Type type = typeof(global::LayeredSkin.Forms.LayeredForm);
+                global::System.Type declaringType = typeof(global::LayeredSkin.Forms.LayeredForm);
                 string name = "U3pCGTGFeL6IB9CJCqB";
                 global::System.Type returnType = typeof(void);
-                global::System.Type[] parameters = new global::System.Type[2];
-                parameters[0] = typeof(object);
-                parameters[1] = typeof(object);
+                global::System.Type[] parameterTypes = new global::System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
                 // Static non-public lookup. Like the other static shims, it affects every
                 // LayeredForm while the shims context is open.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, type, name, returnType, parameters);
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(shim, declaringType, name, returnType, parameterTypes);
             }
         }
     }
