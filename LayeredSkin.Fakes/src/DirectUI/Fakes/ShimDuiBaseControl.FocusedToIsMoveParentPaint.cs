@@ -22,12 +22,11 @@ namespace LayeredSkin.DirectUI.Fakes
                 // the receiving instance. Passing this.Instance below limits the detour to that
                 // one control, so other DuiBaseControl objects keep their real
                 // remove_FocusedChanged.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
                 // The runtime locates the target by the accessor name, the return type and the
                 // parameter type list. All three must match the real member exactly, or the shim
                 // cannot be bound to it. Event accessors are addressed through their compiler
                 // names "add_" and "remove_".
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_FocusedChanged", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_FocusedChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
                 });
@@ -43,8 +42,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Focused", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Focused", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Focused", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -59,8 +57,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_FontChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_FontChanged", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_FontChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
                 });
@@ -76,8 +73,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_FontChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_FontChanged", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_FontChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
                 });
@@ -93,8 +89,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Font", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Font", typeof(global::System.Drawing.Font), new global::System.Type[]
                 {
                 });
             }
@@ -109,8 +104,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Font", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_Font", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Font>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_Font", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Font)
                 });
@@ -126,8 +120,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_ForeColorChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_ForeColorChanged", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_ForeColorChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
                 });
@@ -143,8 +136,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_ForeColorChanged", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_ForeColorChanged", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_ForeColorChanged", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler)
                 });
@@ -159,8 +151,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ForeColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_ForeColor", typeof(global::System.Drawing.Color), new global::System.Type[]
                 {
                 });
             }
@@ -175,8 +166,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ForeColor", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_ForeColor", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Color>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_ForeColor", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Color)
                 });
@@ -193,11 +183,10 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("G9RJWtLtP4Ecqwx2bnk", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> d = value;
                 // Non-public static members are resolved by the exact name string and signature
                 // given here. The parameter is declared as object, so the delegate must take
                 // object as well.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "G9RJWtLtP4Ecqwx2bnk", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "G9RJWtLtP4Ecqwx2bnk", typeof(void), new global::System.Type[]
                 {
                     typeof(object)
                 });
@@ -215,8 +204,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GF4YdDdi1y58yQ1wLT7", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "GF4YdDdi1y58yQ1wLT7", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "GF4YdDdi1y58yQ1wLT7", typeof(void), new global::System.Type[]
                 {
                     typeof(object),
                     typeof(object)
@@ -234,8 +222,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("GNaGTMdAnaG6eXPTvha", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::System.Drawing.Rectangle> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "GNaGTMdAnaG6eXPTvha", typeof(global::System.Drawing.Rectangle), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "GNaGTMdAnaG6eXPTvha", typeof(global::System.Drawing.Rectangle), new global::System.Type[]
                 {
                     typeof(object)
                 });
@@ -251,8 +238,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("HUJlsHZbZ280LL3bQF4", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, bool> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "HUJlsHZbZ280LL3bQF4", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "HUJlsHZbZ280LL3bQF4", typeof(void), new global::System.Type[]
                 {
                     typeof(object),
                     typeof(bool)
@@ -269,8 +255,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Handle", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.IntPtr> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.IntPtr>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Handle", typeof(global::System.IntPtr), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.IntPtr>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Handle", typeof(global::System.IntPtr), new global::System.Type[]
                 {
                 });
             }
@@ -284,8 +269,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_Height", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, int> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, int>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Height", typeof(int), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, int>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_Height", typeof(int), new global::System.Type[]
                 {
                 });
             }
@@ -300,8 +284,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_Height", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, int> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, int>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_Height", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, int>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_Height", typeof(void), new global::System.Type[]
                 {
                     typeof(int)
                 });
@@ -317,8 +300,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_HostControl", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Windows.Forms.Control> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Windows.Forms.Control>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_HostControl", typeof(global::System.Windows.Forms.Control), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Windows.Forms.Control>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_HostControl", typeof(global::System.Windows.Forms.Control), new global::System.Type[]
                 {
                 });
             }
@@ -333,8 +315,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("IQo1dNZNG8RXbYrK5JU", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "IQo1dNZNG8RXbYrK5JU", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "IQo1dNZNG8RXbYrK5JU", typeof(void), new global::System.Type[]
                 {
                     typeof(object),
                     typeof(object)
@@ -351,8 +332,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_ImageAttribute", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_ImageAttribute", typeof(global::System.Drawing.Imaging.ImageAttributes), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_ImageAttribute", typeof(global::System.Drawing.Imaging.ImageAttributes), new global::System.Type[]
                 {
                 });
             }
@@ -366,8 +346,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_ImageAttribute", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_ImageAttribute", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Imaging.ImageAttributes>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_ImageAttribute", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Imaging.ImageAttributes)
                 });
@@ -379,10 +358,9 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Invalidate", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl>();
                 // The empty type array is what picks the parameterless Invalidate overload rather
                 // than the Rectangle overload, which has the same name.
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "Invalidate", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "Invalidate", typeof(void), new global::System.Type[]
                 {
                 });
             }
@@ -397,8 +375,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("Invalidate", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Rectangle> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Rectangle>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "Invalidate", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.Drawing.Rectangle>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "Invalidate", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Rectangle)
                 });
@@ -414,8 +391,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("add_Invalidated", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_Invalidated", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "add_Invalidated", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>)
                 });
@@ -431,8 +407,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("remove_Invalidated", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_Invalidated", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "remove_Invalidated", typeof(void), new global::System.Type[]
                 {
                     typeof(global::System.EventHandler<global::System.Windows.Forms.InvalidateEventArgs>)
                 });
@@ -447,8 +422,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsMouseDown", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMouseDown", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMouseDown", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -462,8 +436,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsMouseEnter", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMouseEnter", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMouseEnter", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -477,8 +450,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("get_IsMoveParentPaint", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMoveParentPaint", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "get_IsMoveParentPaint", typeof(bool), new global::System.Type[]
                 {
                 });
             }
@@ -493,8 +465,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("set_IsMoveParentPaint", 20)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.DirectUI.DuiBaseControl, bool> d = value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>();
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_IsMoveParentPaint", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value.Uncurrify<global::LayeredSkin.DirectUI.DuiBaseControl, bool>(), typeof(global::LayeredSkin.DirectUI.DuiBaseControl), this.Instance, "set_IsMoveParentPaint", typeof(void), new global::System.Type[]
                 {
                     typeof(bool)
                 });
@@ -510,8 +481,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("J66Pojd73bAgXSi8FUo", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "J66Pojd73bAgXSi8FUo", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "J66Pojd73bAgXSi8FUo", typeof(bool), new global::System.Type[]
                 {
                     typeof(object)
                 });
@@ -527,8 +497,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("JBfC6sdMuGKmryWtk5q", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "JBfC6sdMuGKmryWtk5q", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "JBfC6sdMuGKmryWtk5q", typeof(void), new global::System.Type[]
                 {
                     typeof(object),
                     typeof(object)
@@ -545,8 +514,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("JYWA4TZrRbwTj7eIKGI", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::System.Drawing.Size> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "JYWA4TZrRbwTj7eIKGI", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "JYWA4TZrRbwTj7eIKGI", typeof(void), new global::System.Type[]
                 {
                     typeof(object),
                     typeof(global::System.Drawing.Size)
@@ -564,8 +532,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("JYgmh4ZdjNLSPsWqf27", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, bool> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "JYgmh4ZdjNLSPsWqf27", typeof(bool), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "JYgmh4ZdjNLSPsWqf27", typeof(bool), new global::System.Type[]
                 {
                     typeof(global::System.Drawing.Rectangle),
                     typeof(global::System.Drawing.Rectangle)
@@ -582,8 +549,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("JxjmV0ZFysDmp7xNFQE", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "JxjmV0ZFysDmp7xNFQE", typeof(void), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "JxjmV0ZFysDmp7xNFQE", typeof(void), new global::System.Type[]
                 {
                     typeof(object),
                     typeof(object)
@@ -600,8 +566,7 @@ namespace LayeredSkin.DirectUI.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("K13FUldbMp7YTHPnoTA", 40)]
             set
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> d = value;
-                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(d, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "K13FUldbMp7YTHPnoTA", typeof(int), new global::System.Type[]
+                global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(value, typeof(global::LayeredSkin.DirectUI.DuiBaseControl), "K13FUldbMp7YTHPnoTA", typeof(int), new global::System.Type[]
                 {
                     typeof(object)
                 });
