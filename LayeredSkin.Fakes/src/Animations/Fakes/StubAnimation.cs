@@ -114,15 +114,15 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // Method-group conversion of this override, so the observer gets the hook itself
                 // rather than the test's replacement.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> fakesDelegate = this.OnAnimationEnd;
-                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), fakesDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> observerDelegate = this.OnAnimationEnd;
+                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), observerDelegate, e);
             }
             // Copied to a local so the null check and the call use the same delegate, even if a
             // test reassigns the field in between.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> func = OnAnimationEndAnimationEventArgs;
-            if (func != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> action = OnAnimationEndAnimationEventArgs;
+            if (action != null)
             {
-                func(e);
+                action(e);
                 return;
             }
             // Reached only when no delegate is set, so a delegate wins over CallBase.
@@ -146,13 +146,13 @@ namespace LayeredSkin.Animations.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> fakesDelegate = this.OnAnimationEnded;
-                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), fakesDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observerDelegate = this.OnAnimationEnded;
+                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), observerDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> func = OnAnimationEndedEventArgs;
-            if (func != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> action = OnAnimationEndedEventArgs;
+            if (action != null)
             {
-                func(e);
+                action(e);
                 return;
             }
             if (___callBase)
@@ -173,13 +173,13 @@ namespace LayeredSkin.Animations.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> fakesDelegate = this.OnAnimationStart;
-                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), fakesDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> observerDelegate = this.OnAnimationStart;
+                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), observerDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> func = OnAnimationStartEventArgs;
-            if (func != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> action = OnAnimationStartEventArgs;
+            if (action != null)
             {
-                func(e);
+                action(e);
                 return;
             }
             if (___callBase)
@@ -196,13 +196,13 @@ namespace LayeredSkin.Animations.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> fakesDelegate = this.OnAnimationStarted;
-                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), fakesDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> observerDelegate = this.OnAnimationStarted;
+                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), observerDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> func = OnAnimationStartedAnimationEventArgs;
-            if (func != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> action = OnAnimationStartedAnimationEventArgs;
+            if (action != null)
             {
-                func(e);
+                action(e);
                 return;
             }
             if (___callBase)
@@ -219,13 +219,13 @@ namespace LayeredSkin.Animations.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> fakesDelegate = this.OnFrameChanged;
-                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), fakesDelegate, e);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> observerDelegate = this.OnFrameChanged;
+                observer.Enter(typeof(global::LayeredSkin.Animations.Animation), observerDelegate, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> func = OnFrameChangedAnimationEventArgs;
-            if (func != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::LayeredSkin.Animations.AnimationEventArgs> action = OnFrameChangedAnimationEventArgs;
+            if (action != null)
             {
-                func(e);
+                action(e);
                 return;
             }
             if (___callBase)

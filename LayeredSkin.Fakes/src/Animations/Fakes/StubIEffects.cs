@@ -87,8 +87,8 @@ namespace LayeredSkin.Animations.Fakes
                     // An accessor cannot be converted from a method group, so BindProperty builds
                     // the delegate handed to the observer. As with IsAsc and the Original setter,
                     // true selects the getter and false the setter.
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::LayeredSkin.Animations.IEffects), "CanDesc", true, typeof(bool));
-                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::LayeredSkin.Animations.IEffects), "CanDesc", true, typeof(bool));
+                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = CanDescGet;
                 if (func != null)
@@ -111,15 +111,15 @@ namespace LayeredSkin.Animations.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::LayeredSkin.Animations.IEffects), "IsAsc", false, typeof(bool));
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::LayeredSkin.Animations.IEffects), "IsAsc", false, typeof(bool));
                     // The assigned value goes to the observer so a test can check what was
                     // written.
-                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate, value);
+                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> func = IsAscSetBoolean;
-                if (func != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool> action = IsAscSetBoolean;
+                if (action != null)
                 {
-                    func(value);
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -140,8 +140,8 @@ namespace LayeredSkin.Animations.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::LayeredSkin.Animations.IEffects), "IsFinal", true, typeof(bool));
-                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::LayeredSkin.Animations.IEffects), "IsFinal", true, typeof(bool));
+                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> func = IsFinalGet;
                 if (func != null)
@@ -160,13 +160,13 @@ namespace LayeredSkin.Animations.Fakes
             {
                 // The cast selects IEffects.Dispose rather than IDisposable.Dispose, since the two
                 // share a signature.
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::LayeredSkin.Animations.IEffects)this).Dispose);
-                observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::LayeredSkin.Animations.IEffects)this).Dispose);
+                observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = Dispose;
-            if (func != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = Dispose;
+            if (action != null)
             {
-                func();
+                action();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -182,8 +182,8 @@ namespace LayeredSkin.Animations.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap> fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>(((global::LayeredSkin.Animations.IEffects)this).DoEffect);
-                observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap> observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>(((global::LayeredSkin.Animations.IEffects)this).DoEffect);
+                observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap> func = DoEffect;
             if (func != null)
@@ -199,13 +199,13 @@ namespace LayeredSkin.Animations.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::LayeredSkin.Animations.IEffects)this).Reset);
-                observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::LayeredSkin.Animations.IEffects)this).Reset);
+                observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = Reset;
-            if (func != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = Reset;
+            if (action != null)
             {
-                func();
+                action();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -223,8 +223,8 @@ namespace LayeredSkin.Animations.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::LayeredSkin.Animations.IEffects), "Name", true, typeof(string));
-                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::LayeredSkin.Animations.IEffects), "Name", true, typeof(string));
+                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string> func = NameGet;
                 if (func != null)
@@ -248,8 +248,8 @@ namespace LayeredSkin.Animations.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap> fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.Animations.IEffects), "Original", true, typeof(global::System.Drawing.Bitmap));
-                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.Animations.IEffects), "Original", true, typeof(global::System.Drawing.Bitmap));
+                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate);
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Drawing.Bitmap> func = OriginalGet;
                 if (func != null)
@@ -267,15 +267,15 @@ namespace LayeredSkin.Animations.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (observer != null)
                 {
-                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap> fakesDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.Animations.IEffects), "Original", false, typeof(global::System.Drawing.Bitmap));
-                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), fakesDelegate, value);
+                    global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap> observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.Animations.IEffects), "Original", false, typeof(global::System.Drawing.Bitmap));
+                    observer.Enter(typeof(global::LayeredSkin.Animations.IEffects), observerDelegate, value);
                 }
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap> func = OriginalSetBitmap;
-                if (func != null)
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.Bitmap> action = OriginalSetBitmap;
+                if (action != null)
                 {
                     // With the holder attached, this stores the value for later gets instead of
                     // reaching the behavior.
-                    func(value);
+                    action(value);
                     return;
                 }
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
@@ -292,13 +292,13 @@ namespace LayeredSkin.Animations.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fakesDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
-                observer.Enter(typeof(global::System.IDisposable), fakesDelegate);
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
+                observer.Enter(typeof(global::System.IDisposable), observerDelegate);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action func = Dispose01;
-            if (func != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action action = Dispose01;
+            if (action != null)
             {
-                func();
+                action();
                 return;
             }
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
