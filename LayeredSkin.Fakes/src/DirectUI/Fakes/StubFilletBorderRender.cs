@@ -128,10 +128,10 @@ namespace LayeredSkin.DirectUI.Fakes
         public override GraphicsPath CreateBorder(Rectangle rect)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
                 observer.Enter(typeof(FilletBorderRender), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle, GraphicsPath>(this.CreateBorder), rect);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Rectangle, GraphicsPath> func = this.CreateBorderRectangle;
-            if ((object)func != null)
+            if (func != null)
                 return func(rect);
             if (this.___callBase)
                 return base.CreateBorder(rect);
@@ -145,10 +145,10 @@ namespace LayeredSkin.DirectUI.Fakes
         public override void RenderBorder(Graphics g, GraphicsPath gp)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
                 observer.Enter(typeof(FilletBorderRender), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics, GraphicsPath>(this.RenderBorder), g, gp);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics, GraphicsPath> action = this.RenderBorderGraphicsGraphicsPath;
-            if ((object)action != null)
+            if (action != null)
             {
                 action(g, gp);
                 return;

@@ -120,10 +120,10 @@ namespace LayeredSkin.DirectUI.Fakes
         public override void RenderBackground(Graphics g, DuiBaseControl ctrl, Rectangle rectangle)
         {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
-            if ((object)observer != null)
+            if (observer != null)
                 observer.Enter(typeof(GradientBackgroundRender), new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics, DuiBaseControl, Rectangle>(this.RenderBackground), g, ctrl, rectangle);
             Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Graphics, DuiBaseControl, Rectangle> action = this.RenderBackgroundGraphicsDuiBaseControlRectangle;
-            if ((object)action != null)
+            if (action != null)
             {
                 action(g, ctrl, rectangle);
                 return;
