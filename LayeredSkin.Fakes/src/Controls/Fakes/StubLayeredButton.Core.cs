@@ -88,7 +88,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             Bitmap testValue;
-            if ((((object)this.CanvasGet == null) && ((object)this.CanvasSetBitmap == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.CanvasGet == null) && (this.CanvasSetBitmap == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<Bitmap> stubValueHolder = new StubValueHolder<Bitmap>(testValue);
                 this.CanvasGet = stubValueHolder.GetGetter();
@@ -101,7 +101,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             ContextMenu testValue;
-            if ((((object)this.ContextMenuGet == null) && ((object)this.ContextMenuSetContextMenu == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ContextMenuGet == null) && (this.ContextMenuSetContextMenu == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<ContextMenu> stubValueHolder = new StubValueHolder<ContextMenu>(testValue);
                 this.ContextMenuGet = stubValueHolder.GetGetter();
@@ -114,7 +114,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             ContextMenuStrip testValue;
-            if ((((object)this.ContextMenuStripGet == null) && ((object)this.ContextMenuStripSetContextMenuStrip == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ContextMenuStripGet == null) && (this.ContextMenuStripSetContextMenuStrip == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<ContextMenuStrip> stubValueHolder = new StubValueHolder<ContextMenuStrip>(testValue);
                 this.ContextMenuStripGet = stubValueHolder.GetGetter();

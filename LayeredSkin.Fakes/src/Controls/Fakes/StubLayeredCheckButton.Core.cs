@@ -138,7 +138,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             Bitmap testValue;
-            if ((((object)this.CanvasGet == null) && ((object)this.CanvasSetBitmap == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.CanvasGet == null) && (this.CanvasSetBitmap == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<Bitmap> stubValueHolder = new StubValueHolder<Bitmap>(testValue);
                 this.CanvasGet = stubValueHolder.GetGetter();
@@ -151,7 +151,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             ContextMenu testValue;
-            if ((((object)this.ContextMenuGet == null) && ((object)this.ContextMenuSetContextMenu == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ContextMenuGet == null) && (this.ContextMenuSetContextMenu == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<ContextMenu> stubValueHolder = new StubValueHolder<ContextMenu>(testValue);
                 this.ContextMenuGet = stubValueHolder.GetGetter();
@@ -164,7 +164,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             ContextMenuStrip testValue;
-            if ((((object)this.ContextMenuStripGet == null) && ((object)this.ContextMenuStripSetContextMenuStrip == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ContextMenuStripGet == null) && (this.ContextMenuStripSetContextMenuStrip == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<ContextMenuStrip> stubValueHolder = new StubValueHolder<ContextMenuStrip>(testValue);
                 this.ContextMenuStripGet = stubValueHolder.GetGetter();
@@ -177,7 +177,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             RightToLeft testValue;
-            if ((((object)this.RightToLeftGet == null) && ((object)this.RightToLeftSetRightToLeft == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.RightToLeftGet == null) && (this.RightToLeftSetRightToLeft == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<RightToLeft> stubValueHolder = new StubValueHolder<RightToLeft>(testValue);
                 this.RightToLeftGet = stubValueHolder.GetGetter();
@@ -190,7 +190,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             ISite testValue;
-            if ((((object)this.SiteGet == null) && ((object)this.SiteSetISite == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.SiteGet == null) && (this.SiteSetISite == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<ISite> stubValueHolder = new StubValueHolder<ISite>(testValue);
                 this.SiteGet = stubValueHolder.GetGetter();
@@ -203,7 +203,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string testValue;
-            if ((((object)this.TextGet == null) && ((object)this.TextSetString == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.TextGet == null) && (this.TextSetString == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<string> stubValueHolder = new StubValueHolder<string>(testValue);
                 this.TextGet = stubValueHolder.GetGetter();
@@ -216,7 +216,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             Point testValue;
-            if ((((object)this.TextLocationOffsetGet == null) && ((object)this.TextLocationOffsetSetPoint == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.TextLocationOffsetGet == null) && (this.TextLocationOffsetSetPoint == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<Point> stubValueHolder = new StubValueHolder<Point>(testValue);
                 this.TextLocationOffsetGet = stubValueHolder.GetGetter();
@@ -229,7 +229,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             TextRenderingHint testValue;
-            if ((((object)this.TextRenderingHintGet == null) && ((object)this.TextRenderingHintSetTextRenderingHint == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.TextRenderingHintGet == null) && (this.TextRenderingHintSetTextRenderingHint == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<TextRenderingHint> stubValueHolder = new StubValueHolder<TextRenderingHint>(testValue);
                 this.TextRenderingHintGet = stubValueHolder.GetGetter();
@@ -242,7 +242,7 @@ namespace LayeredSkin.Controls.Fakes
         {
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             TextShowModes testValue;
-            if ((((object)this.TextShowModeGet == null) && ((object)this.TextShowModeSetTextShowModes == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.TextShowModeGet == null) && (this.TextShowModeSetTextShowModes == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<TextShowModes> stubValueHolder = new StubValueHolder<TextShowModes>(testValue);
                 this.TextShowModeGet = stubValueHolder.GetGetter();

@@ -119,7 +119,7 @@ namespace LayeredSkin.Controls.Fakes
             // because the delegates are no longer null.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool testValue;
-            if ((((object)this.AllowDropGet == null) && ((object)this.AllowDropSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.AllowDropGet == null) && (this.AllowDropSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 // The getter and setter are taken from one holder, so the value written through
                 // the setter is what the next read returns. For example, setting false and then
@@ -213,7 +213,7 @@ namespace LayeredSkin.Controls.Fakes
             // be off and the behavior must supply a value.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.AnchorStyles testValue;
-            if ((((object)this.AnchorGet == null) && ((object)this.AnchorSetAnchorStyles == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.AnchorGet == null) && (this.AnchorSetAnchorStyles == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 // Both Anchor delegates share this holder, so a set followed by a get round-trips
                 // the same AnchorStyles.
@@ -305,7 +305,7 @@ namespace LayeredSkin.Controls.Fakes
             // produced.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Point testValue;
-            if ((((object)this.AutoScrollOffsetGet == null) && ((object)this.AutoScrollOffsetSetPoint == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.AutoScrollOffsetGet == null) && (this.AutoScrollOffsetSetPoint == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Drawing.Point> stubValueHolder = new StubValueHolder<global::System.Drawing.Point>(testValue);
                 this.AutoScrollOffsetGet = stubValueHolder.GetGetter();
@@ -320,7 +320,7 @@ namespace LayeredSkin.Controls.Fakes
             // value into a field before first use. The conditions are the same as for AllowDrop.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool testValue;
-            if ((((object)this.AutoSizeGet == null) && ((object)this.AutoSizeSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.AutoSizeGet == null) && (this.AutoSizeSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<bool> stubValueHolder = new StubValueHolder<bool>(testValue);
                 this.AutoSizeGet = stubValueHolder.GetGetter();
@@ -335,7 +335,7 @@ namespace LayeredSkin.Controls.Fakes
             // copies of the held value.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Color testValue;
-            if ((((object)this.BackColorGet == null) && ((object)this.BackColorSetColor == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.BackColorGet == null) && (this.BackColorSetColor == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Drawing.Color> stubValueHolder = new StubValueHolder<global::System.Drawing.Color>(testValue);
                 this.BackColorGet = stubValueHolder.GetGetter();
@@ -350,7 +350,7 @@ namespace LayeredSkin.Controls.Fakes
             // produced, and both delegates share it.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Image testValue;
-            if ((((object)this.BackgroundImageGet == null) && ((object)this.BackgroundImageSetImage == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.BackgroundImageGet == null) && (this.BackgroundImageSetImage == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Drawing.Image> stubValueHolder = new StubValueHolder<global::System.Drawing.Image>(testValue);
                 this.BackgroundImageGet = stubValueHolder.GetGetter();
@@ -364,7 +364,7 @@ namespace LayeredSkin.Controls.Fakes
             // The attach rules match AllowDrop, applied to the ImageLayout value.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ImageLayout testValue;
-            if ((((object)this.BackgroundImageLayoutGet == null) && ((object)this.BackgroundImageLayoutSetImageLayout == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.BackgroundImageLayoutGet == null) && (this.BackgroundImageLayoutSetImageLayout == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Windows.Forms.ImageLayout> stubValueHolder = new StubValueHolder<global::System.Windows.Forms.ImageLayout>(testValue);
                 this.BackgroundImageLayoutGet = stubValueHolder.GetGetter();
@@ -379,7 +379,7 @@ namespace LayeredSkin.Controls.Fakes
             // held value, not one from the real control.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.BindingContext testValue;
-            if ((((object)this.BindingContextGet == null) && ((object)this.BindingContextSetBindingContext == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.BindingContextGet == null) && (this.BindingContextSetBindingContext == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Windows.Forms.BindingContext> stubValueHolder = new StubValueHolder<global::System.Windows.Forms.BindingContext>(testValue);
                 this.BindingContextGet = stubValueHolder.GetGetter();
@@ -393,7 +393,7 @@ namespace LayeredSkin.Controls.Fakes
             // The attach rules match AllowDrop, applied to ContextMenu.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ContextMenu testValue;
-            if ((((object)this.ContextMenuGet == null) && ((object)this.ContextMenuSetContextMenu == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ContextMenuGet == null) && (this.ContextMenuSetContextMenu == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Windows.Forms.ContextMenu> stubValueHolder = new StubValueHolder<global::System.Windows.Forms.ContextMenu>(testValue);
                 this.ContextMenuGet = stubValueHolder.GetGetter();
@@ -408,7 +408,7 @@ namespace LayeredSkin.Controls.Fakes
             // from the ContextMenu holder.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ContextMenuStrip testValue;
-            if ((((object)this.ContextMenuStripGet == null) && ((object)this.ContextMenuStripSetContextMenuStrip == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ContextMenuStripGet == null) && (this.ContextMenuStripSetContextMenuStrip == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Windows.Forms.ContextMenuStrip> stubValueHolder = new StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(testValue);
                 this.ContextMenuStripGet = stubValueHolder.GetGetter();
@@ -422,7 +422,7 @@ namespace LayeredSkin.Controls.Fakes
             // The attach rules match AllowDrop, applied to Cursor.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.Cursor testValue;
-            if ((((object)this.CursorGet == null) && ((object)this.CursorSetCursor == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.CursorGet == null) && (this.CursorSetCursor == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Windows.Forms.Cursor> stubValueHolder = new StubValueHolder<global::System.Windows.Forms.Cursor>(testValue);
                 this.CursorGet = stubValueHolder.GetGetter();
@@ -437,7 +437,7 @@ namespace LayeredSkin.Controls.Fakes
             // in this code ties it to the Anchor holder.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.DockStyle testValue;
-            if ((((object)this.DockGet == null) && ((object)this.DockSetDockStyle == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.DockGet == null) && (this.DockSetDockStyle == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Windows.Forms.DockStyle> stubValueHolder = new StubValueHolder<global::System.Windows.Forms.DockStyle>(testValue);
                 this.DockGet = stubValueHolder.GetGetter();
@@ -451,7 +451,7 @@ namespace LayeredSkin.Controls.Fakes
             // The attach rules match AllowDrop, applied to DoubleBuffered.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool testValue;
-            if ((((object)this.DoubleBufferedGet == null) && ((object)this.DoubleBufferedSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.DoubleBufferedGet == null) && (this.DoubleBufferedSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<bool> stubValueHolder = new StubValueHolder<bool>(testValue);
                 this.DoubleBufferedGet = stubValueHolder.GetGetter();
@@ -466,7 +466,7 @@ namespace LayeredSkin.Controls.Fakes
             // getter returns.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Font testValue;
-            if ((((object)this.FontGet == null) && ((object)this.FontSetFont == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.FontGet == null) && (this.FontSetFont == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Drawing.Font> stubValueHolder = new StubValueHolder<global::System.Drawing.Font>(testValue);
                 this.FontGet = stubValueHolder.GetGetter();
@@ -481,7 +481,7 @@ namespace LayeredSkin.Controls.Fakes
             // BackColor holder even though both are Color.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Color testValue;
-            if ((((object)this.ForeColorGet == null) && ((object)this.ForeColorSetColor == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ForeColorGet == null) && (this.ForeColorSetColor == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Drawing.Color> stubValueHolder = new StubValueHolder<global::System.Drawing.Color>(testValue);
                 this.ForeColorGet = stubValueHolder.GetGetter();
@@ -495,7 +495,7 @@ namespace LayeredSkin.Controls.Fakes
             // The attach rules match AllowDrop, applied to ImeModeBase.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.ImeMode testValue;
-            if ((((object)this.ImeModeBaseGet == null) && ((object)this.ImeModeBaseSetImeMode == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ImeModeBaseGet == null) && (this.ImeModeBaseSetImeMode == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Windows.Forms.ImeMode> stubValueHolder = new StubValueHolder<global::System.Windows.Forms.ImeMode>(testValue);
                 this.ImeModeBaseGet = stubValueHolder.GetGetter();
@@ -510,7 +510,7 @@ namespace LayeredSkin.Controls.Fakes
             // whatever the behavior or a test writes is read back as is.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             int testValue;
-            if ((((object)this.MaxLengthGet == null) && ((object)this.MaxLengthSetInt32 == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.MaxLengthGet == null) && (this.MaxLengthSetInt32 == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<int> stubValueHolder = new StubValueHolder<int>(testValue);
                 this.MaxLengthGet = stubValueHolder.GetGetter();
@@ -525,7 +525,7 @@ namespace LayeredSkin.Controls.Fakes
             // and nothing here keeps the minimum at or below the maximum.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Size testValue;
-            if ((((object)this.MaximumSizeGet == null) && ((object)this.MaximumSizeSetSize == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.MaximumSizeGet == null) && (this.MaximumSizeSetSize == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Drawing.Size> stubValueHolder = new StubValueHolder<global::System.Drawing.Size>(testValue);
                 this.MaximumSizeGet = stubValueHolder.GetGetter();
@@ -540,7 +540,7 @@ namespace LayeredSkin.Controls.Fakes
             // MaximumSize holder.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Drawing.Size testValue;
-            if ((((object)this.MinimumSizeGet == null) && ((object)this.MinimumSizeSetSize == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.MinimumSizeGet == null) && (this.MinimumSizeSetSize == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Drawing.Size> stubValueHolder = new StubValueHolder<global::System.Drawing.Size>(testValue);
                 this.MinimumSizeGet = stubValueHolder.GetGetter();
@@ -554,7 +554,7 @@ namespace LayeredSkin.Controls.Fakes
             // The attach rules match AllowDrop, applied to Multiline.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool testValue;
-            if ((((object)this.MultilineGet == null) && ((object)this.MultilineSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.MultilineGet == null) && (this.MultilineSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<bool> stubValueHolder = new StubValueHolder<bool>(testValue);
                 this.MultilineGet = stubValueHolder.GetGetter();
@@ -568,7 +568,7 @@ namespace LayeredSkin.Controls.Fakes
             // The attach rules match AllowDrop, applied to RightToLeft.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.Windows.Forms.RightToLeft testValue;
-            if ((((object)this.RightToLeftGet == null) && ((object)this.RightToLeftSetRightToLeft == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.RightToLeftGet == null) && (this.RightToLeftSetRightToLeft == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.Windows.Forms.RightToLeft> stubValueHolder = new StubValueHolder<global::System.Windows.Forms.RightToLeft>(testValue);
                 this.RightToLeftGet = stubValueHolder.GetGetter();
@@ -583,7 +583,7 @@ namespace LayeredSkin.Controls.Fakes
             // is, and this code does not relate it to the Text holder.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string testValue;
-            if ((((object)this.SelectedTextGet == null) && ((object)this.SelectedTextSetString == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.SelectedTextGet == null) && (this.SelectedTextSetString == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<string> stubValueHolder = new StubValueHolder<string>(testValue);
                 this.SelectedTextGet = stubValueHolder.GetGetter();
@@ -598,7 +598,7 @@ namespace LayeredSkin.Controls.Fakes
             // against the length of any text.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             int testValue;
-            if ((((object)this.SelectionLengthGet == null) && ((object)this.SelectionLengthSetInt32 == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.SelectionLengthGet == null) && (this.SelectionLengthSetInt32 == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<int> stubValueHolder = new StubValueHolder<int>(testValue);
                 this.SelectionLengthGet = stubValueHolder.GetGetter();
@@ -612,7 +612,7 @@ namespace LayeredSkin.Controls.Fakes
             // The attach rules match AllowDrop, applied to ShortcutsEnabled.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             bool testValue;
-            if ((((object)this.ShortcutsEnabledGet == null) && ((object)this.ShortcutsEnabledSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.ShortcutsEnabledGet == null) && (this.ShortcutsEnabledSetBoolean == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<bool> stubValueHolder = new StubValueHolder<bool>(testValue);
                 this.ShortcutsEnabledGet = stubValueHolder.GetGetter();
@@ -627,7 +627,7 @@ namespace LayeredSkin.Controls.Fakes
             // returns.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             global::System.ComponentModel.ISite testValue;
-            if ((((object)this.SiteGet == null) && ((object)this.SiteSetISite == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.SiteGet == null) && (this.SiteSetISite == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<global::System.ComponentModel.ISite> stubValueHolder = new StubValueHolder<global::System.ComponentModel.ISite>(testValue);
                 this.SiteGet = stubValueHolder.GetGetter();
@@ -642,7 +642,7 @@ namespace LayeredSkin.Controls.Fakes
             // produced.
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             string testValue;
-            if ((((object)this.TextGet == null) && ((object)this.TextSetString == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
+            if (((this.TextGet == null) && (this.TextSetString == null)) && (!this.___callBase && behavior.TryGetValue(this, out testValue)))
             {
                 StubValueHolder<string> stubValueHolder = new StubValueHolder<string>(testValue);
                 this.TextGet = stubValueHolder.GetGetter();
