@@ -89,17 +89,17 @@ namespace LayeredSkin.Controls.Fakes {
             // Every member follows the same order: observer, delegate, base, behavior. The
             // observer is told first on every call, whichever of the later three ends up
             // answering. It sees only the arguments, never the result.
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
                 // Binding the virtual method through this resolves to this override. An observer
                 // that invokes the delegate therefore re-enters the stub, including the observer
                 // step, rather than calling the base directly.
-                var observerDelegate1 = new FakesDelegates.Func<object, bool>(this.CanRemoveInstance);
+                var observerDelegate = new FakesDelegates.Func<object, bool>(this.CanRemoveInstance);
                 // The type passed here is reported to the observer as the one declaring the
                 // member. It differs between members (CollectionEditor,
                 // LayeredTabPageCollectionEditor, UITypeEditor), so an observer that filters by
                 // type must allow for all three.
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1, value);
+                observer.Enter(typeof(CollectionEditor), observerDelegate, value);
             };
             // A non-null delegate answers the call by itself. CallBase and the behavior are not
             // consulted.
@@ -109,22 +109,22 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.CanRemoveInstance(value);
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The behavior receives only the stub and the member name, not value. It therefore
             // cannot answer differently per argument; use the delegate when the result must depend
             // on the input.
-            return local1.Result<StubLayeredTabPageCollectionEditor, bool>(this, "CanRemoveInstance");
+            return behavior.Result<StubLayeredTabPageCollectionEditor, bool>(this, "CanRemoveInstance");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.CanSelectMultipleInstances()</summary>
         protected override bool CanSelectMultipleInstances() {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<bool>(this.CanSelectMultipleInstances);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<bool>(this.CanSelectMultipleInstances);
                 // This member and CreateNewItemTypes are reported under
                 // LayeredTabPageCollectionEditor, while most others here are reported under
                 // CollectionEditor.
-                observer1.Enter(typeof(LayeredTabPageCollectionEditor), observerDelegate1);
+                observer.Enter(typeof(LayeredTabPageCollectionEditor), observerDelegate);
             };
             if ((this.CanSelectMultipleInstances01 != null)) {
                 return this.CanSelectMultipleInstances01();
@@ -132,16 +132,16 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.CanSelectMultipleInstances();
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, bool>(this, "CanSelectMultipleInstances");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, bool>(this, "CanSelectMultipleInstances");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.CancelChanges()</summary>
         protected override void CancelChanges() {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Action(this.CancelChanges);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Action(this.CancelChanges);
+                observer.Enter(typeof(CollectionEditor), observerDelegate);
             };
             if ((this.CancelChanges01 != null)) {
                 this.CancelChanges01();
@@ -153,18 +153,18 @@ namespace LayeredSkin.Controls.Fakes {
                 base.CancelChanges();
                 return ;
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // For a void member the behavior only decides the outcome of the call. Whatever
             // VoidResult does, returning or throwing, is what the caller sees.
-            local1.VoidResult<StubLayeredTabPageCollectionEditor>(this, "CancelChanges");
+            behavior.VoidResult<StubLayeredTabPageCollectionEditor>(this, "CancelChanges");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.CreateCollectionForm()</summary>
         protected override CollectionEditor.CollectionForm CreateCollectionForm() {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<CollectionEditor.CollectionForm>(this.CreateCollectionForm);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<CollectionEditor.CollectionForm>(this.CreateCollectionForm);
+                observer.Enter(typeof(CollectionEditor), observerDelegate);
             };
             // CreateCollectionForm01 is protected, so only a class deriving from this stub can
             // assign it. In a plain test this member always falls through to CallBase or the
@@ -177,16 +177,16 @@ namespace LayeredSkin.Controls.Fakes {
                 // turning on CallBase makes this call build actual UI objects.
                 return base.CreateCollectionForm();
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, CollectionEditor.CollectionForm>(this, "CreateCollectionForm");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, CollectionEditor.CollectionForm>(this, "CreateCollectionForm");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.CreateCollectionItemType()</summary>
         protected override Type CreateCollectionItemType() {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<Type>(this.CreateCollectionItemType);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<Type>(this.CreateCollectionItemType);
+                observer.Enter(typeof(CollectionEditor), observerDelegate);
             };
             if ((this.CreateCollectionItemType01 != null)) {
                 return this.CreateCollectionItemType01();
@@ -194,18 +194,18 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.CreateCollectionItemType();
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, Type>(this, "CreateCollectionItemType");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, Type>(this, "CreateCollectionItemType");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.CreateNewItemTypes()</summary>
         protected override Type[] CreateNewItemTypes() {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<Type[]>(this.CreateNewItemTypes);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<Type[]>(this.CreateNewItemTypes);
                 // Reported under LayeredTabPageCollectionEditor, like CanSelectMultipleInstances,
                 // rather than under CollectionEditor.
-                observer1.Enter(typeof(LayeredTabPageCollectionEditor), observerDelegate1);
+                observer.Enter(typeof(LayeredTabPageCollectionEditor), observerDelegate);
             };
             if ((this.CreateNewItemTypes01 != null)) {
                 return this.CreateNewItemTypes01();
@@ -213,16 +213,16 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.CreateNewItemTypes();
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, Type[]>(this, "CreateNewItemTypes");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, Type[]>(this, "CreateNewItemTypes");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.DestroyInstance(Object instance)</summary>
         protected override void DestroyInstance(object instance) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Action<object>(this.DestroyInstance);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1, instance);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Action<object>(this.DestroyInstance);
+                observer.Enter(typeof(CollectionEditor), observerDelegate, instance);
             };
             if ((this.DestroyInstanceObject != null)) {
                 this.DestroyInstanceObject(instance);
@@ -232,8 +232,8 @@ namespace LayeredSkin.Controls.Fakes {
                 base.DestroyInstance(instance);
                 return ;
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            local1.VoidResult<StubLayeredTabPageCollectionEditor>(this, "DestroyInstance");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubLayeredTabPageCollectionEditor>(this, "DestroyInstance");
         }
         
         /// <summary>
@@ -241,10 +241,10 @@ namespace LayeredSkin.Controls.Fakes {
         ///             LayeredTabPageCollectionEditor.EditValue(ITypeDescriptorContext context, IServiceProvider provider, Object value)
         ///             </summary>
         public override object EditValue(System.ComponentModel.ITypeDescriptorContext context,  System.IServiceProvider provider,  object value) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.IServiceProvider, object, object>(this.EditValue);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1, context, provider, value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, System.IServiceProvider, object, object>(this.EditValue);
+                observer.Enter(typeof(CollectionEditor), observerDelegate, context, provider, value);
             };
             if ((this.EditValueITypeDescriptorContextIServiceProviderObject != null)) {
                 return this.EditValueITypeDescriptorContextIServiceProviderObject(context, provider, value);
@@ -252,16 +252,16 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.EditValue(context, provider, value);
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, object>(this, "EditValue");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, object>(this, "EditValue");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.GetDisplayText(Object value)</summary>
         protected override string GetDisplayText(object value) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<object, string>(this.GetDisplayText);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1, value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<object, string>(this.GetDisplayText);
+                observer.Enter(typeof(CollectionEditor), observerDelegate, value);
             };
             if ((this.GetDisplayTextObject != null)) {
                 return this.GetDisplayTextObject(value);
@@ -269,8 +269,8 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.GetDisplayText(value);
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, string>(this, "GetDisplayText");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, string>(this, "GetDisplayText");
         }
         
         /// <summary>
@@ -278,10 +278,10 @@ namespace LayeredSkin.Controls.Fakes {
         ///             LayeredTabPageCollectionEditor.GetEditStyle(ITypeDescriptorContext context)
         ///             </summary>
         public override UITypeEditorEditStyle GetEditStyle(System.ComponentModel.ITypeDescriptorContext context) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, UITypeEditorEditStyle>(this.GetEditStyle);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1, context);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, UITypeEditorEditStyle>(this.GetEditStyle);
+                observer.Enter(typeof(CollectionEditor), observerDelegate, context);
             };
             if ((this.GetEditStyleITypeDescriptorContext != null)) {
                 return this.GetEditStyleITypeDescriptorContext(context);
@@ -289,16 +289,16 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.GetEditStyle(context);
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, UITypeEditorEditStyle>(this, "GetEditStyle");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, UITypeEditorEditStyle>(this, "GetEditStyle");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.GetItems(Object editValue)</summary>
         protected override object[] GetItems(object editValue) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<object, object[]>(this.GetItems);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1, editValue);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<object, object[]>(this.GetItems);
+                observer.Enter(typeof(CollectionEditor), observerDelegate, editValue);
             };
             if ((this.GetItemsObject != null)) {
                 return this.GetItemsObject(editValue);
@@ -306,16 +306,16 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.GetItems(editValue);
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, object[]>(this, "GetItems");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, object[]>(this, "GetItems");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.GetObjectsFromInstance(Object instance)</summary>
         protected override System.Collections.IList GetObjectsFromInstance(object instance) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<object, System.Collections.IList>(this.GetObjectsFromInstance);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1, instance);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<object, System.Collections.IList>(this.GetObjectsFromInstance);
+                observer.Enter(typeof(CollectionEditor), observerDelegate, instance);
             };
             if ((this.GetObjectsFromInstanceObject != null)) {
                 return this.GetObjectsFromInstanceObject(instance);
@@ -323,8 +323,8 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.GetObjectsFromInstance(instance);
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, System.Collections.IList>(this, "GetObjectsFromInstance");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, System.Collections.IList>(this, "GetObjectsFromInstance");
         }
         
         /// <summary>
@@ -332,12 +332,12 @@ namespace LayeredSkin.Controls.Fakes {
         ///             LayeredTabPageCollectionEditor.GetPaintValueSupported(ITypeDescriptorContext context)
         ///             </summary>
         public override bool GetPaintValueSupported(System.ComponentModel.ITypeDescriptorContext context) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool>(this.GetPaintValueSupported);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<System.ComponentModel.ITypeDescriptorContext, bool>(this.GetPaintValueSupported);
                 // Reported under UITypeEditor, as are IsDropDownResizable and PaintValue, so the
                 // three paint and dropdown members group apart from the collection members.
-                observer1.Enter(typeof(UITypeEditor), observerDelegate1, context);
+                observer.Enter(typeof(UITypeEditor), observerDelegate, context);
             };
             if ((this.GetPaintValueSupportedITypeDescriptorContext != null)) {
                 return this.GetPaintValueSupportedITypeDescriptorContext(context);
@@ -345,20 +345,20 @@ namespace LayeredSkin.Controls.Fakes {
             if (this.___callBase) {
                 return base.GetPaintValueSupported(context);
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            return local1.Result<StubLayeredTabPageCollectionEditor, bool>(this, "GetPaintValueSupported");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubLayeredTabPageCollectionEditor, bool>(this, "GetPaintValueSupported");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.HelpTopic()</summary>
         protected override string HelpTopic { get {
-                                                       IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                                                       if ((observer1 != null)) {
+                                                       IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                                                       if ((observer != null)) {
                                                            // A property getter cannot be named as a method
                                                            // group. The delegate for the observer is built by
                                                            // StubRuntime.BindProperty from the declaring type,
                                                            // the property name and its type instead.
-                                                           var observerDelegate1 = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(CollectionEditor), "HelpTopic", true, typeof(string))));
-                                                           observer1.Enter(typeof(CollectionEditor), observerDelegate1);
+                                                           var observerDelegate = ((FakesDelegates.Func<string>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(CollectionEditor), "HelpTopic", true, typeof(string))));
+                                                           observer.Enter(typeof(CollectionEditor), observerDelegate);
                                                        };
                                                        if ((this.HelpTopicGet != null)) {
                                                            return this.HelpTopicGet();
@@ -366,11 +366,11 @@ namespace LayeredSkin.Controls.Fakes {
                                                        if (this.___callBase) {
                                                            return base.HelpTopic;
                                                        }
-                                                       IStubBehavior local1 = ((IStub)this).InstanceBehavior;
+                                                       IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                                                        // The behavior sees the accessor name
                                                        // "get_HelpTopic", not "HelpTopic". A behavior that
                                                        // picks results by member name must use that form.
-                                                       return local1.Result<StubLayeredTabPageCollectionEditor, string>(this, "get_HelpTopic");
+                                                       return behavior.Result<StubLayeredTabPageCollectionEditor, string>(this, "get_HelpTopic");
                                                    } }
         
         private void InitializeStub() {
@@ -401,13 +401,13 @@ namespace LayeredSkin.Controls.Fakes {
         
         /// <summary>Gets a value indicating whether the dropdown control is resizable.</summary>
         public override bool IsDropDownResizable { get {
-                                                               IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-                                                               if ((observer1 != null)) {
+                                                               IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+                                                               if ((observer != null)) {
                                                                    // Bound against UITypeEditor, the type named for
                                                                    // IsDropDownResizable, and matching the type
                                                                    // reported to the observer on the next step.
-                                                                   var observerDelegate1 = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UITypeEditor), "IsDropDownResizable", true, typeof(bool))));
-                                                                   observer1.Enter(typeof(UITypeEditor), observerDelegate1);
+                                                                   var observerDelegate = ((FakesDelegates.Func<bool>)(StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(UITypeEditor), "IsDropDownResizable", true, typeof(bool))));
+                                                                   observer.Enter(typeof(UITypeEditor), observerDelegate);
                                                                };
                                                                if ((this.IsDropDownResizableGet != null)) {
                                                                    return this.IsDropDownResizableGet();
@@ -415,18 +415,18 @@ namespace LayeredSkin.Controls.Fakes {
                                                                if (this.___callBase) {
                                                                    return base.IsDropDownResizable;
                                                                }
-                                                               IStubBehavior local1 = ((IStub)this).InstanceBehavior;
+                                                               IStubBehavior behavior = ((IStub)this).InstanceBehavior;
                                                                // As with HelpTopic, the behavior is keyed by the
                                                                // accessor name "get_IsDropDownResizable".
-                                                               return local1.Result<StubLayeredTabPageCollectionEditor, bool>(this, "get_IsDropDownResizable");
+                                                               return behavior.Result<StubLayeredTabPageCollectionEditor, bool>(this, "get_IsDropDownResizable");
                                                            } }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.PaintValue(PaintValueEventArgs e)</summary>
         public override void PaintValue(PaintValueEventArgs e) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Action<PaintValueEventArgs>(this.PaintValue);
-                observer1.Enter(typeof(UITypeEditor), observerDelegate1, e);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Action<PaintValueEventArgs>(this.PaintValue);
+                observer.Enter(typeof(UITypeEditor), observerDelegate, e);
             };
             if ((this.PaintValuePaintValueEventArgs != null)) {
                 this.PaintValuePaintValueEventArgs(e);
@@ -436,18 +436,18 @@ namespace LayeredSkin.Controls.Fakes {
                 base.PaintValue(e);
                 return ;
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            local1.VoidResult<StubLayeredTabPageCollectionEditor>(this, "PaintValue");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubLayeredTabPageCollectionEditor>(this, "PaintValue");
         }
         
         /// <summary>
         /// Sets the stub of LayeredTabPageCollectionEditor.SetItems(Object editValue, Object[] value)
         /// </summary>
         protected override object SetItems(object editValue,  object[] value) {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Func<object, object[], object>(this.SetItems);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1, editValue, value);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Func<object, object[], object>(this.SetItems);
+                observer.Enter(typeof(CollectionEditor), observerDelegate, editValue, value);
             };
             if ((this.SetItemsObjectObjectArray != null)) {
                 // editValue and value are handed to the delegate unchanged. Its return value
@@ -459,17 +459,17 @@ namespace LayeredSkin.Controls.Fakes {
                 // editValue.
                 return base.SetItems(editValue, value);
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // The behavior sees neither editValue nor the new items, only the name "SetItems".
-            return local1.Result<StubLayeredTabPageCollectionEditor, object>(this, "SetItems");
+            return behavior.Result<StubLayeredTabPageCollectionEditor, object>(this, "SetItems");
         }
         
         /// <summary>Sets the stub of LayeredTabPageCollectionEditor.ShowHelp()</summary>
         protected override void ShowHelp() {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if ((observer1 != null)) {
-                var observerDelegate1 = new FakesDelegates.Action(this.ShowHelp);
-                observer1.Enter(typeof(CollectionEditor), observerDelegate1);
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                var observerDelegate = new FakesDelegates.Action(this.ShowHelp);
+                observer.Enter(typeof(CollectionEditor), observerDelegate);
             };
             if ((this.ShowHelp01 != null)) {
                 this.ShowHelp01();
@@ -479,8 +479,8 @@ namespace LayeredSkin.Controls.Fakes {
                 base.ShowHelp();
                 return ;
             }
-            IStubBehavior local1 = ((IStub)this).InstanceBehavior;
-            local1.VoidResult<StubLayeredTabPageCollectionEditor>(this, "ShowHelp");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubLayeredTabPageCollectionEditor>(this, "ShowHelp");
         }
     }
 }
