@@ -36,12 +36,12 @@ namespace LayeredSkin.Controls.Fakes {
                     // C# cannot turn a property accessor into a delegate with method-group syntax,
                     // so BindProperty builds one. True selects the getter, and the Func type must
                     // match the property type.
-                    var s_handler = (FakesDelegates.Func<global::System.Drawing.Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Image>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "BackgroundImage", true, typeof(global::System.Drawing.Image));
+                    var observerDelegate = (FakesDelegates.Func<global::System.Drawing.Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Image>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "BackgroundImage", true, typeof(global::System.Drawing.Image));
                     // The observer is told about the call before any handler, base call or
                     // fallback runs, so every read is recorded whichever path ends up answering
                     // it. The type passed is the class that declares the property, here
                     // LayeredTabControl.
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), s_handler);
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), observerDelegate);
                 }
                 // A test handler takes precedence over CallBase. When one is set, the base
                 // property is never read, even with CallBase on.
@@ -63,10 +63,10 @@ namespace LayeredSkin.Controls.Fakes {
                 if ((object)observer != null) {
                     // False selects the setter, so an Action taking the property type is bound
                     // instead of a Func.
-                    var s_handler = (FakesDelegates.Action<global::System.Drawing.Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Image>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "BackgroundImage", false, typeof(global::System.Drawing.Image));
+                    var observerDelegate = (FakesDelegates.Action<global::System.Drawing.Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Image>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "BackgroundImage", false, typeof(global::System.Drawing.Image));
                     // The assigned value is passed along too, so a recorded set includes what was
                     // assigned.
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), s_handler, value);
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), observerDelegate, value);
                 }
                 // With a handler set, the value goes only to the handler and the base property
                 // keeps its old value, even when CallBase is true.
@@ -91,8 +91,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToBackgroundImageLayout();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Func<global::System.Windows.Forms.ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.ImageLayout>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "BackgroundImageLayout", true, typeof(global::System.Windows.Forms.ImageLayout));
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), s_handler);
+                    var observerDelegate = (FakesDelegates.Func<global::System.Windows.Forms.ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.ImageLayout>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "BackgroundImageLayout", true, typeof(global::System.Windows.Forms.ImageLayout));
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), observerDelegate);
                 }
                 // A handler's layout value is returned without being checked against the
                 // ImageLayout members.
@@ -109,8 +109,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToBackgroundImageLayout();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Action<global::System.Windows.Forms.ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.ImageLayout>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "BackgroundImageLayout", false, typeof(global::System.Windows.Forms.ImageLayout));
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), s_handler, value);
+                    var observerDelegate = (FakesDelegates.Action<global::System.Windows.Forms.ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.ImageLayout>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "BackgroundImageLayout", false, typeof(global::System.Windows.Forms.ImageLayout));
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), observerDelegate, value);
                 }
                 if ((object)(this.BackgroundImageLayoutSetImageLayout) != null) {
                     this.BackgroundImageLayoutSetImageLayout(
@@ -134,10 +134,10 @@ namespace LayeredSkin.Controls.Fakes {
                 if ((object)observer != null) {
                     // BindProperty is given Control as the declaring type, which matches the type
                     // passed to the observer below.
-                    var s_handler = (FakesDelegates.Func<global::System.Windows.Forms.BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", true, typeof(global::System.Windows.Forms.BindingContext));
+                    var observerDelegate = (FakesDelegates.Func<global::System.Windows.Forms.BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", true, typeof(global::System.Windows.Forms.BindingContext));
                     // This is recorded under Control, the type that declares BindingContext, not
                     // under LayeredTabControl.
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler);
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
                 if ((object)(this.BindingContextGet) != null) {
                     return this.BindingContextGet();
@@ -152,8 +152,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToBindingContext();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Action<global::System.Windows.Forms.BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", false, typeof(global::System.Windows.Forms.BindingContext));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler, value);
+                    var observerDelegate = (FakesDelegates.Action<global::System.Windows.Forms.BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.BindingContext>), this, typeof(global::System.Windows.Forms.Control), "BindingContext", false, typeof(global::System.Windows.Forms.BindingContext));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, value);
                 }
                 if ((object)(this.BindingContextSetBindingContext) != null) {
                     this.BindingContextSetBindingContext(
@@ -176,8 +176,8 @@ namespace LayeredSkin.Controls.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler);
+                    var observerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
                 if ((object)(this.CanEnableImeGet) != null) {
                     return this.CanEnableImeGet();
@@ -195,8 +195,8 @@ namespace LayeredSkin.Controls.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler);
+                    var observerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
                 if ((object)(this.CanRaiseEventsGet) != null) {
                     return this.CanRaiseEventsGet();
@@ -215,8 +215,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToCanvas();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Func<global::System.Drawing.Bitmap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "Canvas", true, typeof(global::System.Drawing.Bitmap));
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), s_handler);
+                    var observerDelegate = (FakesDelegates.Func<global::System.Drawing.Bitmap>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "Canvas", true, typeof(global::System.Drawing.Bitmap));
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), observerDelegate);
                 }
                 // A handler can hand back a different bitmap on each read; nothing here caches the
                 // result.
@@ -233,8 +233,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToCanvas();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Action<global::System.Drawing.Bitmap>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "Canvas", false, typeof(global::System.Drawing.Bitmap));
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), s_handler, value);
+                    var observerDelegate = (FakesDelegates.Action<global::System.Drawing.Bitmap>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Drawing.Bitmap>), this, typeof(global::LayeredSkin.Controls.LayeredTabControl), "Canvas", false, typeof(global::System.Drawing.Bitmap));
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTabControl), observerDelegate, value);
                 }
                 // The setter's handler receives the bitmap exactly as assigned, including null.
                 if ((object)(this.CanvasSetBitmap) != null) {
@@ -257,8 +257,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToContextMenu();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", true, typeof(global::System.Windows.Forms.ContextMenu));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler);
+                    var observerDelegate = (FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", true, typeof(global::System.Windows.Forms.ContextMenu));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
                 // This is the same precedence as the other getters: the handler first, then the
                 // base ContextMenu when CallBase is true, then the behavior.
@@ -275,8 +275,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToContextMenu();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", false, typeof(global::System.Windows.Forms.ContextMenu));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler, value);
+                    var observerDelegate = (FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.ContextMenu>), this, typeof(global::System.Windows.Forms.Control), "ContextMenu", false, typeof(global::System.Windows.Forms.ContextMenu));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, value);
                 }
                 if ((object)(this.ContextMenuSetContextMenu) != null) {
                     this.ContextMenuSetContextMenu(
@@ -298,8 +298,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToContextMenuStrip();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", true, typeof(global::System.Windows.Forms.ContextMenuStrip));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler);
+                    var observerDelegate = (FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", true, typeof(global::System.Windows.Forms.ContextMenuStrip));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
                 // When CallBase is false and no handler is set, the strip returned comes from the
                 // behavior, not from any menu assigned earlier.
@@ -316,8 +316,8 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToContextMenuStrip();
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", false, typeof(global::System.Windows.Forms.ContextMenuStrip));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler, value);
+                    var observerDelegate = (FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.ContextMenuStrip>), this, typeof(global::System.Windows.Forms.Control), "ContextMenuStrip", false, typeof(global::System.Windows.Forms.ContextMenuStrip));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, value);
                 }
                 if ((object)(this.ContextMenuStripSetContextMenuStrip) != null) {
                     this.ContextMenuStripSetContextMenuStrip(
@@ -340,8 +340,8 @@ namespace LayeredSkin.Controls.Fakes {
                 // A method can be bound as a method group. This delegate points at the override on
                 // this stub, so invoking it runs the same dispatch again rather than the base
                 // method.
-                var s_handler = new FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), s_handler);
+                var observerDelegate = new FakesDelegates.Func<global::System.Windows.Forms.AccessibleObject>(this.CreateAccessibilityInstance);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
             // A handler here replaces the base accessibility object entirely. Whatever it returns,
             // including null, goes back to the caller unchanged.
@@ -363,10 +363,10 @@ namespace LayeredSkin.Controls.Fakes {
         protected override global::System.Windows.Forms.Control.ControlCollection CreateControlsInstance() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                var s_handler = new FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
+                var observerDelegate = new FakesDelegates.Func<global::System.Windows.Forms.Control.ControlCollection>(this.CreateControlsInstance);
                 // This is recorded under TabControl, the nearest declaring type of this override,
                 // rather than Control.
-                observer.Enter(typeof(global::System.Windows.Forms.TabControl), s_handler);
+                observer.Enter(typeof(global::System.Windows.Forms.TabControl), observerDelegate);
             }
             if ((object)(this.CreateControlsInstance01) != null) {
                 return this.CreateControlsInstance01();
@@ -384,8 +384,8 @@ namespace LayeredSkin.Controls.Fakes {
         protected override void CreateHandle() {
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((object)observer != null) {
-                var s_handler = new FakesDelegates.Action(this.CreateHandle);
-                observer.Enter(typeof(global::System.Windows.Forms.TabControl), s_handler);
+                var observerDelegate = new FakesDelegates.Action(this.CreateHandle);
+                observer.Enter(typeof(global::System.Windows.Forms.TabControl), observerDelegate);
             }
             // CreateHandle01 runs instead of the base call and nothing after it; the method
             // returns as soon as the handler finishes.
@@ -408,8 +408,8 @@ namespace LayeredSkin.Controls.Fakes {
             get {
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((object)observer != null) {
-                    var s_handler = (FakesDelegates.Func<global::System.Windows.Forms.CreateParams>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.CreateParams>), this, typeof(global::System.Windows.Forms.TabControl), "CreateParams", true, typeof(global::System.Windows.Forms.CreateParams));
-                    observer.Enter(typeof(global::System.Windows.Forms.TabControl), s_handler);
+                    var observerDelegate = (FakesDelegates.Func<global::System.Windows.Forms.CreateParams>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.CreateParams>), this, typeof(global::System.Windows.Forms.TabControl), "CreateParams", true, typeof(global::System.Windows.Forms.CreateParams));
+                    observer.Enter(typeof(global::System.Windows.Forms.TabControl), observerDelegate);
                 }
                 // A handler's result is returned as is, without merging it with the base
                 // parameters.

@@ -39,8 +39,8 @@ namespace LayeredSkin.Controls.Fakes
                     return base.Cursor;
                 // Reached only when there is no replacement and call-base is off; the behaviour is
                 // keyed by the accessor name "get_Cursor".
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Windows.Forms.Cursor>(this, "get_Cursor");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Windows.Forms.Cursor>(this, "get_Cursor");
             }
             set
             {
@@ -66,10 +66,10 @@ namespace LayeredSkin.Controls.Fakes
                     base.Cursor = value;
                     return;
                 }
-                var stub = (this as IStub).InstanceBehavior;
+                var behavior = (this as IStub).InstanceBehavior;
                 // Only the accessor name reaches the default behaviour; the assigned value is not
                 // passed to it.
-                stub.VoidResult<StubLayeredTabControl>(this, "set_Cursor");
+                behavior.VoidResult<StubLayeredTabControl>(this, "set_Cursor");
             }
         }
         /// <summary>Sets the stub of Control.DefWndProc(Message m)</summary>
@@ -93,12 +93,12 @@ namespace LayeredSkin.Controls.Fakes
                 base.DefWndProc(ref m);
                 return;
             }
-            var stub = (this as IStub).InstanceBehavior;
+            var behavior = (this as IStub).InstanceBehavior;
             // The message is passed by reference so the default behaviour can set the m the caller
             // sees on return; it runs before VoidResult, so that value is in place before the void
             // default is applied.
-            stub.ValueAtEnterAndReturn<StubLayeredTabControl, global::System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
-            stub.VoidResult<StubLayeredTabControl>(this, "DefWndProc");
+            behavior.ValueAtEnterAndReturn<StubLayeredTabControl, global::System.Windows.Forms.Message>(this, "DefWndProc.m", ref m);
+            behavior.VoidResult<StubLayeredTabControl>(this, "DefWndProc");
         }
         /// <summary>Sets the stub of Control.get_DefaultCursor()</summary>
         protected override global::System.Windows.Forms.Cursor DefaultCursor
@@ -117,8 +117,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DefaultCursor;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Windows.Forms.Cursor>(this, "get_DefaultCursor");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Windows.Forms.Cursor>(this, "get_DefaultCursor");
             }
         }
         /// <summary>Sets the stub of Control.get_DefaultImeMode()</summary>
@@ -136,8 +136,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DefaultImeMode;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Windows.Forms.ImeMode>(this, "get_DefaultImeMode");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Windows.Forms.ImeMode>(this, "get_DefaultImeMode");
             }
         }
         /// <summary>Sets the stub of Control.get_DefaultMargin()</summary>
@@ -157,8 +157,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DefaultMargin;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Windows.Forms.Padding>(this, "get_DefaultMargin");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Windows.Forms.Padding>(this, "get_DefaultMargin");
             }
         }
         /// <summary>Sets the stub of Control.get_DefaultMaximumSize()</summary>
@@ -176,8 +176,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DefaultMaximumSize;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Drawing.Size>(this, "get_DefaultMaximumSize");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Drawing.Size>(this, "get_DefaultMaximumSize");
             }
         }
         /// <summary>Sets the stub of Control.get_DefaultMinimumSize()</summary>
@@ -195,8 +195,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DefaultMinimumSize;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Drawing.Size>(this, "get_DefaultMinimumSize");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Drawing.Size>(this, "get_DefaultMinimumSize");
             }
         }
         /// <summary>Sets the stub of Control.get_DefaultPadding()</summary>
@@ -214,8 +214,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DefaultPadding;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Windows.Forms.Padding>(this, "get_DefaultPadding");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Windows.Forms.Padding>(this, "get_DefaultPadding");
             }
         }
         /// <summary>Sets the stub of TabControl.get_DefaultSize()</summary>
@@ -235,8 +235,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DefaultSize;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Drawing.Size>(this, "get_DefaultSize");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Drawing.Size>(this, "get_DefaultSize");
             }
         }
         /// <summary>Sets the stub of Control.DestroyHandle()</summary>
@@ -260,8 +260,8 @@ namespace LayeredSkin.Controls.Fakes
                 base.DestroyHandle();
                 return;
             }
-            var stub = (this as IStub).InstanceBehavior;
-            stub.VoidResult<StubLayeredTabControl>(this, "DestroyHandle");
+            var behavior = (this as IStub).InstanceBehavior;
+            behavior.VoidResult<StubLayeredTabControl>(this, "DestroyHandle");
         }
         /// <summary>Sets the stub of LayeredTabControl.get_DisplayRectangle()</summary>
         public override global::System.Drawing.Rectangle DisplayRectangle
@@ -280,8 +280,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DisplayRectangle;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Drawing.Rectangle>(this, "get_DisplayRectangle");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Drawing.Rectangle>(this, "get_DisplayRectangle");
             }
         }
         /// <summary>Sets the stub of LayeredTabControl.Dispose(Boolean disposing)</summary>
@@ -307,8 +307,8 @@ namespace LayeredSkin.Controls.Fakes
                 base.Dispose(disposing);
                 return;
             }
-            var stub = (this as IStub).InstanceBehavior;
-            stub.VoidResult<StubLayeredTabControl>(this, "Dispose");
+            var behavior = (this as IStub).InstanceBehavior;
+            behavior.VoidResult<StubLayeredTabControl>(this, "Dispose");
         }
         /// <summary>Sets the stub of LayeredTabControl.DisposeCanvas()</summary>
         public override void DisposeCanvas()
@@ -330,8 +330,8 @@ namespace LayeredSkin.Controls.Fakes
                 base.DisposeCanvas();
                 return;
             }
-            var stub = (this as IStub).InstanceBehavior;
-            stub.VoidResult<StubLayeredTabControl>(this, "DisposeCanvas");
+            var behavior = (this as IStub).InstanceBehavior;
+            behavior.VoidResult<StubLayeredTabControl>(this, "DisposeCanvas");
         }
         /// <summary>Sets the stub of Control.Dock()</summary>
         public override global::System.Windows.Forms.DockStyle Dock
@@ -353,8 +353,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.Dock;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::System.Windows.Forms.DockStyle>(this, "get_Dock");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::System.Windows.Forms.DockStyle>(this, "get_Dock");
             }
             set
             {
@@ -373,8 +373,8 @@ namespace LayeredSkin.Controls.Fakes
                     base.Dock = value;
                     return;
                 }
-                var stub = (this as IStub).InstanceBehavior;
-                stub.VoidResult<StubLayeredTabControl>(this, "set_Dock");
+                var behavior = (this as IStub).InstanceBehavior;
+                behavior.VoidResult<StubLayeredTabControl>(this, "set_Dock");
             }
         }
         /// <summary>Sets the stub of TabControl.get_DoubleBuffered()</summary>
@@ -397,8 +397,8 @@ namespace LayeredSkin.Controls.Fakes
                     return fake();
                 if (___callBase)
                     return base.DoubleBuffered;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, bool>(this, "get_DoubleBuffered");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, bool>(this, "get_DoubleBuffered");
             }
             set
             {
@@ -419,8 +419,8 @@ namespace LayeredSkin.Controls.Fakes
                     base.DoubleBuffered = value;
                     return;
                 }
-                var stub = (this as IStub).InstanceBehavior;
-                stub.VoidResult<StubLayeredTabControl>(this, "set_DoubleBuffered");
+                var behavior = (this as IStub).InstanceBehavior;
+                behavior.VoidResult<StubLayeredTabControl>(this, "set_DoubleBuffered");
             }
         }
         /// <summary>Sets the stub of LayeredTabControl.get_DuiControl()</summary>
@@ -442,8 +442,8 @@ namespace LayeredSkin.Controls.Fakes
                 // off and no replacement, the default behaviour decides the result.
                 if (___callBase)
                     return base.DuiControl;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, global::LayeredSkin.DirectUI.DuiBaseControl>(this, "get_DuiControl");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, global::LayeredSkin.DirectUI.DuiBaseControl>(this, "get_DuiControl");
             }
         }
         /// <summary>Sets the stub of Control.get_Focused()</summary>
@@ -463,8 +463,8 @@ namespace LayeredSkin.Controls.Fakes
                 // behaviour, not the control's actual focus.
                 if (___callBase)
                     return base.Focused;
-                var stub = (this as IStub).InstanceBehavior;
-                return stub.Result<StubLayeredTabControl, bool>(this, "get_Focused");
+                var behavior = (this as IStub).InstanceBehavior;
+                return behavior.Result<StubLayeredTabControl, bool>(this, "get_Focused");
             }
         }
         #endregion

@@ -18,11 +18,11 @@ namespace LayeredSkin.Controls.Fakes
                 // The method group binds to this, so invoking the recorded delegate dispatches to
                 // this override again and runs the observer and the whole lookup chain a second
                 // time.
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool>(this.ProcessKeyPreview);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.RefFunc<global::System.Windows.Forms.Message, bool>(this.ProcessKeyPreview);
                 // The observer is notified before any delegate, base or behavior step, so it sees
                 // every call, even one a test delegate replaces. Boxing m hands it a copy, so
                 // nothing it does to that object reaches the caller's message.
-                @__observer.Enter(typeof(global::System.Windows.Forms.TabControl), @__result, (object)m);
+                @__observer.Enter(typeof(global::System.Windows.Forms.TabControl), observerDelegate, (object)m);
             }
 
             // A test delegate takes precedence over both the base call and the behavior. It gets m
@@ -59,8 +59,8 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // charCode is boxed as a char for the observer. The delegate type picks this
                 // override by its single char parameter.
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.ProcessMnemonic);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result, (object)charCode);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<char, bool>(this.ProcessMnemonic);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, (object)charCode);
             }
 
             // Replacing this changes mnemonic handling for the whole control, because the base is
@@ -87,8 +87,8 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Refresh);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.Refresh);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
 
             // The return after the delegate keeps base.Refresh from also running. Without it, the
@@ -118,8 +118,8 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetBackColor);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetBackColor);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
 
             // While this delegate is set, base.ResetBackColor is not reached, so the back color
@@ -146,8 +146,8 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetCursor);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetCursor);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
 
             // Same precedence as the other members: delegate, then base, then behavior.
@@ -173,8 +173,8 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetFont);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetFont);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
 
             // While this delegate is set, the font is not reset unless the delegate does it.
@@ -200,8 +200,8 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetForeColor);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetForeColor);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
 
             // The fore color stays as it was when this delegate replaces the call.
@@ -227,8 +227,8 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetRightToLeft);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetRightToLeft);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
 
             // While this delegate is set, RightToLeft is not reset unless the delegate does it.
@@ -254,8 +254,8 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetText);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(this.ResetText);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
 
             // The text stays as it was when this delegate replaces the call.
@@ -290,8 +290,8 @@ namespace LayeredSkin.Controls.Fakes
                     // A property accessor cannot be named as a method group, so the getter is
                     // bound by name through BindProperty. True selects the getter, and the last
                     // argument is the property type.
-                    var @__result = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.Control), "RightToLeft", true, typeof(global::System.Windows.Forms.RightToLeft));
-                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.Control), "RightToLeft", true, typeof(global::System.Windows.Forms.RightToLeft));
+                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
 
                 if (RightToLeftGet != null)
@@ -321,8 +321,8 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // False selects the setter. value is boxed and passed to the observer as the
                     // only argument.
-                    var @__result = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.Control), "RightToLeft", false, typeof(global::System.Windows.Forms.RightToLeft));
-                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result, (object)value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.Control), "RightToLeft", false, typeof(global::System.Windows.Forms.RightToLeft));
+                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, (object)value);
                 }
 
                 if (RightToLeftSetRightToLeft != null)
@@ -356,8 +356,8 @@ namespace LayeredSkin.Controls.Fakes
                 if (@__observer != null)
                 {
                     // This property is bound and reported against TabControl rather than Control.
-                    var @__result = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.TabControl), "RightToLeftLayout", true, typeof(bool));
-                    @__observer.Enter(typeof(global::System.Windows.Forms.TabControl), @__result);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.TabControl), "RightToLeftLayout", true, typeof(bool));
+                    @__observer.Enter(typeof(global::System.Windows.Forms.TabControl), observerDelegate);
                 }
 
                 if (RightToLeftLayoutGet != null)
@@ -383,8 +383,8 @@ namespace LayeredSkin.Controls.Fakes
                 var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (@__observer != null)
                 {
-                    var @__result = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Windows.Forms.TabControl), "RightToLeftLayout", false, typeof(bool));
-                    @__observer.Enter(typeof(global::System.Windows.Forms.TabControl), @__result, (object)value);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>), this, typeof(global::System.Windows.Forms.TabControl), "RightToLeftLayout", false, typeof(bool));
+                    @__observer.Enter(typeof(global::System.Windows.Forms.TabControl), observerDelegate, (object)value);
                 }
 
                 if (RightToLeftLayoutSetBoolean != null)
@@ -416,8 +416,8 @@ namespace LayeredSkin.Controls.Fakes
                 var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
                 if (@__observer != null)
                 {
-                    var @__result = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ScaleChildren", true, typeof(bool));
-                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ScaleChildren", true, typeof(bool));
+                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
 
                 if (ScaleChildrenGet != null)
@@ -441,9 +441,9 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified>(this.ScaleControl);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified>(this.ScaleControl);
                 // factor and specified are boxed and passed to the observer in parameter order.
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result, (object)factor, (object)specified);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, (object)factor, (object)specified);
             }
 
             if (ScaleControlSizeFBoundsSpecified != null)
@@ -470,10 +470,10 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float>(this.ScaleCore);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<float, float>(this.ScaleCore);
                 // dx and dy are boxed as floats in parameter order and reported against
                 // TabControl.
-                @__observer.Enter(typeof(global::System.Windows.Forms.TabControl), @__result, (object)dx, (object)dy);
+                @__observer.Enter(typeof(global::System.Windows.Forms.TabControl), observerDelegate, (object)dx, (object)dy);
             }
 
             if (ScaleCoreSingleSingle != null)
@@ -501,8 +501,8 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // The Action<bool, bool> type selects this two-argument override from the Select
                 // overloads.
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool>(this.Select);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result, (object)directed, (object)forward);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool, bool>(this.Select);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, (object)directed, (object)forward);
             }
 
             if (SelectBooleanBoolean != null)
@@ -529,10 +529,10 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int, global::System.Windows.Forms.BoundsSpecified>(this.SetBoundsCore);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int, global::System.Windows.Forms.BoundsSpecified>(this.SetBoundsCore);
                 // All five arguments reach the observer as separate boxed values, in parameter
                 // order.
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result, (object)x, (object)y, (object)width, (object)height, (object)specified);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, (object)x, (object)y, (object)width, (object)height, (object)specified);
             }
 
             if (SetBoundsCoreInt32Int32Int32Int32BoundsSpecified != null)
@@ -561,8 +561,8 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // The x and y passed here are the requested client width and height, not a
                 // position.
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int>(this.SetClientSizeCore);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result, (object)x, (object)y);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int>(this.SetClientSizeCore);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, (object)x, (object)y);
             }
 
             if (SetClientSizeCoreInt32Int32 != null)
@@ -589,8 +589,8 @@ namespace LayeredSkin.Controls.Fakes
             var @__observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (@__observer != null)
             {
-                var @__result = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.SetVisibleCore);
-                @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result, (object)value);
+                var observerDelegate = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<bool>(this.SetVisibleCore);
+                @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, (object)value);
             }
 
             if (SetVisibleCoreBoolean != null)
@@ -623,8 +623,8 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // This is read-only, like ScaleChildren. It is bound and reported against
                     // Control.
-                    var @__result = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowFocusCues", true, typeof(bool));
-                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowFocusCues", true, typeof(bool));
+                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
 
                 if (ShowFocusCuesGet != null)
@@ -654,8 +654,8 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // This is read-only. It is bound and reported against Control, the same as
                     // ShowFocusCues.
-                    var @__result = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowKeyboardCues", true, typeof(bool));
-                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), @__result);
+                    var observerDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>)(object)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowKeyboardCues", true, typeof(bool));
+                    @__observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
 
                 if (ShowKeyboardCuesGet != null)
