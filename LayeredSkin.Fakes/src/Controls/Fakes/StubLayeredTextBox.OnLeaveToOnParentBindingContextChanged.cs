@@ -24,22 +24,22 @@ namespace LayeredSkin.Controls.Fakes
                 // the override here. An observer that keeps it can tell which handler was entered.
                 // It is only created when an observer is attached, so unobserved calls do not
                 // allocate it.
-                FakesDelegates.Action<EventArgs> __e = this.OnLeave;
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnLeave;
                 // The type passed to the observer is the type named as declaring the member in the
                 // summary above, here Control. Keep the two in step: if they differ, what the
                 // observer reports and what the summary says no longer agree.
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
             // The field is copied to a local before the null check. A test that clears the
             // delegate from another thread between the check and the call therefore cannot make
             // the call fail with a null reference.
-            var d = OnLeaveEventArgs;
+            var hook = OnLeaveEventArgs;
             // A set delegate always wins. When it is non-null, neither the base method nor the
             // instance behaviour runs, whatever ___callBase holds. A delegate that calls this same
             // method on this instance re-enters this override and recurses unless it first clears
             // the field, in which case the inner call falls through to the branch below.
-            if (d != null)
-                d(e);
+            if (hook != null)
+                hook(e);
             else
             {
                 // When ___callBase is true the real control logic runs. Otherwise the instance
@@ -60,12 +60,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnLocationChanged;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnLocationChanged;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnLocationChangedEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnLocationChangedEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -82,15 +82,15 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnLostFocus;
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnLostFocus;
                 // LayeredTextBox is reported here rather than Control because the summary names
                 // LayeredTextBox as the declaring type of OnLostFocus. The mouse handlers below
                 // that name LayeredTextBox follow the same rule.
-                instanceObserver.Enter(typeof(LayeredTextBox), __e, e);
+                instanceObserver.Enter(typeof(LayeredTextBox), observerDelegate, e);
             }
-            var d = OnLostFocusEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnLostFocusEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -107,14 +107,14 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnMarginChanged;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnMarginChanged;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnMarginChangedEventArgs;
+            var hook = OnMarginChangedEventArgs;
             // Margin changes follow the same dispatch. A delegate set here fully replaces the base
             // handling for this instance until it is set back to null.
-            if (d != null)
-                d(e);
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -131,15 +131,15 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnModifiedChanged;
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnModifiedChanged;
                 // TextBoxBase is the declaring type reported for this handler, as it is for
                 // OnMultilineChanged and OnPaddingChanged. The remaining handlers report Control
                 // or LayeredTextBox.
-                instanceObserver.Enter(typeof(System.Windows.Forms.TextBoxBase), __e, e);
+                instanceObserver.Enter(typeof(System.Windows.Forms.TextBoxBase), observerDelegate, e);
             }
-            var d = OnModifiedChangedEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnModifiedChangedEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -156,14 +156,14 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnMouseCaptureChanged;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnMouseCaptureChanged;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
             // Capture changes use the same rule: only one of the delegate, the base method or the
             // instance behaviour runs for each call.
-            var d = OnMouseCaptureChangedEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseCaptureChangedEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -180,15 +180,15 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> __e = this.OnMouseClick;
-                instanceObserver.Enter(typeof(LayeredTextBox), __e, e);
+                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> observerDelegate = this.OnMouseClick;
+                instanceObserver.Enter(typeof(LayeredTextBox), observerDelegate, e);
             }
             // Each delegate field is named from the method name plus its parameter type name, as
             // in OnMouseClick plus MouseEventArgs giving OnMouseClickMouseEventArgs. A test has to
             // set the field with the full name, not the bare handler name.
-            var d = OnMouseClickMouseEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseClickMouseEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -205,12 +205,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> __e = this.OnMouseDoubleClick;
-                instanceObserver.Enter(typeof(LayeredTextBox), __e, e);
+                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> observerDelegate = this.OnMouseDoubleClick;
+                instanceObserver.Enter(typeof(LayeredTextBox), observerDelegate, e);
             }
-            var d = OnMouseDoubleClickMouseEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseDoubleClickMouseEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -227,12 +227,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> __e = this.OnMouseDown;
-                instanceObserver.Enter(typeof(LayeredTextBox), __e, e);
+                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> observerDelegate = this.OnMouseDown;
+                instanceObserver.Enter(typeof(LayeredTextBox), observerDelegate, e);
             }
-            var d = OnMouseDownMouseEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseDownMouseEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 // With ___callBase false and no delegate, LayeredTextBox's own mouse-down handling
@@ -252,12 +252,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnMouseEnter;
-                instanceObserver.Enter(typeof(LayeredTextBox), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnMouseEnter;
+                instanceObserver.Enter(typeof(LayeredTextBox), observerDelegate, e);
             }
-            var d = OnMouseEnterEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseEnterEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -274,12 +274,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnMouseHover;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnMouseHover;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnMouseHoverEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseHoverEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -296,12 +296,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnMouseLeave;
-                instanceObserver.Enter(typeof(LayeredTextBox), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnMouseLeave;
+                instanceObserver.Enter(typeof(LayeredTextBox), observerDelegate, e);
             }
-            var d = OnMouseLeaveEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseLeaveEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -318,12 +318,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> __e = this.OnMouseMove;
-                instanceObserver.Enter(typeof(LayeredTextBox), __e, e);
+                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> observerDelegate = this.OnMouseMove;
+                instanceObserver.Enter(typeof(LayeredTextBox), observerDelegate, e);
             }
-            var d = OnMouseMoveMouseEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseMoveMouseEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -340,12 +340,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> __e = this.OnMouseUp;
-                instanceObserver.Enter(typeof(LayeredTextBox), __e, e);
+                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> observerDelegate = this.OnMouseUp;
+                instanceObserver.Enter(typeof(LayeredTextBox), observerDelegate, e);
             }
-            var d = OnMouseUpMouseEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseUpMouseEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -362,12 +362,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> __e = this.OnMouseWheel;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<System.Windows.Forms.MouseEventArgs> observerDelegate = this.OnMouseWheel;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnMouseWheelMouseEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMouseWheelMouseEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -384,12 +384,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnMove;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnMove;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnMoveEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMoveEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -406,12 +406,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnMultilineChanged;
-                instanceObserver.Enter(typeof(System.Windows.Forms.TextBoxBase), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnMultilineChanged;
+                instanceObserver.Enter(typeof(System.Windows.Forms.TextBoxBase), observerDelegate, e);
             }
-            var d = OnMultilineChangedEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnMultilineChangedEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -428,18 +428,18 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.Message> __e = this.OnNotifyMessage;
+                FakesDelegates.Action<System.Windows.Forms.Message> observerDelegate = this.OnNotifyMessage;
                 // Here the argument is a Message value rather than event args. The same value is
                 // passed to the observer, to the delegate and to the base method, so all three see
                 // the same message fields.
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, m);
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, m);
             }
             // The delegate receives the message exactly as the control was given it. If no
             // delegate is set, either the base method or the instance behaviour handles the call,
             // never both.
-            var d = OnNotifyMessageMessage;
-            if (d != null)
-                d(m);
+            var hook = OnNotifyMessageMessage;
+            if (hook != null)
+                hook(m);
             else
             {
                 if (this.___callBase)
@@ -456,12 +456,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnPaddingChanged;
-                instanceObserver.Enter(typeof(System.Windows.Forms.TextBoxBase), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnPaddingChanged;
+                instanceObserver.Enter(typeof(System.Windows.Forms.TextBoxBase), observerDelegate, e);
             }
-            var d = OnPaddingChangedEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnPaddingChangedEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -478,12 +478,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> __e = this.OnPaint;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> observerDelegate = this.OnPaint;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnPaintPaintEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnPaintPaintEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 // If no delegate is set and ___callBase is false, the control's own painting code
@@ -504,14 +504,14 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> __e = this.OnPaintBackground;
+                FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> observerDelegate = this.OnPaintBackground;
                 // The parameter is named pevent in this method only. The same value still flows to
                 // the observer, the delegate and the base call in that order.
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, pevent);
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, pevent);
             }
-            var d = OnPaintBackgroundPaintEventArgs;
-            if (d != null)
-                d(pevent);
+            var hook = OnPaintBackgroundPaintEventArgs;
+            if (hook != null)
+                hook(pevent);
             else
             {
                 if (this.___callBase)
@@ -528,12 +528,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnParentBackColorChanged;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnParentBackColorChanged;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnParentBackColorChangedEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnParentBackColorChangedEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -550,12 +550,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnParentBackgroundImageChanged;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnParentBackgroundImageChanged;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnParentBackgroundImageChangedEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnParentBackgroundImageChangedEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
@@ -572,12 +572,12 @@ namespace LayeredSkin.Controls.Fakes
             var instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> __e = this.OnParentBindingContextChanged;
-                instanceObserver.Enter(typeof(System.Windows.Forms.Control), __e, e);
+                FakesDelegates.Action<EventArgs> observerDelegate = this.OnParentBindingContextChanged;
+                instanceObserver.Enter(typeof(System.Windows.Forms.Control), observerDelegate, e);
             }
-            var d = OnParentBindingContextChangedEventArgs;
-            if (d != null)
-                d(e);
+            var hook = OnParentBindingContextChangedEventArgs;
+            if (hook != null)
+                hook(e);
             else
             {
                 if (this.___callBase)
