@@ -135,13 +135,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<bool> action = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ToolStripDropDown), "AutoSize", true, typeof(bool));
-                    observer.Enter(typeof(ToolStripDropDown), action);
+                    FakesDelegates.Func<bool> observerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(ToolStripDropDown), "AutoSize", true, typeof(bool));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate);
                 }
-                FakesDelegates.Func<bool> shimMethod = AutoSizeGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<bool> hook = AutoSizeGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -157,13 +157,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<bool> action = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ToolStripDropDown), "AutoSize", false, typeof(bool));
-                    observer.Enter(typeof(ToolStripDropDown), action, value);
+                    FakesDelegates.Action<bool> observerDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(ToolStripDropDown), "AutoSize", false, typeof(bool));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate, value);
                 }
-                FakesDelegates.Action<bool> shimMethod = AutoSizeSetBoolean;
-                if(shimMethod != null)
+                FakesDelegates.Action<bool> hook = AutoSizeSetBoolean;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -185,13 +185,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<Image> action = (FakesDelegates.Func<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(Control), "BackgroundImage", true, typeof(Image));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<Image> observerDelegate = (FakesDelegates.Func<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Image>), this, typeof(Control), "BackgroundImage", true, typeof(Image));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<Image> shimMethod = BackgroundImageGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<Image> hook = BackgroundImageGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -207,13 +207,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<Image> action = (FakesDelegates.Action<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(Control), "BackgroundImage", false, typeof(Image));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<Image> observerDelegate = (FakesDelegates.Action<Image>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(Control), "BackgroundImage", false, typeof(Image));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<Image> shimMethod = BackgroundImageSetImage;
-                if(shimMethod != null)
+                FakesDelegates.Action<Image> hook = BackgroundImageSetImage;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -235,13 +235,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<ImageLayout> action = (FakesDelegates.Func<ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(Control), "BackgroundImageLayout", true, typeof(ImageLayout));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<ImageLayout> observerDelegate = (FakesDelegates.Func<ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(Control), "BackgroundImageLayout", true, typeof(ImageLayout));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<ImageLayout> shimMethod = BackgroundImageLayoutGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<ImageLayout> hook = BackgroundImageLayoutGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -257,13 +257,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<ImageLayout> action = (FakesDelegates.Action<ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(Control), "BackgroundImageLayout", false, typeof(ImageLayout));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<ImageLayout> observerDelegate = (FakesDelegates.Action<ImageLayout>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(Control), "BackgroundImageLayout", false, typeof(ImageLayout));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<ImageLayout> shimMethod = BackgroundImageLayoutSetImageLayout;
-                if(shimMethod != null)
+                FakesDelegates.Action<ImageLayout> hook = BackgroundImageLayoutSetImageLayout;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -285,13 +285,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<BindingContext> action = (FakesDelegates.Func<BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(ToolStrip), "BindingContext", true, typeof(BindingContext));
-                    observer.Enter(typeof(ToolStrip), action);
+                    FakesDelegates.Func<BindingContext> observerDelegate = (FakesDelegates.Func<BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(ToolStrip), "BindingContext", true, typeof(BindingContext));
+                    observer.Enter(typeof(ToolStrip), observerDelegate);
                 }
-                FakesDelegates.Func<BindingContext> shimMethod = BindingContextGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<BindingContext> hook = BindingContextGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -307,13 +307,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<BindingContext> action = (FakesDelegates.Action<BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(ToolStrip), "BindingContext", false, typeof(BindingContext));
-                    observer.Enter(typeof(ToolStrip), action, value);
+                    FakesDelegates.Action<BindingContext> observerDelegate = (FakesDelegates.Action<BindingContext>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(ToolStrip), "BindingContext", false, typeof(BindingContext));
+                    observer.Enter(typeof(ToolStrip), observerDelegate, value);
                 }
-                FakesDelegates.Action<BindingContext> shimMethod = BindingContextSetBindingContext;
-                if(shimMethod != null)
+                FakesDelegates.Action<BindingContext> hook = BindingContextSetBindingContext;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -335,13 +335,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<Cursor> action = (FakesDelegates.Func<Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Cursor>), this, typeof(ToolStrip), "Cursor", true, typeof(Cursor));
-                    observer.Enter(typeof(ToolStrip), action);
+                    FakesDelegates.Func<Cursor> observerDelegate = (FakesDelegates.Func<Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Cursor>), this, typeof(ToolStrip), "Cursor", true, typeof(Cursor));
+                    observer.Enter(typeof(ToolStrip), observerDelegate);
                 }
-                FakesDelegates.Func<Cursor> shimMethod = CursorGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<Cursor> hook = CursorGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -357,13 +357,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<Cursor> action = (FakesDelegates.Action<Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Cursor>), this, typeof(ToolStrip), "Cursor", false, typeof(Cursor));
-                    observer.Enter(typeof(ToolStrip), action, value);
+                    FakesDelegates.Action<Cursor> observerDelegate = (FakesDelegates.Action<Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Cursor>), this, typeof(ToolStrip), "Cursor", false, typeof(Cursor));
+                    observer.Enter(typeof(ToolStrip), observerDelegate, value);
                 }
-                FakesDelegates.Action<Cursor> shimMethod = CursorSetCursor;
-                if(shimMethod != null)
+                FakesDelegates.Action<Cursor> hook = CursorSetCursor;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -385,13 +385,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<ToolStripDropDownDirection> action = (FakesDelegates.Func<ToolStripDropDownDirection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ToolStripDropDownDirection>), this, typeof(ToolStripDropDown), "DefaultDropDownDirection", true, typeof(ToolStripDropDownDirection));
-                    observer.Enter(typeof(ToolStripDropDown), action);
+                    FakesDelegates.Func<ToolStripDropDownDirection> observerDelegate = (FakesDelegates.Func<ToolStripDropDownDirection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ToolStripDropDownDirection>), this, typeof(ToolStripDropDown), "DefaultDropDownDirection", true, typeof(ToolStripDropDownDirection));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate);
                 }
-                FakesDelegates.Func<ToolStripDropDownDirection> shimMethod = DefaultDropDownDirectionGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<ToolStripDropDownDirection> hook = DefaultDropDownDirectionGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -407,13 +407,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<ToolStripDropDownDirection> action = (FakesDelegates.Action<ToolStripDropDownDirection>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ToolStripDropDownDirection>), this, typeof(ToolStripDropDown), "DefaultDropDownDirection", false, typeof(ToolStripDropDownDirection));
-                    observer.Enter(typeof(ToolStripDropDown), action, value);
+                    FakesDelegates.Action<ToolStripDropDownDirection> observerDelegate = (FakesDelegates.Action<ToolStripDropDownDirection>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ToolStripDropDownDirection>), this, typeof(ToolStripDropDown), "DefaultDropDownDirection", false, typeof(ToolStripDropDownDirection));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate, value);
                 }
-                FakesDelegates.Action<ToolStripDropDownDirection> shimMethod = DefaultDropDownDirectionSetToolStripDropDownDirection;
-                if(shimMethod != null)
+                FakesDelegates.Action<ToolStripDropDownDirection> hook = DefaultDropDownDirectionSetToolStripDropDownDirection;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -435,13 +435,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<DockStyle> action = (FakesDelegates.Func<DockStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DockStyle>), this, typeof(ToolStripDropDown), "Dock", true, typeof(DockStyle));
-                    observer.Enter(typeof(ToolStripDropDown), action);
+                    FakesDelegates.Func<DockStyle> observerDelegate = (FakesDelegates.Func<DockStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<DockStyle>), this, typeof(ToolStripDropDown), "Dock", true, typeof(DockStyle));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate);
                 }
-                FakesDelegates.Func<DockStyle> shimMethod = DockGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<DockStyle> hook = DockGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -457,13 +457,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<DockStyle> action = (FakesDelegates.Action<DockStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<DockStyle>), this, typeof(ToolStripDropDown), "Dock", false, typeof(DockStyle));
-                    observer.Enter(typeof(ToolStripDropDown), action, value);
+                    FakesDelegates.Action<DockStyle> observerDelegate = (FakesDelegates.Action<DockStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<DockStyle>), this, typeof(ToolStripDropDown), "Dock", false, typeof(DockStyle));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate, value);
                 }
-                FakesDelegates.Action<DockStyle> shimMethod = DockSetDockStyle;
-                if(shimMethod != null)
+                FakesDelegates.Action<DockStyle> hook = DockSetDockStyle;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -485,13 +485,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<bool> action = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "DoubleBuffered", true, typeof(bool));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<bool> observerDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(Control), "DoubleBuffered", true, typeof(bool));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<bool> shimMethod = DoubleBufferedGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<bool> hook = DoubleBufferedGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -507,13 +507,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<bool> action = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Control), "DoubleBuffered", false, typeof(bool));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<bool> observerDelegate = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(Control), "DoubleBuffered", false, typeof(bool));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<bool> shimMethod = DoubleBufferedSetBoolean;
-                if(shimMethod != null)
+                FakesDelegates.Action<bool> hook = DoubleBufferedSetBoolean;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -535,13 +535,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<Font> action = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(ToolStripDropDown), "Font", true, typeof(Font));
-                    observer.Enter(typeof(ToolStripDropDown), action);
+                    FakesDelegates.Func<Font> observerDelegate = (FakesDelegates.Func<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Font>), this, typeof(ToolStripDropDown), "Font", true, typeof(Font));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate);
                 }
-                FakesDelegates.Func<Font> shimMethod = FontGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<Font> hook = FontGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -557,13 +557,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<Font> action = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(ToolStripDropDown), "Font", false, typeof(Font));
-                    observer.Enter(typeof(ToolStripDropDown), action, value);
+                    FakesDelegates.Action<Font> observerDelegate = (FakesDelegates.Action<Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Font>), this, typeof(ToolStripDropDown), "Font", false, typeof(Font));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate, value);
                 }
-                FakesDelegates.Action<Font> shimMethod = FontSetFont;
-                if(shimMethod != null)
+                FakesDelegates.Action<Font> hook = FontSetFont;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -585,13 +585,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<ImeMode> action = (FakesDelegates.Func<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<ImeMode> observerDelegate = (FakesDelegates.Func<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<ImeMode> shimMethod = ImeModeBaseGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<ImeMode> hook = ImeModeBaseGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -607,13 +607,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<ImeMode> action = (FakesDelegates.Action<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<ImeMode> observerDelegate = (FakesDelegates.Action<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<ImeMode> shimMethod = ImeModeBaseSetImeMode;
-                if(shimMethod != null)
+                FakesDelegates.Action<ImeMode> hook = ImeModeBaseSetImeMode;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -635,13 +635,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<Size> action = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MaximumSize", true, typeof(Size));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<Size> observerDelegate = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MaximumSize", true, typeof(Size));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<Size> shimMethod = MaximumSizeGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<Size> hook = MaximumSizeGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -657,13 +657,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<Size> action = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MaximumSize", false, typeof(Size));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<Size> observerDelegate = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MaximumSize", false, typeof(Size));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<Size> shimMethod = MaximumSizeSetSize;
-                if(shimMethod != null)
+                FakesDelegates.Action<Size> hook = MaximumSizeSetSize;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -685,13 +685,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<Size> action = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MinimumSize", true, typeof(Size));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<Size> observerDelegate = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MinimumSize", true, typeof(Size));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<Size> shimMethod = MinimumSizeGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<Size> hook = MinimumSizeGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -707,13 +707,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<Size> action = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MinimumSize", false, typeof(Size));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<Size> observerDelegate = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MinimumSize", false, typeof(Size));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<Size> shimMethod = MinimumSizeSetSize;
-                if(shimMethod != null)
+                FakesDelegates.Action<Size> hook = MinimumSizeSetSize;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -735,13 +735,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<RightToLeft> action = (FakesDelegates.Func<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(ToolStripDropDown), "RightToLeft", true, typeof(RightToLeft));
-                    observer.Enter(typeof(ToolStripDropDown), action);
+                    FakesDelegates.Func<RightToLeft> observerDelegate = (FakesDelegates.Func<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<RightToLeft>), this, typeof(ToolStripDropDown), "RightToLeft", true, typeof(RightToLeft));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate);
                 }
-                FakesDelegates.Func<RightToLeft> shimMethod = RightToLeftGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<RightToLeft> hook = RightToLeftGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -757,13 +757,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<RightToLeft> action = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(ToolStripDropDown), "RightToLeft", false, typeof(RightToLeft));
-                    observer.Enter(typeof(ToolStripDropDown), action, value);
+                    FakesDelegates.Action<RightToLeft> observerDelegate = (FakesDelegates.Action<RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<RightToLeft>), this, typeof(ToolStripDropDown), "RightToLeft", false, typeof(RightToLeft));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate, value);
                 }
-                FakesDelegates.Action<RightToLeft> shimMethod = RightToLeftSetRightToLeft;
-                if(shimMethod != null)
+                FakesDelegates.Action<RightToLeft> hook = RightToLeftSetRightToLeft;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -785,13 +785,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<ISite> action = (FakesDelegates.Func<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Control), "Site", true, typeof(ISite));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<ISite> observerDelegate = (FakesDelegates.Func<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ISite>), this, typeof(Control), "Site", true, typeof(ISite));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<ISite> shimMethod = SiteGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<ISite> hook = SiteGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -807,13 +807,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<ISite> action = (FakesDelegates.Action<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Control), "Site", false, typeof(ISite));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<ISite> observerDelegate = (FakesDelegates.Action<ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ISite>), this, typeof(Control), "Site", false, typeof(ISite));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<ISite> shimMethod = SiteSetISite;
-                if(shimMethod != null)
+                FakesDelegates.Action<ISite> hook = SiteSetISite;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -835,13 +835,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<string> action = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Control), "Text", true, typeof(string));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<string> observerDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(Control), "Text", true, typeof(string));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<string> shimMethod = TextGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<string> hook = TextGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -857,13 +857,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<string> action = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Control), "Text", false, typeof(string));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<string> observerDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(Control), "Text", false, typeof(string));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
-                FakesDelegates.Action<string> shimMethod = TextSetString;
-                if(shimMethod != null)
+                FakesDelegates.Action<string> hook = TextSetString;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -885,13 +885,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<ToolStripTextDirection> action = (FakesDelegates.Func<ToolStripTextDirection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ToolStripTextDirection>), this, typeof(ToolStripDropDown), "TextDirection", true, typeof(ToolStripTextDirection));
-                    observer.Enter(typeof(ToolStripDropDown), action);
+                    FakesDelegates.Func<ToolStripTextDirection> observerDelegate = (FakesDelegates.Func<ToolStripTextDirection>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ToolStripTextDirection>), this, typeof(ToolStripDropDown), "TextDirection", true, typeof(ToolStripTextDirection));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate);
                 }
-                FakesDelegates.Func<ToolStripTextDirection> shimMethod = TextDirectionGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<ToolStripTextDirection> hook = TextDirectionGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -907,13 +907,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<ToolStripTextDirection> action = (FakesDelegates.Action<ToolStripTextDirection>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ToolStripTextDirection>), this, typeof(ToolStripDropDown), "TextDirection", false, typeof(ToolStripTextDirection));
-                    observer.Enter(typeof(ToolStripDropDown), action, value);
+                    FakesDelegates.Action<ToolStripTextDirection> observerDelegate = (FakesDelegates.Action<ToolStripTextDirection>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ToolStripTextDirection>), this, typeof(ToolStripDropDown), "TextDirection", false, typeof(ToolStripTextDirection));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate, value);
                 }
-                FakesDelegates.Action<ToolStripTextDirection> shimMethod = TextDirectionSetToolStripTextDirection;
-                if(shimMethod != null)
+                FakesDelegates.Action<ToolStripTextDirection> hook = TextDirectionSetToolStripTextDirection;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)

@@ -22,17 +22,17 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // The observer gets a delegate bound back to this override, so replaying it goes
                 // through the stub again, delegate checks included.
-                FakesDelegates.Action<System.Boolean> action = new FakesDelegates.Action<System.Boolean>(this.AdjustFormScrollbars);
-                observer.Enter(typeof(ScrollableControl), action, displayScrollbars);
+                FakesDelegates.Action<System.Boolean> observerDelegate = new FakesDelegates.Action<System.Boolean>(this.AdjustFormScrollbars);
+                observer.Enter(typeof(ScrollableControl), observerDelegate, displayScrollbars);
             }
             // The delegate is copied to a local before the null test, so a test clearing it from
             // another thread between the test and the call cannot cause a null call.
-            FakesDelegates.Action<System.Boolean> shimMethod = AdjustFormScrollbarsBoolean;
+            FakesDelegates.Action<System.Boolean> hook = AdjustFormScrollbarsBoolean;
             // A test's delegate wins over CallBase: with both set, the base scrollbar logic never
             // runs.
-            if(shimMethod != null)
+            if(hook != null)
             {
-                shimMethod(displayScrollbars);
+                hook(displayScrollbars);
                 return;
             }
             // Base behaviour runs only when no delegate is set and CallBase is on; otherwise the
@@ -62,15 +62,15 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // BindProperty builds a delegate for the ToolStrip getter (true marks the
                     // getter) so the observer records which accessor was hit.
-                    FakesDelegates.Func<System.Boolean> action = (FakesDelegates.Func<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(ToolStrip), "AllowDrop", true, typeof(System.Boolean));
-                    observer.Enter(typeof(ToolStrip), action);
+                    FakesDelegates.Func<System.Boolean> observerDelegate = (FakesDelegates.Func<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(ToolStrip), "AllowDrop", true, typeof(System.Boolean));
+                    observer.Enter(typeof(ToolStrip), observerDelegate);
                 }
-                FakesDelegates.Func<System.Boolean> shimMethod = AllowDropGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<System.Boolean> hook = AllowDropGet;
+                if(hook != null)
                 {
                     // A delegate answers the read outright; neither the base property nor the
                     // behaviour is consulted.
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -92,13 +92,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // Same binding for the setter (false), and the assigned value is passed on to
                     // the observer with the call.
-                    FakesDelegates.Action<System.Boolean> action = (FakesDelegates.Action<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(ToolStrip), "AllowDrop", false, typeof(System.Boolean));
-                    observer.Enter(typeof(ToolStrip), action, value);
+                    FakesDelegates.Action<System.Boolean> observerDelegate = (FakesDelegates.Action<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(ToolStrip), "AllowDrop", false, typeof(System.Boolean));
+                    observer.Enter(typeof(ToolStrip), observerDelegate, value);
                 }
-                FakesDelegates.Action<System.Boolean> shimMethod = AllowDropSetBoolean;
-                if(shimMethod != null)
+                FakesDelegates.Action<System.Boolean> hook = AllowDropSetBoolean;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -149,13 +149,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // The declaring type passed here is ToolStripDropDown, not Control, which is
                     // the level this Anchor override is tied to for the observer.
-                    FakesDelegates.Func<AnchorStyles> action = (FakesDelegates.Func<AnchorStyles>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<AnchorStyles>), this, typeof(ToolStripDropDown), "Anchor", true, typeof(AnchorStyles));
-                    observer.Enter(typeof(ToolStripDropDown), action);
+                    FakesDelegates.Func<AnchorStyles> observerDelegate = (FakesDelegates.Func<AnchorStyles>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<AnchorStyles>), this, typeof(ToolStripDropDown), "Anchor", true, typeof(AnchorStyles));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate);
                 }
-                FakesDelegates.Func<AnchorStyles> shimMethod = AnchorGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<AnchorStyles> hook = AnchorGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -171,13 +171,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<AnchorStyles> action = (FakesDelegates.Action<AnchorStyles>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<AnchorStyles>), this, typeof(ToolStripDropDown), "Anchor", false, typeof(AnchorStyles));
-                    observer.Enter(typeof(ToolStripDropDown), action, value);
+                    FakesDelegates.Action<AnchorStyles> observerDelegate = (FakesDelegates.Action<AnchorStyles>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<AnchorStyles>), this, typeof(ToolStripDropDown), "Anchor", false, typeof(AnchorStyles));
+                    observer.Enter(typeof(ToolStripDropDown), observerDelegate, value);
                 }
-                FakesDelegates.Action<AnchorStyles> shimMethod = AnchorSetAnchorStyles;
-                if(shimMethod != null)
+                FakesDelegates.Action<AnchorStyles> hook = AnchorSetAnchorStyles;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -514,13 +514,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Func<System.Boolean> action = (FakesDelegates.Func<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(ToolStrip), "AutoScroll", true, typeof(System.Boolean));
-                    observer.Enter(typeof(ToolStrip), action);
+                    FakesDelegates.Func<System.Boolean> observerDelegate = (FakesDelegates.Func<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Boolean>), this, typeof(ToolStrip), "AutoScroll", true, typeof(System.Boolean));
+                    observer.Enter(typeof(ToolStrip), observerDelegate);
                 }
-                FakesDelegates.Func<System.Boolean> shimMethod = AutoScrollGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<System.Boolean> hook = AutoScrollGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 // Comparing with true leaves no third case: with CallBase off the behaviour
                 // handles the call.
@@ -538,13 +538,13 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<System.Boolean> action = (FakesDelegates.Action<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(ToolStrip), "AutoScroll", false, typeof(System.Boolean));
-                    observer.Enter(typeof(ToolStrip), action, value);
+                    FakesDelegates.Action<System.Boolean> observerDelegate = (FakesDelegates.Action<System.Boolean>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Boolean>), this, typeof(ToolStrip), "AutoScroll", false, typeof(System.Boolean));
+                    observer.Enter(typeof(ToolStrip), observerDelegate, value);
                 }
-                FakesDelegates.Action<System.Boolean> shimMethod = AutoScrollSetBoolean;
-                if(shimMethod != null)
+                FakesDelegates.Action<System.Boolean> hook = AutoScrollSetBoolean;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
@@ -570,13 +570,13 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // AutoScrollOffset is declared on Control, so the observer is given Control as
                     // its declaring type here rather than ToolStrip.
-                    FakesDelegates.Func<Point> action = (FakesDelegates.Func<Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Point>), this, typeof(Control), "AutoScrollOffset", true, typeof(Point));
-                    observer.Enter(typeof(Control), action);
+                    FakesDelegates.Func<Point> observerDelegate = (FakesDelegates.Func<Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<Point>), this, typeof(Control), "AutoScrollOffset", true, typeof(Point));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
-                FakesDelegates.Func<Point> shimMethod = AutoScrollOffsetGet;
-                if(shimMethod != null)
+                FakesDelegates.Func<Point> hook = AutoScrollOffsetGet;
+                if(hook != null)
                 {
-                    return shimMethod();
+                    return hook();
                 }
                 if(___callBase == true)
                 {
@@ -594,15 +594,15 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if(observer != null)
                 {
-                    FakesDelegates.Action<Point> action = (FakesDelegates.Action<Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Point>), this, typeof(Control), "AutoScrollOffset", false, typeof(Point));
-                    observer.Enter(typeof(Control), action, value);
+                    FakesDelegates.Action<Point> observerDelegate = (FakesDelegates.Action<Point>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<Point>), this, typeof(Control), "AutoScrollOffset", false, typeof(Point));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
                 // Delegate first, then base, then behaviour, as in the getter; a test setting only
                 // the getter delegate leaves writes to the base or the behaviour.
-                FakesDelegates.Action<Point> shimMethod = AutoScrollOffsetSetPoint;
-                if(shimMethod != null)
+                FakesDelegates.Action<Point> hook = AutoScrollOffsetSetPoint;
+                if(hook != null)
                 {
-                    shimMethod(value);
+                    hook(value);
                     return;
                 }
                 if(___callBase == true)
