@@ -17,18 +17,18 @@ namespace LayeredSkin.Controls.Fakes
                 // then run the replacement delegate, else the base handler, else the default
                 // behaviour. The observer is told first, so the call is recorded even when the
                 // replacement or base handler throws afterwards.
-                var call = ((IStubObservable)this).InstanceObserver;
+                var observer = ((IStubObservable)this).InstanceObserver;
                 // Casting both sides to object makes this a plain reference comparison, so no ==
                 // operator defined on the observer's type takes part.
-                if ((object)call != (object)null)
+                if ((object)observer != (object)null)
                 {
                     // The delegate points at this override itself. Together with the argument it
                     // tells the observer which method was called; this method never invokes it.
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnCursorChanged);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnCursorChanged);
                     // The type passed is the one that declares the overridden member, here
                     // Control. It differs between methods (LayeredTextBox, TextBox, TextBoxBase)
                     // and has to follow the declaring type if the base hierarchy changes.
-                    call.Enter(typeof(Control), d, e);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 // The field is read once into a local so the null check and the call use the same
                 // delegate, even if a test resets the field between them.
@@ -59,11 +59,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnDockChanged(EventArgs e)</summary>
             protected override void OnDockChanged(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnDockChanged);
-                    call.Enter(typeof(Control), d, e);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnDockChanged);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnDockChangedEventArgs;
                 if (runDelegate != null)
@@ -87,13 +87,13 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnDoubleClick(EventArgs e)</summary>
             protected override void OnDoubleClick(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnDoubleClick);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnDoubleClick);
                     // Entering the observer happens even when the default behaviour later fails,
                     // so a recorded double click does not prove the handler completed.
-                    call.Enter(typeof(Control), d, e);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnDoubleClickEventArgs;
                 if (runDelegate != null)
@@ -114,11 +114,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnDragDrop(DragEventArgs drgevent)</summary>
             protected override void OnDragDrop(System.Windows.Forms.DragEventArgs drgevent)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.DragEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragDrop);
-                    call.Enter(typeof(Control), d, drgevent);
+                    FakesDelegates.Action<System.Windows.Forms.DragEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragDrop);
+                    observer.Enter(typeof(Control), observerDelegate, drgevent);
                 }
                 var runDelegate = OnDragDropDragEventArgs;
                 if (runDelegate != null)
@@ -141,11 +141,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnDragEnter(DragEventArgs drgevent)</summary>
             protected override void OnDragEnter(System.Windows.Forms.DragEventArgs drgevent)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.DragEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragEnter);
-                    call.Enter(typeof(Control), d, drgevent);
+                    FakesDelegates.Action<System.Windows.Forms.DragEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragEnter);
+                    observer.Enter(typeof(Control), observerDelegate, drgevent);
                 }
                 var runDelegate = OnDragEnterDragEventArgs;
                 if (runDelegate != null)
@@ -168,11 +168,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnDragLeave(EventArgs e)</summary>
             protected override void OnDragLeave(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnDragLeave);
-                    call.Enter(typeof(Control), d, e);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnDragLeave);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnDragLeaveEventArgs;
                 if (runDelegate != null)
@@ -193,11 +193,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnDragOver(DragEventArgs drgevent)</summary>
             protected override void OnDragOver(System.Windows.Forms.DragEventArgs drgevent)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.DragEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragOver);
-                    call.Enter(typeof(Control), d, drgevent);
+                    FakesDelegates.Action<System.Windows.Forms.DragEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.DragEventArgs>(this.OnDragOver);
+                    observer.Enter(typeof(Control), observerDelegate, drgevent);
                 }
                 var runDelegate = OnDragOverDragEventArgs;
                 if (runDelegate != null)
@@ -220,13 +220,13 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of LayeredTextBox.OnEnabledChanged(EventArgs e)</summary>
             protected override void OnEnabledChanged(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnEnabledChanged);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnEnabledChanged);
                     // OnEnabledChanged is declared on LayeredTextBox rather than Control, so the
                     // observer is given that type.
-                    call.Enter(typeof(LayeredTextBox), d, e);
+                    observer.Enter(typeof(LayeredTextBox), observerDelegate, e);
                 }
                 var runDelegate = OnEnabledChangedEventArgs;
                 if (runDelegate != null)
@@ -249,11 +249,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnEnter(EventArgs e)</summary>
             protected override void OnEnter(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnEnter);
-                    call.Enter(typeof(Control), d, e);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnEnter);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnEnterEventArgs;
                 if (runDelegate != null)
@@ -274,13 +274,13 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of TextBox.OnFontChanged(EventArgs e)</summary>
             protected override void OnFontChanged(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnFontChanged);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnFontChanged);
                     // OnFontChanged is declared on TextBox, so the observer receives TextBox
                     // rather than Control.
-                    call.Enter(typeof(TextBox), d, e);
+                    observer.Enter(typeof(TextBox), observerDelegate, e);
                 }
                 var runDelegate = OnFontChangedEventArgs;
                 if (runDelegate != null)
@@ -301,11 +301,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnForeColorChanged(EventArgs e)</summary>
             protected override void OnForeColorChanged(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnForeColorChanged);
-                    call.Enter(typeof(Control), d, e);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnForeColorChanged);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnForeColorChangedEventArgs;
                 if (runDelegate != null)
@@ -326,11 +326,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnGiveFeedback(GiveFeedbackEventArgs gfbevent)</summary>
             protected override void OnGiveFeedback(System.Windows.Forms.GiveFeedbackEventArgs gfbevent)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.GiveFeedbackEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.GiveFeedbackEventArgs>(this.OnGiveFeedback);
-                    call.Enter(typeof(Control), d, gfbevent);
+                    FakesDelegates.Action<System.Windows.Forms.GiveFeedbackEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.GiveFeedbackEventArgs>(this.OnGiveFeedback);
+                    observer.Enter(typeof(Control), observerDelegate, gfbevent);
                 }
                 var runDelegate = OnGiveFeedbackGiveFeedbackEventArgs;
                 if (runDelegate != null)
@@ -353,13 +353,13 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of LayeredTextBox.OnGotFocus(EventArgs e)</summary>
             protected override void OnGotFocus(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnGotFocus);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnGotFocus);
                     // OnGotFocus is also declared on LayeredTextBox, so the observer receives
                     // LayeredTextBox here, not Control.
-                    call.Enter(typeof(LayeredTextBox), d, e);
+                    observer.Enter(typeof(LayeredTextBox), observerDelegate, e);
                 }
                 var runDelegate = OnGotFocusEventArgs;
                 if (runDelegate != null)
@@ -382,12 +382,12 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of TextBox.OnHandleCreated(EventArgs e)</summary>
             protected override void OnHandleCreated(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnHandleCreated);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnHandleCreated);
                     // OnHandleCreated is declared on TextBox, so the observer receives TextBox.
-                    call.Enter(typeof(TextBox), d, e);
+                    observer.Enter(typeof(TextBox), observerDelegate, e);
                 }
                 var runDelegate = OnHandleCreatedEventArgs;
                 if (runDelegate != null)
@@ -411,11 +411,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of TextBox.OnHandleDestroyed(EventArgs e)</summary>
             protected override void OnHandleDestroyed(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnHandleDestroyed);
-                    call.Enter(typeof(TextBox), d, e);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnHandleDestroyed);
+                    observer.Enter(typeof(TextBox), observerDelegate, e);
                 }
                 var runDelegate = OnHandleDestroyedEventArgs;
                 if (runDelegate != null)
@@ -438,11 +438,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnHelpRequested(HelpEventArgs hevent)</summary>
             protected override void OnHelpRequested(System.Windows.Forms.HelpEventArgs hevent)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.HelpEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.HelpEventArgs>(this.OnHelpRequested);
-                    call.Enter(typeof(Control), d, hevent);
+                    FakesDelegates.Action<System.Windows.Forms.HelpEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.HelpEventArgs>(this.OnHelpRequested);
+                    observer.Enter(typeof(Control), observerDelegate, hevent);
                 }
                 var runDelegate = OnHelpRequestedHelpEventArgs;
                 if (runDelegate != null)
@@ -465,13 +465,13 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of TextBoxBase.OnHideSelectionChanged(EventArgs e)</summary>
             protected override void OnHideSelectionChanged(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnHideSelectionChanged);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnHideSelectionChanged);
                     // OnHideSelectionChanged is declared on TextBoxBase, so that type is what the
                     // observer receives.
-                    call.Enter(typeof(TextBoxBase), d, e);
+                    observer.Enter(typeof(TextBoxBase), observerDelegate, e);
                 }
                 var runDelegate = OnHideSelectionChangedEventArgs;
                 if (runDelegate != null)
@@ -492,11 +492,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnImeModeChanged(EventArgs e)</summary>
             protected override void OnImeModeChanged(System.EventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.EventArgs> d = new FakesDelegates.Action<System.EventArgs>(this.OnImeModeChanged);
-                    call.Enter(typeof(Control), d, e);
+                    FakesDelegates.Action<System.EventArgs> observerDelegate = new FakesDelegates.Action<System.EventArgs>(this.OnImeModeChanged);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnImeModeChangedEventArgs;
                 if (runDelegate != null)
@@ -519,13 +519,13 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnInvalidated(InvalidateEventArgs e)</summary>
             protected override void OnInvalidated(System.Windows.Forms.InvalidateEventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.InvalidateEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.InvalidateEventArgs>(this.OnInvalidated);
+                    FakesDelegates.Action<System.Windows.Forms.InvalidateEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.InvalidateEventArgs>(this.OnInvalidated);
                     // The InvalidateEventArgs carries the invalidated rectangle. A replacement
                     // sees the same region the base handler would have received.
-                    call.Enter(typeof(Control), d, e);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnInvalidatedInvalidateEventArgs;
                 if (runDelegate != null)
@@ -546,11 +546,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnKeyDown(KeyEventArgs e)</summary>
             protected override void OnKeyDown(System.Windows.Forms.KeyEventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.KeyEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.KeyEventArgs>(this.OnKeyDown);
-                    call.Enter(typeof(Control), d, e);
+                    FakesDelegates.Action<System.Windows.Forms.KeyEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.KeyEventArgs>(this.OnKeyDown);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnKeyDownKeyEventArgs;
                 if (runDelegate != null)
@@ -574,11 +574,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnKeyPress(KeyPressEventArgs e)</summary>
             protected override void OnKeyPress(System.Windows.Forms.KeyPressEventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.KeyPressEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.KeyPressEventArgs>(this.OnKeyPress);
-                    call.Enter(typeof(Control), d, e);
+                    FakesDelegates.Action<System.Windows.Forms.KeyPressEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.KeyPressEventArgs>(this.OnKeyPress);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnKeyPressKeyPressEventArgs;
                 if (runDelegate != null)
@@ -601,11 +601,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnKeyUp(KeyEventArgs e)</summary>
             protected override void OnKeyUp(System.Windows.Forms.KeyEventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.KeyEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.KeyEventArgs>(this.OnKeyUp);
-                    call.Enter(typeof(Control), d, e);
+                    FakesDelegates.Action<System.Windows.Forms.KeyEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.KeyEventArgs>(this.OnKeyUp);
+                    observer.Enter(typeof(Control), observerDelegate, e);
                 }
                 var runDelegate = OnKeyUpKeyEventArgs;
                 if (runDelegate != null)
@@ -629,13 +629,13 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of LayeredTextBox.OnLayeredPaint(PaintEventArgs e)</summary>
             protected override void OnLayeredPaint(System.Windows.Forms.PaintEventArgs e)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.PaintEventArgs>(this.OnLayeredPaint);
+                    FakesDelegates.Action<System.Windows.Forms.PaintEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.PaintEventArgs>(this.OnLayeredPaint);
                     // OnLayeredPaint belongs to LayeredTextBox, so the observer is given that
                     // type.
-                    call.Enter(typeof(LayeredTextBox), d, e);
+                    observer.Enter(typeof(LayeredTextBox), observerDelegate, e);
                 }
                 var runDelegate = OnLayeredPaintPaintEventArgs;
                 if (runDelegate != null)
@@ -661,11 +661,11 @@ namespace LayeredSkin.Controls.Fakes
             /// <summary>Sets the stub of Control.OnLayout(LayoutEventArgs levent)</summary>
             protected override void OnLayout(System.Windows.Forms.LayoutEventArgs levent)
             {
-                var call = ((IStubObservable)this).InstanceObserver;
-                if ((object)call != (object)null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if ((object)observer != (object)null)
                 {
-                    FakesDelegates.Action<System.Windows.Forms.LayoutEventArgs> d = new FakesDelegates.Action<System.Windows.Forms.LayoutEventArgs>(this.OnLayout);
-                    call.Enter(typeof(Control), d, levent);
+                    FakesDelegates.Action<System.Windows.Forms.LayoutEventArgs> observerDelegate = new FakesDelegates.Action<System.Windows.Forms.LayoutEventArgs>(this.OnLayout);
+                    observer.Enter(typeof(Control), observerDelegate, levent);
                 }
                 var runDelegate = OnLayoutLayoutEventArgs;
                 if (runDelegate != null)
