@@ -33,7 +33,7 @@ namespace LayeredSkin.Controls.Fakes {
         
         /// <summary>Sets the static implementation of the AQDT6OAPQHWvGJNDNBt method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> AQDT6OAPQHWvGJNDNBtObject {
-            // The name in this attribute, the string in d and the kind of runtime call must all
+            // The name in this attribute, the string in name and the kind of runtime call must all
             // describe the same method. In this class the value 40 always goes with
             // SetShimNonPublicStatic, 20 with SetShimPublicInstance and 36 with
             // SetShimNonPublicInstance. Changing one without the others points the detour at a
@@ -43,45 +43,45 @@ namespace LayeredSkin.Controls.Fakes {
                 // The value is copied into a local typed exactly like the property, so the cast to
                 // Delegate below keeps this signature. The runtime gets the delegate together with
                 // the name, return type and parameter types, and all of them have to line up.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> b = value;
-                // The method is looked up on LayeredButton, so c stays the same for every detour
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
+                // The method is looked up on LayeredButton, so declaringType stays the same for every detour
                 // in this class. Only the name and the types change from one property to the next.
-                System.Type c = typeof(LayeredButton);
+                System.Type declaringType = typeof(LayeredButton);
                 // The runtime searches for this string, not for the property name. The property
                 // name (here with "Object" appended for the single object parameter) can differ
                 // from it, but the string must match the member's name exactly, case included.
-                string d = "AQDT6OAPQHWvGJNDNBt";
+                string name = "AQDT6OAPQHWvGJNDNBt";
                 // In a Func the last type argument is the return type. For Func<object, object>
-                // that gives e = typeof(object), and only the first type argument goes into a.
-                System.Type e = typeof(object);
+                // that gives returnType = typeof(object), and only the first type argument goes into parameterTypes.
+                System.Type returnType = typeof(object);
                 // The array length must equal the number of parameters the delegate takes. Here
                 // that is 1. A different length describes another signature, so the intended
                 // method would not be the one matched.
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
                 // The detour is registered against the type rather than an instance, so every
                 // caller of this static method reaches the delegate while the shims context that
                 // set it is open.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the AXqn7EshLP26N9t1plU method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> AXqn7EshLP26N9t1plUObject {
             // The signature shape is the same as the previous property (one object in, one object
-            // out). Only the string in d differs, so the two detours are independent and setting
+            // out). Only the string in name differs, so the two detours are independent and setting
             // one leaves the other untouched.
             [ShimMethod("AXqn7EshLP26N9t1plU", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "AXqn7EshLP26N9t1plU";
-                System.Type e = typeof(object);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "AXqn7EshLP26N9t1plU";
+                System.Type returnType = typeof(object);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
                 // Like every static registration here, no instance is passed; the target is fixed
-                // by c, d, e and a alone.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                // by declaringType, name, returnType and parameterTypes alone.
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -115,25 +115,25 @@ namespace LayeredSkin.Controls.Fakes {
                 // After Uncurrify the delegate has two type arguments, the receiver and then the
                 // new value. This is the order in which the runtime supplies the object and the
                 // argument.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, bool>(value);
-                System.Type c = typeof(LayeredButton);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, bool>(value);
+                System.Type declaringType = typeof(LayeredButton);
                 // The instance is captured at assignment time. Assigning this property before the
                 // shim holds an instance would register it against whatever base.Instance returns
                 // then.
-                LayeredButton d = base.Instance;
-                string e = "set_AdaptImage";
-                // Property setters return nothing, so f is typeof(void) for every set_ detour in
+                LayeredButton instance = base.Instance;
+                string name = "set_AdaptImage";
+                // Property setters return nothing, so returnType is typeof(void) for every set_ detour in
                 // this class.
-                System.Type f = typeof(void);
-                // The array lists only the declared parameters. Example: b is
-                // Action<LayeredButton, bool> with two type arguments, yet a has length 1 and
-                // holds typeof(bool). The receiver is passed separately through d and is never
-                // listed in a.
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(bool);
-                // This overload takes the instance as object, so the cast on d only widens the
+                System.Type returnType = typeof(void);
+                // The array lists only the declared parameters. Example: shim is
+                // Action<LayeredButton, bool> with two type arguments, yet parameterTypes has length 1 and
+                // holds typeof(bool). The receiver is passed separately through instance and is never
+                // listed in parameterTypes.
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(bool);
+                // This overload takes the instance as object; passing instance only widens the
                 // reference and does not change the target.
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -142,18 +142,18 @@ namespace LayeredSkin.Controls.Fakes {
             // This is a static detour with two parameters and no result.
             [ShimMethod("BKQCMRsOBIFto6MtVlM", 40)]
             set {
-                // An Action has no return type, so e is typeof(void) and both type arguments go
-                // into a.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "BKQCMRsOBIFto6MtVlM";
-                System.Type e = typeof(void);
+                // An Action has no return type, so returnType is typeof(void) and both type arguments go
+                // into parameterTypes.
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "BKQCMRsOBIFto6MtVlM";
+                System.Type returnType = typeof(void);
                 // The length is 2, matching the two object parameters of Action<object, object>.
-                // a[0] and a[1] must stay in the same order as the delegate's inputs.
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                // parameterTypes[0] and parameterTypes[1] must stay in the same order as the delegate's inputs.
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -177,20 +177,20 @@ namespace LayeredSkin.Controls.Fakes {
         /// Requires that the shim has been bound to a target object using <see cref="M:LayeredSkin.Controls.Fakes.ShimLayeredButton.Bind(LayeredSkin.ILayered)"/>.
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Drawing.Color> BaseColorSetColor {
-            // The BaseColor setter has one parameter of type Color, which a must list exactly. A
+            // The BaseColor setter has one parameter of type Color, which parameterTypes must list exactly. A
             // conversion to any other type would not match.
             [ShimMethod("set_BaseColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Color> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Color>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_BaseColor";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Color> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Color>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_BaseColor";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // The single entry is Color, the setter's only declared parameter. The receiver is
-                // supplied through d, not through this array.
-                a[0] = typeof(System.Drawing.Color);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                // supplied through instance, not through this array.
+                parameterTypes[0] = typeof(System.Drawing.Color);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -199,15 +199,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This static detour takes one object and returns nothing.
             [ShimMethod("BdNqUhsD9OgPrcOXg7X", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "BdNqUhsD9OgPrcOXg7X";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "BdNqUhsD9OgPrcOXg7X";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // There is exactly one entry, matching Action<object>. An empty array would
                 // describe a parameterless method, which is a different one.
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -365,31 +365,31 @@ namespace LayeredSkin.Controls.Fakes {
             // type argument is that enum.
             [ShimMethod("BmCjAHAzyGJ39RNrDO8", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Text.TextRenderingHint> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "BmCjAHAzyGJ39RNrDO8";
-                // e is the enum type, not object. A delegate returning object would not describe
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Text.TextRenderingHint> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "BmCjAHAzyGJ39RNrDO8";
+                // returnType is the enum type, not object. A delegate returning object would not describe
                 // this method.
-                System.Type e = typeof(System.Drawing.Text.TextRenderingHint);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type returnType = typeof(System.Drawing.Text.TextRenderingHint);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the ChNBQVAMCMZeT8VyYjU method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> ChNBQVAMCMZeT8VyYjUObject {
-            // This static detour takes one object and returns nothing. Only the name in d
+            // This static detour takes one object and returns nothing. Only the string in name
             // separates it from the other Action<object> detours here.
             [ShimMethod("ChNBQVAMCMZeT8VyYjU", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "ChNBQVAMCMZeT8VyYjU";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "ChNBQVAMCMZeT8VyYjU";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -434,34 +434,34 @@ namespace LayeredSkin.Controls.Fakes {
             // replacing one can still observe the real other.
             [ShimMethod("set_ControlState", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.DirectUI.ControlStates> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, LayeredSkin.DirectUI.ControlStates>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_ControlState";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.DirectUI.ControlStates> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, LayeredSkin.DirectUI.ControlStates>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_ControlState";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One entry, ControlStates, because the setter's only declared parameter is the
                 // new value.
-                a[0] = typeof(LayeredSkin.DirectUI.ControlStates);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(LayeredSkin.DirectUI.ControlStates);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the CtXLF0ApS2rI3FyX6Hr method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> CtXLF0ApS2rI3FyX6HrObject {
-            // This static method returns a Size, so e is typeof(System.Drawing.Size) and a holds
+            // This static method returns a Size, so returnType is typeof(System.Drawing.Size) and parameterTypes holds
             // only the object parameter.
             [ShimMethod("CtXLF0ApS2rI3FyX6Hr", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "CtXLF0ApS2rI3FyX6Hr";
-                System.Type e = typeof(System.Drawing.Size);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "CtXLF0ApS2rI3FyX6Hr";
+                System.Type returnType = typeof(System.Drawing.Size);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
                 // The parameter is declared as object. A delegate written with a narrower
                 // parameter type would not fit this property's type.
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -476,18 +476,18 @@ namespace LayeredSkin.Controls.Fakes {
             // detour is specific to the overload taking a bool.
             [ShimMethod("Dispose", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, bool>(value);
-                System.Type c = typeof(LayeredButton);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, bool>(value);
+                System.Type declaringType = typeof(LayeredButton);
                 // The instance is captured when the property is assigned, so only that object's
                 // Dispose(bool) calls reach the delegate.
-                LayeredButton d = base.Instance;
-                string e = "Dispose";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                LayeredButton instance = base.Instance;
+                string name = "Dispose";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // The single bool entry picks the Dispose overload with one bool parameter rather
                 // than any parameterless Dispose.
-                a[0] = typeof(bool);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(bool);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -497,16 +497,16 @@ namespace LayeredSkin.Controls.Fakes {
             // answers true for (1, 2) and (1, 2).
             [ShimMethod("DmNUAWAX8EfVxtobpY1", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Point, bool> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "DmNUAWAX8EfVxtobpY1";
-                System.Type e = typeof(bool);
-                System.Type[] a = new System.Type[2];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Point, System.Drawing.Point, bool> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "DmNUAWAX8EfVxtobpY1";
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[2];
                 // Point is a value type, so both entries are typeof(System.Drawing.Point) and the
                 // arguments reach the delegate as copies.
-                a[0] = typeof(System.Drawing.Point);
-                a[1] = typeof(System.Drawing.Point);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[0] = typeof(System.Drawing.Point);
+                parameterTypes[1] = typeof(System.Drawing.Point);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -521,16 +521,16 @@ namespace LayeredSkin.Controls.Fakes {
             // only for the wrapped instance.
             [ShimMethod("DrawButton", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Graphics> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Graphics>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "DrawButton";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Graphics> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Graphics>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "DrawButton";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // The Graphics object is the caller's. The delegate receives it as an argument,
                 // and this code does not create or dispose it.
-                a[0] = typeof(System.Drawing.Graphics);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Drawing.Graphics);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -556,16 +556,16 @@ namespace LayeredSkin.Controls.Fakes {
             // true for 10×5 and 10×8.
             [ShimMethod("EtGc6csLUxeT2KCAKxn", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size, bool> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "EtGc6csLUxeT2KCAKxn";
-                System.Type e = typeof(bool);
-                System.Type[] a = new System.Type[2];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size, bool> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "EtGc6csLUxeT2KCAKxn";
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[2];
                 // Both entries are typeof(System.Drawing.Size). Swapping in another pair of types
                 // would match another method or none.
-                a[0] = typeof(System.Drawing.Size);
-                a[1] = typeof(System.Drawing.Size);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[0] = typeof(System.Drawing.Size);
+                parameterTypes[1] = typeof(System.Drawing.Size);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -596,15 +596,15 @@ namespace LayeredSkin.Controls.Fakes {
             // returns unless that is shimmed as well.
             [ShimMethod("set_HaloColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Color> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Color>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_HaloColor";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Color> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Color>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_HaloColor";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One entry, Color, because the setter's only declared parameter is the new value.
-                a[0] = typeof(System.Drawing.Color);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Drawing.Color);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -634,15 +634,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This shims the HaloSize setter with its single int parameter.
             [ShimMethod("set_HaloSize", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, int>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_HaloSize";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
-                // One int entry. The receiver goes through d and is not listed in a.
-                a[0] = typeof(int);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, int>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_HaloSize";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                // One int entry. The receiver goes through instance and is not listed in parameterTypes.
+                parameterTypes[0] = typeof(int);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -674,16 +674,16 @@ namespace LayeredSkin.Controls.Fakes {
             // code does not copy or dispose it.
             [ShimMethod("set_HoverImage", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Image>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_HoverImage";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Image>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_HoverImage";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One entry, typeof(System.Drawing.Image), matching the setter's only declared
                 // parameter.
-                a[0] = typeof(System.Drawing.Image);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Drawing.Image);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -714,15 +714,15 @@ namespace LayeredSkin.Controls.Fakes {
             // needed to fake the property completely.
             [ShimMethod("set_IsPureColor", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, bool>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_IsPureColor";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, bool>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_IsPureColor";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One bool entry for the setter's value.
-                a[0] = typeof(bool);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(bool);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -743,48 +743,48 @@ namespace LayeredSkin.Controls.Fakes {
             // Three parameters: two objects and a Point, in that order, with no result.
             [ShimMethod("IyqnNwAK7WGc3CbCN2X", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, System.Drawing.Point> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "IyqnNwAK7WGc3CbCN2X";
-                System.Type e = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, System.Drawing.Point> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "IyqnNwAK7WGc3CbCN2X";
+                System.Type returnType = typeof(void);
                 // The length is 3. Point is third, so a delegate must take it as its third input,
                 // not its first.
-                System.Type[] a = new System.Type[3];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                a[2] = typeof(System.Drawing.Point);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type[] parameterTypes = new System.Type[3];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(System.Drawing.Point);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the KjEnOeAbt1t0pxR2IEF method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> KjEnOeAbt1t0pxR2IEFObject {
-            // This is a static one-object Action like several others here. Only the string in d
+            // This is a static one-object Action like several others here. Only the string in name
             // tells them apart.
             [ShimMethod("KjEnOeAbt1t0pxR2IEF", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "KjEnOeAbt1t0pxR2IEF";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "KjEnOeAbt1t0pxR2IEF";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the Kmx4mbsvrKxUVitMHL3 method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> Kmx4mbsvrKxUVitMHL3Object {
-            // This is a static one-object Action; d selects which method it replaces.
+            // This is a static one-object Action; name selects which method it replaces.
             [ShimMethod("Kmx4mbsvrKxUVitMHL3", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "Kmx4mbsvrKxUVitMHL3";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "Kmx4mbsvrKxUVitMHL3";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -794,38 +794,38 @@ namespace LayeredSkin.Controls.Fakes {
             // name lists them in order for that reason.
             [ShimMethod("MJGYYmsAjk365SgTEOt", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, int, int, int, int, float, float> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "MJGYYmsAjk365SgTEOt";
-                System.Type e = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, int, int, int, int, float, float> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "MJGYYmsAjk365SgTEOt";
+                System.Type returnType = typeof(void);
                 // The length is 7, one per delegate input. The order object, int, int, int, int,
                 // float, float must be kept exactly.
-                System.Type[] a = new System.Type[7];
-                a[0] = typeof(object);
-                a[1] = typeof(int);
-                a[2] = typeof(int);
-                a[3] = typeof(int);
-                a[4] = typeof(int);
+                System.Type[] parameterTypes = new System.Type[7];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(int);
+                parameterTypes[2] = typeof(int);
+                parameterTypes[3] = typeof(int);
+                parameterTypes[4] = typeof(int);
                 // float is System.Single. The last two entries are typeof(float), matching
                 // "Single" in the property name.
-                a[5] = typeof(float);
-                a[6] = typeof(float);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[5] = typeof(float);
+                parameterTypes[6] = typeof(float);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the MipB3Ess5Dj8t2kGK86 method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> MipB3Ess5Dj8t2kGK86Object {
-            // This is a static one-object Action, separated from its siblings only by d.
+            // This is a static one-object Action, separated from its siblings only by name.
             [ShimMethod("MipB3Ess5Dj8t2kGK86", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "MipB3Ess5Dj8t2kGK86";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "MipB3Ess5Dj8t2kGK86";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -856,15 +856,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This shims the NormalImage setter for the wrapped instance.
             [ShimMethod("set_NormalImage", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Image>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_NormalImage";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Image>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_NormalImage";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One Image entry, the setter's only declared parameter.
-                a[0] = typeof(System.Drawing.Image);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Drawing.Image);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -879,16 +879,16 @@ namespace LayeredSkin.Controls.Fakes {
             // delegate replaces the method for the wrapped instance.
             [ShimMethod("OnFontChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnFontChanged";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnFontChanged";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // The parameter is typeof(System.EventArgs), the exact declared type. A derived
                 // argument type would describe another overload.
-                a[0] = typeof(System.EventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.EventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -903,15 +903,15 @@ namespace LayeredSkin.Controls.Fakes {
             // of the method, not in addition to it.
             [ShimMethod("OnForeColorChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnForeColorChanged";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnForeColorChanged";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // The single EventArgs entry matches the method's one declared parameter.
-                a[0] = typeof(System.EventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.EventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -926,15 +926,15 @@ namespace LayeredSkin.Controls.Fakes {
             // buttons is unchanged.
             [ShimMethod("OnGotFocus", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnGotFocus";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnGotFocus";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One EventArgs entry; the receiver is not listed.
-                a[0] = typeof(System.EventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.EventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -949,16 +949,16 @@ namespace LayeredSkin.Controls.Fakes {
             // plain EventArgs.
             [ShimMethod("OnLayeredPaint", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.PaintEventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Windows.Forms.PaintEventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnLayeredPaint";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.PaintEventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Windows.Forms.PaintEventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnLayeredPaint";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // The entry must be typeof(System.Windows.Forms.PaintEventArgs). Using EventArgs
                 // here would describe a different signature.
-                a[0] = typeof(System.Windows.Forms.PaintEventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Windows.Forms.PaintEventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -973,15 +973,15 @@ namespace LayeredSkin.Controls.Fakes {
             // this one real.
             [ShimMethod("OnLostFocus", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnLostFocus";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnLostFocus";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One EventArgs entry for the single declared parameter.
-                a[0] = typeof(System.EventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.EventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -996,15 +996,15 @@ namespace LayeredSkin.Controls.Fakes {
             // and OnMouseLeave.
             [ShimMethod("OnMouseDown", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.MouseEventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Windows.Forms.MouseEventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnMouseDown";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.MouseEventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Windows.Forms.MouseEventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnMouseDown";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One MouseEventArgs entry. It must be the exact declared type for the match.
-                a[0] = typeof(System.Windows.Forms.MouseEventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Windows.Forms.MouseEventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1018,15 +1018,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This replaces OnMouseEnter for the wrapped instance. It takes a plain EventArgs.
             [ShimMethod("OnMouseEnter", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnMouseEnter";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnMouseEnter";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One EventArgs entry, as for the other enter and leave handlers.
-                a[0] = typeof(System.EventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.EventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1040,15 +1040,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This replaces OnMouseLeave for the wrapped instance.
             [ShimMethod("OnMouseLeave", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnMouseLeave";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnMouseLeave";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One EventArgs entry.
-                a[0] = typeof(System.EventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.EventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1062,15 +1062,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This replaces OnMouseUp. Like OnMouseDown it takes a MouseEventArgs.
             [ShimMethod("OnMouseUp", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.MouseEventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Windows.Forms.MouseEventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnMouseUp";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.MouseEventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Windows.Forms.MouseEventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnMouseUp";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One MouseEventArgs entry, the exact declared type.
-                a[0] = typeof(System.Windows.Forms.MouseEventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Windows.Forms.MouseEventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1084,32 +1084,32 @@ namespace LayeredSkin.Controls.Fakes {
             // This replaces OnSizeChanged for the wrapped instance. It takes a plain EventArgs.
             [ShimMethod("OnSizeChanged", 36)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "OnSizeChanged";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.EventArgs>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "OnSizeChanged";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One EventArgs entry.
-                a[0] = typeof(System.EventArgs);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.EventArgs);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the PgcxnvAJ6ISdcCgpD8Y method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> PgcxnvAJ6ISdcCgpD8YObjectObject {
-            // This is a static Action with two object parameters. d alone distinguishes it from
+            // This is a static Action with two object parameters. name alone distinguishes it from
             // the other Action<object, object> detours.
             [ShimMethod("PgcxnvAJ6ISdcCgpD8Y", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "PgcxnvAJ6ISdcCgpD8Y";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "PgcxnvAJ6ISdcCgpD8Y";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1118,18 +1118,18 @@ namespace LayeredSkin.Controls.Fakes {
             // Four parameters: two objects then two ints, with no result.
             [ShimMethod("PlY9UQAolrPbX8bv3FB", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, int, int> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "PlY9UQAolrPbX8bv3FB";
-                System.Type e = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, int, int> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "PlY9UQAolrPbX8bv3FB";
+                System.Type returnType = typeof(void);
                 // The length is 4, and the order object, object, int, int must match the
                 // delegate's inputs.
-                System.Type[] a = new System.Type[4];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                a[2] = typeof(int);
-                a[3] = typeof(int);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type[] parameterTypes = new System.Type[4];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(int);
+                parameterTypes[3] = typeof(int);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1158,15 +1158,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This shims the PressedImage setter for the wrapped instance.
             [ShimMethod("set_PressedImage", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Image>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_PressedImage";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Image>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_PressedImage";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One Image entry for the setter's value.
-                a[0] = typeof(System.Drawing.Image);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Drawing.Image);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1195,15 +1195,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This shims the Radius setter with its single int parameter.
             [ShimMethod("set_Radius", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, int>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_Radius";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, int>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_Radius";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One int entry for the setter's value.
-                a[0] = typeof(int);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(int);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1212,31 +1212,31 @@ namespace LayeredSkin.Controls.Fakes {
             // An object and a StringAlignment, with no result.
             [ShimMethod("S05O7dAqju1vkr0UOVR", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.StringAlignment> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "S05O7dAqju1vkr0UOVR";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.StringAlignment> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "S05O7dAqju1vkr0UOVR";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
                 // The second entry is the enum type itself. Passing the value as int would not
                 // match.
-                a[1] = typeof(System.Drawing.StringAlignment);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[1] = typeof(System.Drawing.StringAlignment);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the SFGRT7sgepfSTVbu2b2 method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> SFGRT7sgepfSTVbu2b2Object {
-            // This is a static one-object Action, separated from the others only by d.
+            // This is a static one-object Action, separated from the others only by name.
             [ShimMethod("SFGRT7sgepfSTVbu2b2", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "SFGRT7sgepfSTVbu2b2";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "SFGRT7sgepfSTVbu2b2";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1265,15 +1265,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This shims the ShowBorder setter for the wrapped instance.
             [ShimMethod("set_ShowBorder", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, bool>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_ShowBorder";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, bool>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_ShowBorder";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One bool entry for the setter's value.
-                a[0] = typeof(bool);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(bool);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1331,15 +1331,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This shims the TextLocationOffset setter for the wrapped instance.
             [ShimMethod("set_TextLocationOffset", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Point> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Point>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_TextLocationOffset";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Point> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Point>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_TextLocationOffset";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One Point entry for the setter's value.
-                a[0] = typeof(System.Drawing.Point);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Drawing.Point);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1369,15 +1369,15 @@ namespace LayeredSkin.Controls.Fakes {
             // This shims the TextRenderingHint setter for the wrapped instance.
             [ShimMethod("set_TextRenderingHint", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Text.TextRenderingHint> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Text.TextRenderingHint>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_TextRenderingHint";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Text.TextRenderingHint> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, System.Drawing.Text.TextRenderingHint>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_TextRenderingHint";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One TextRenderingHint entry for the setter's value.
-                a[0] = typeof(System.Drawing.Text.TextRenderingHint);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(System.Drawing.Text.TextRenderingHint);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1392,16 +1392,16 @@ namespace LayeredSkin.Controls.Fakes {
             // independent of them.
             [ShimMethod("set_Text", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, string> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, string>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_Text";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, string> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, string>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_Text";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One string entry. A null string still reaches the delegate unchanged, since this
                 // code does not inspect it.
-                a[0] = typeof(string);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(string);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
@@ -1431,33 +1431,33 @@ namespace LayeredSkin.Controls.Fakes {
             // This shims the TextShowMode setter for the wrapped instance.
             [ShimMethod("set_TextShowMode", 20)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.TextShowModes> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, LayeredSkin.TextShowModes>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "set_TextShowMode";
-                System.Type f = typeof(void);
-                System.Type[] a = new System.Type[1];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.TextShowModes> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, LayeredSkin.TextShowModes>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "set_TextShowMode";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
                 // One TextShowModes entry for the setter's value.
-                a[0] = typeof(LayeredSkin.TextShowModes);
-                ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                parameterTypes[0] = typeof(LayeredSkin.TextShowModes);
+                ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the VdyMEKsdR5RGGnckDul method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> VdyMEKsdR5RGGnckDulObject {
             // A static method taking one object and returning a Size. It has the same shape as
-            // another detour here, so only d separates them.
+            // another detour here, so only name separates them.
             [ShimMethod("VdyMEKsdR5RGGnckDul", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "VdyMEKsdR5RGGnckDul";
-                // e is typeof(System.Drawing.Size) because the Func's last type argument is the
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Size> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "VdyMEKsdR5RGGnckDul";
+                // returnType is typeof(System.Drawing.Size) because the Func's last type argument is the
                 // return type.
-                System.Type e = typeof(System.Drawing.Size);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type returnType = typeof(System.Drawing.Size);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1469,31 +1469,31 @@ namespace LayeredSkin.Controls.Fakes {
         /// </remarks>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, int, int, int> W1FBv0cyXHInt32Int32Int32Int32Int32 {
             // A non-public instance method with five int parameters, matched through the value 36.
-            // The delegate's inputs follow the order of a.
+            // The delegate's inputs follow the order of parameterTypes.
             [ShimMethod("W1FBv0cyXH", 36)]
             set {
                 // After Uncurrify the delegate has six type arguments: the receiver first, then
                 // the five ints.
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int, int, int, int, int> b = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, int, int, int, int, int>(value);
-                System.Type c = typeof(LayeredButton);
-                LayeredButton d = base.Instance;
-                string e = "W1FBv0cyXH";
-                System.Type f = typeof(void);
-                // The length is 5, not 6, because the receiver is supplied through d and never
-                // listed in a.
-                System.Type[] a = new System.Type[5];
-                a[0] = typeof(int);
-                a[1] = typeof(int);
-                a[2] = typeof(int);
-                a[3] = typeof(int);
-                a[4] = typeof(int);
-                ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, ((object)(d)), e, f, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int, int, int, int, int> shim = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::LayeredSkin.Controls.LayeredButton, int, int, int, int, int>(value);
+                System.Type declaringType = typeof(LayeredButton);
+                LayeredButton instance = base.Instance;
+                string name = "W1FBv0cyXH";
+                System.Type returnType = typeof(void);
+                // The length is 5, not 6, because the receiver is supplied through instance and never
+                // listed in parameterTypes.
+                System.Type[] parameterTypes = new System.Type[5];
+                parameterTypes[0] = typeof(int);
+                parameterTypes[1] = typeof(int);
+                parameterTypes[2] = typeof(int);
+                parameterTypes[3] = typeof(int);
+                parameterTypes[4] = typeof(int);
+                ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, instance, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the WCGDtyAkKy1CKxGsuou method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool> WCGDtyAkKy1CKxGsuou {
-            // A static method with no arguments and a bool result, like the one earlier. d
+            // A static method with no arguments and a bool result, like the one earlier. The name
             // separates them.
             [ShimMethod("WCGDtyAkKy1CKxGsuou", 40)]
             set {
@@ -1507,14 +1507,14 @@ namespace LayeredSkin.Controls.Fakes {
             // A static method taking one object and returning bool.
             [ShimMethod("WHmfbyA6U6GQ5ClEZxY", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "WHmfbyA6U6GQ5ClEZxY";
-                // e is typeof(bool) and a holds only the object parameter.
-                System.Type e = typeof(bool);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "WHmfbyA6U6GQ5ClEZxY";
+                // returnType is typeof(bool) and parameterTypes holds only the object parameter.
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1523,31 +1523,31 @@ namespace LayeredSkin.Controls.Fakes {
             // An object and a CompositingQuality, with no result.
             [ShimMethod("WreGb0A5EF3KDaTL0mY", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Drawing2D.CompositingQuality> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "WreGb0A5EF3KDaTL0mY";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Drawing2D.CompositingQuality> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "WreGb0A5EF3KDaTL0mY";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
                 // The second entry is the enum type from System.Drawing.Drawing2D, not int.
-                a[1] = typeof(System.Drawing.Drawing2D.CompositingQuality);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[1] = typeof(System.Drawing.Drawing2D.CompositingQuality);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the a3i6dRAyhbWP4oKR6Nv method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> a3i6dRAyhbWP4oKR6NvObject {
-            // A static method taking one object and returning object. Only d separates it from the
+            // A static method taking one object and returning object. Only name separates it from the
             // other detours with this shape.
             [ShimMethod("a3i6dRAyhbWP4oKR6Nv", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "a3i6dRAyhbWP4oKR6Nv";
-                System.Type e = typeof(object);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "a3i6dRAyhbWP4oKR6Nv";
+                System.Type returnType = typeof(object);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1556,29 +1556,29 @@ namespace LayeredSkin.Controls.Fakes {
             // A static method taking one object and returning a Color.
             [ShimMethod("aGxAp3sti6ZkePk3kmj", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Color> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "aGxAp3sti6ZkePk3kmj";
-                // e is typeof(System.Drawing.Color); the object parameter is the only entry in a.
-                System.Type e = typeof(System.Drawing.Color);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Drawing.Color> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "aGxAp3sti6ZkePk3kmj";
+                // returnType is typeof(System.Drawing.Color); the object parameter is the only entry in parameterTypes.
+                System.Type returnType = typeof(System.Drawing.Color);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the aNyCwbsIVVdrf8Z6YgK method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> aNyCwbsIVVdrf8Z6YgKObject {
-            // This is a static one-object Action, separated from the others only by d.
+            // This is a static one-object Action, separated from the others only by name.
             [ShimMethod("aNyCwbsIVVdrf8Z6YgK", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "aNyCwbsIVVdrf8Z6YgK";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "aNyCwbsIVVdrf8Z6YgK";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1587,15 +1587,15 @@ namespace LayeredSkin.Controls.Fakes {
             // An object and a TextRenderingHint, with no result.
             [ShimMethod("afvUO2seW6fwEeSZGcB", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Text.TextRenderingHint> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "afvUO2seW6fwEeSZGcB";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Text.TextRenderingHint> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "afvUO2seW6fwEeSZGcB";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
                 // The second entry is the enum type itself.
-                a[1] = typeof(System.Drawing.Text.TextRenderingHint);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[1] = typeof(System.Drawing.Text.TextRenderingHint);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1605,16 +1605,16 @@ namespace LayeredSkin.Controls.Fakes {
             // answers true when both colours have the same ARGB value.
             [ShimMethod("ckQyKtAfsH0IUl2HYLt", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color, System.Drawing.Color, bool> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "ckQyKtAfsH0IUl2HYLt";
-                System.Type e = typeof(bool);
-                System.Type[] a = new System.Type[2];
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color, System.Drawing.Color, bool> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "ckQyKtAfsH0IUl2HYLt";
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[2];
                 // Both entries are typeof(System.Drawing.Color), in the order the delegate
                 // receives them.
-                a[0] = typeof(System.Drawing.Color);
-                a[1] = typeof(System.Drawing.Color);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[0] = typeof(System.Drawing.Color);
+                parameterTypes[1] = typeof(System.Drawing.Color);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1623,32 +1623,32 @@ namespace LayeredSkin.Controls.Fakes {
             // An object and a Rectangle, with no result.
             [ShimMethod("dFqSdpsj68wjecbGnCv", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Rectangle> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "dFqSdpsj68wjecbGnCv";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Rectangle> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "dFqSdpsj68wjecbGnCv";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
                 // Rectangle is a value type; the delegate receives a copy.
-                a[1] = typeof(System.Drawing.Rectangle);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[1] = typeof(System.Drawing.Rectangle);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the iX8J2WAideYJhLos6uE method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> iX8J2WAideYJhLos6uEObjectObject {
-            // A static Action with two object parameters. Only d separates it from the others with
+            // A static Action with two object parameters. Only name separates it from the others with
             // this shape.
             [ShimMethod("iX8J2WAideYJhLos6uE", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "iX8J2WAideYJhLos6uE";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "iX8J2WAideYJhLos6uE";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1677,18 +1677,18 @@ namespace LayeredSkin.Controls.Fakes {
             // Four int parameters and a Color result.
             [ShimMethod("kSllXmsS6vRSnaxkCa6", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, int, System.Drawing.Color> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "kSllXmsS6vRSnaxkCa6";
-                System.Type e = typeof(System.Drawing.Color);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, int, System.Drawing.Color> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "kSllXmsS6vRSnaxkCa6";
+                System.Type returnType = typeof(System.Drawing.Color);
                 // The length is 4. The int entries must stay in the delegate's order, since they
                 // differ only in position.
-                System.Type[] a = new System.Type[4];
-                a[0] = typeof(int);
-                a[1] = typeof(int);
-                a[2] = typeof(int);
-                a[3] = typeof(int);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type[] parameterTypes = new System.Type[4];
+                parameterTypes[0] = typeof(int);
+                parameterTypes[1] = typeof(int);
+                parameterTypes[2] = typeof(int);
+                parameterTypes[3] = typeof(int);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1697,16 +1697,16 @@ namespace LayeredSkin.Controls.Fakes {
             // Two objects and a Rectangle, with no result.
             [ShimMethod("kYdCDsAmoLBUY6qp0Rw", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, System.Drawing.Rectangle> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "kYdCDsAmoLBUY6qp0Rw";
-                System.Type e = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, System.Drawing.Rectangle> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "kYdCDsAmoLBUY6qp0Rw";
+                System.Type returnType = typeof(void);
                 // The length is 3, with Rectangle last.
-                System.Type[] a = new System.Type[3];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                a[2] = typeof(System.Drawing.Rectangle);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type[] parameterTypes = new System.Type[3];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(System.Drawing.Rectangle);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1715,22 +1715,22 @@ namespace LayeredSkin.Controls.Fakes {
             // Two object parameters and a bool result.
             [ShimMethod("kaGQfmAU2KApnT2Hdh2", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, bool> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "kaGQfmAU2KApnT2Hdh2";
-                // e is typeof(bool), and both objects go into a.
-                System.Type e = typeof(bool);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, bool> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "kaGQfmAU2KApnT2Hdh2";
+                // returnType is typeof(bool), and both objects go into parameterTypes.
+                System.Type returnType = typeof(bool);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the kgbu3UAxP74MJKyvxP1 method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> kgbu3UAxP74MJKyvxP1 {
             // A static method with no arguments returning a Color. It is separate from the two
-            // other parameterless Color detours through d.
+            // other parameterless Color detours through the method name.
             [ShimMethod("kgbu3UAxP74MJKyvxP1", 40)]
             set {
                 ShimRuntime.SetShimNonPublicStatic(((Delegate)(value)), typeof(LayeredButton), "kgbu3UAxP74MJKyvxP1", typeof(System.Drawing.Color));
@@ -1740,32 +1740,32 @@ namespace LayeredSkin.Controls.Fakes {
         /// <summary>Sets the static implementation of the lFYb0LsZuyuob6VFe2Y method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, System.Drawing.Color, System.Drawing.Color, int, System.Drawing.Rectangle, object, System.Drawing.Text.TextRenderingHint, object> lFYb0LsZuyuob6VFe2YObjectObjectColorColorInt32RectangleObjectTextRenderingHint {
             // Eight parameters and an object result. This is the longest signature in the class,
-            // so the order of a is the easiest to get wrong.
+            // so the order of parameterTypes is the easiest to get wrong.
             [ShimMethod("lFYb0LsZuyuob6VFe2Y", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, System.Drawing.Color, System.Drawing.Color, int, System.Drawing.Rectangle, object, System.Drawing.Text.TextRenderingHint, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "lFYb0LsZuyuob6VFe2Y";
-                System.Type e = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object, System.Drawing.Color, System.Drawing.Color, int, System.Drawing.Rectangle, object, System.Drawing.Text.TextRenderingHint, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "lFYb0LsZuyuob6VFe2Y";
+                System.Type returnType = typeof(object);
                 // The length is 8: object, object, Color, Color, int, Rectangle, object,
                 // TextRenderingHint. The Func's ninth type argument is the return type and goes to
-                // e.
-                System.Type[] a = new System.Type[8];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                a[2] = typeof(System.Drawing.Color);
-                a[3] = typeof(System.Drawing.Color);
-                a[4] = typeof(int);
-                a[5] = typeof(System.Drawing.Rectangle);
-                a[6] = typeof(object);
-                a[7] = typeof(System.Drawing.Text.TextRenderingHint);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                // returnType.
+                System.Type[] parameterTypes = new System.Type[8];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(System.Drawing.Color);
+                parameterTypes[3] = typeof(System.Drawing.Color);
+                parameterTypes[4] = typeof(int);
+                parameterTypes[5] = typeof(System.Drawing.Rectangle);
+                parameterTypes[6] = typeof(object);
+                parameterTypes[7] = typeof(System.Drawing.Text.TextRenderingHint);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the lnYmAiAVcgTtiRuAWYH method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Color> lnYmAiAVcgTtiRuAWYH {
-            // A static method with no arguments returning a Color; d separates it from the others
+            // A static method with no arguments returning a Color; the method name separates it from the others
             // with this shape.
             [ShimMethod("lnYmAiAVcgTtiRuAWYH", 40)]
             set {
@@ -1778,16 +1778,16 @@ namespace LayeredSkin.Controls.Fakes {
             // Three int parameters and a Color result.
             [ShimMethod("lxdVXUs3rLRTRxWYdfM", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, System.Drawing.Color> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "lxdVXUs3rLRTRxWYdfM";
-                System.Type e = typeof(System.Drawing.Color);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, int, System.Drawing.Color> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "lxdVXUs3rLRTRxWYdfM";
+                System.Type returnType = typeof(System.Drawing.Color);
                 // The length is 3. The ints are matched by position only.
-                System.Type[] a = new System.Type[3];
-                a[0] = typeof(int);
-                a[1] = typeof(int);
-                a[2] = typeof(int);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type[] parameterTypes = new System.Type[3];
+                parameterTypes[0] = typeof(int);
+                parameterTypes[1] = typeof(int);
+                parameterTypes[2] = typeof(int);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1796,31 +1796,31 @@ namespace LayeredSkin.Controls.Fakes {
             // A static Action with two object parameters.
             [ShimMethod("mDXBl0Ach9LjBK7edoS", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "mDXBl0Ach9LjBK7edoS";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "mDXBl0Ach9LjBK7edoS";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the my9kN3A1Zld53U0K0Vk method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> my9kN3A1Zld53U0K0VkObjectObject {
-            // A static Action with two object parameters; only d differs from the others with this
+            // A static Action with two object parameters; only name differs from the others with this
             // shape.
             [ShimMethod("my9kN3A1Zld53U0K0Vk", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "my9kN3A1Zld53U0K0Vk";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "my9kN3A1Zld53U0K0Vk";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1829,15 +1829,15 @@ namespace LayeredSkin.Controls.Fakes {
             // An object and a Size, with no result.
             [ShimMethod("nsaOFJs4Ie4wHkVMgty", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Size> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "nsaOFJs4Ie4wHkVMgty";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Size> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "nsaOFJs4Ie4wHkVMgty";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
                 // Size is a value type; the delegate receives a copy.
-                a[1] = typeof(System.Drawing.Size);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[1] = typeof(System.Drawing.Size);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1846,13 +1846,13 @@ namespace LayeredSkin.Controls.Fakes {
             // A static method taking one object and returning object.
             [ShimMethod("of7I2wAR4XEyeK7WXlt", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "of7I2wAR4XEyeK7WXlt";
-                System.Type e = typeof(object);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "of7I2wAR4XEyeK7WXlt";
+                System.Type returnType = typeof(object);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1862,32 +1862,32 @@ namespace LayeredSkin.Controls.Fakes {
             // rectangle, not a Rectangle.
             [ShimMethod("om0ZwBsY9n9PIERpvay", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.RectangleF> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "om0ZwBsY9n9PIERpvay";
-                // e is typeof(System.Drawing.RectangleF). Example: a delegate might turn a
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.RectangleF> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "om0ZwBsY9n9PIERpvay";
+                // returnType is typeof(System.Drawing.RectangleF). Example: a delegate might turn a
                 // Rectangle of (0, 0, 10, 5) into a RectangleF of (0f, 0f, 10f, 5f).
-                System.Type e = typeof(System.Drawing.RectangleF);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(System.Drawing.Rectangle);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type returnType = typeof(System.Drawing.RectangleF);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(System.Drawing.Rectangle);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the qhB2q1AneTyusiptjBS method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.StringAlignment> qhB2q1AneTyusiptjBSObjectStringAlignment {
             // An object and a StringAlignment, with no result. It has the same shape as another
-            // detour here, so d separates them.
+            // detour here, so name separates them.
             [ShimMethod("qhB2q1AneTyusiptjBS", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.StringAlignment> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "qhB2q1AneTyusiptjBS";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(System.Drawing.StringAlignment);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.StringAlignment> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "qhB2q1AneTyusiptjBS";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(System.Drawing.StringAlignment);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1896,20 +1896,20 @@ namespace LayeredSkin.Controls.Fakes {
             // Six parameters: four objects, a RectangleF and an object, with no result.
             [ShimMethod("sKZeNKsrUyrB9eRkHRX", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object, object, System.Drawing.RectangleF, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "sKZeNKsrUyrB9eRkHRX";
-                System.Type e = typeof(void);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object, object, System.Drawing.RectangleF, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "sKZeNKsrUyrB9eRkHRX";
+                System.Type returnType = typeof(void);
                 // The length is 6, with RectangleF fifth. Moving it would describe another
                 // signature.
-                System.Type[] a = new System.Type[6];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                a[2] = typeof(object);
-                a[3] = typeof(object);
-                a[4] = typeof(System.Drawing.RectangleF);
-                a[5] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type[] parameterTypes = new System.Type[6];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(object);
+                parameterTypes[3] = typeof(object);
+                parameterTypes[4] = typeof(System.Drawing.RectangleF);
+                parameterTypes[5] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1918,16 +1918,16 @@ namespace LayeredSkin.Controls.Fakes {
             // An int and an object in, and an object out.
             [ShimMethod("sqMQQYAl6UcgfbkCAhR", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "sqMQQYAl6UcgfbkCAhR";
-                System.Type e = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "sqMQQYAl6UcgfbkCAhR";
+                System.Type returnType = typeof(object);
                 // The length is 2, and int comes first. The delegate's first input must be the
                 // int.
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(int);
-                a[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(int);
+                parameterTypes[1] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1936,14 +1936,14 @@ namespace LayeredSkin.Controls.Fakes {
             // A static Action with two object parameters.
             [ShimMethod("vI8ciyswJCkNIfjpR2P", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "vI8ciyswJCkNIfjpR2P";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "vI8ciyswJCkNIfjpR2P";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1952,15 +1952,15 @@ namespace LayeredSkin.Controls.Fakes {
             // An object and a SmoothingMode, with no result.
             [ShimMethod("vPVVF6A7uST08XcgEx5", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Drawing2D.SmoothingMode> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "vPVVF6A7uST08XcgEx5";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[2];
-                a[0] = typeof(object);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, System.Drawing.Drawing2D.SmoothingMode> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "vPVVF6A7uST08XcgEx5";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[2];
+                parameterTypes[0] = typeof(object);
                 // The second entry is the enum type from System.Drawing.Drawing2D.
-                a[1] = typeof(System.Drawing.Drawing2D.SmoothingMode);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                parameterTypes[1] = typeof(System.Drawing.Drawing2D.SmoothingMode);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -1985,13 +1985,13 @@ namespace LayeredSkin.Controls.Fakes {
             // A static method taking one object and returning int.
             [ShimMethod("wsbp5LA8CkNSMxONYOB", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "wsbp5LA8CkNSMxONYOB";
-                System.Type e = typeof(int);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "wsbp5LA8CkNSMxONYOB";
+                System.Type returnType = typeof(int);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -2000,13 +2000,13 @@ namespace LayeredSkin.Controls.Fakes {
             // A static method taking one object and returning object.
             [ShimMethod("xNSWdyAWdSYVcxFmTFD", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "xNSWdyAWdSYVcxFmTFD";
-                System.Type e = typeof(object);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "xNSWdyAWdSYVcxFmTFD";
+                System.Type returnType = typeof(object);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -2015,51 +2015,51 @@ namespace LayeredSkin.Controls.Fakes {
             // A static Action with three object parameters.
             [ShimMethod("xPJkVos22Lu3LjBvtQx", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "xPJkVos22Lu3LjBvtQx";
-                System.Type e = typeof(void);
-                // The length is 3, all typeof(object). d alone separates this from the next
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "xPJkVos22Lu3LjBvtQx";
+                System.Type returnType = typeof(void);
+                // The length is 3, all typeof(object). name alone separates this from the next
                 // detour.
-                System.Type[] a = new System.Type[3];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                a[2] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                System.Type[] parameterTypes = new System.Type[3];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the y8613jsQVg4nBwpSrUn method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object> y8613jsQVg4nBwpSrUnObjectObjectObject {
-            // This has the same shape as the detour above; only d differs, so each must be set on
+            // This has the same shape as the detour above; only name differs, so each must be set on
             // its own.
             [ShimMethod("y8613jsQVg4nBwpSrUn", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "y8613jsQVg4nBwpSrUn";
-                System.Type e = typeof(void);
-                System.Type[] a = new System.Type[3];
-                a[0] = typeof(object);
-                a[1] = typeof(object);
-                a[2] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, object, object> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "y8613jsQVg4nBwpSrUn";
+                System.Type returnType = typeof(void);
+                System.Type[] parameterTypes = new System.Type[3];
+                parameterTypes[0] = typeof(object);
+                parameterTypes[1] = typeof(object);
+                parameterTypes[2] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
         /// <summary>Sets the static implementation of the yV8WYAAFVs5sZGwicX6 method.</summary>
         public static Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> yV8WYAAFVs5sZGwicX6Object {
             // A static method taking one object and returning int. It is separate from the other
-            // Func<object, int> detour through d.
+            // Func<object, int> detour through name.
             [ShimMethod("yV8WYAAFVs5sZGwicX6", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "yV8WYAAFVs5sZGwicX6";
-                System.Type e = typeof(int);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, int> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "yV8WYAAFVs5sZGwicX6";
+                System.Type returnType = typeof(int);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -2068,14 +2068,14 @@ namespace LayeredSkin.Controls.Fakes {
             // A static method taking one object and returning MouseButtons.
             [ShimMethod("zjFMh8AEcCmrX9u3X7N", 40)]
             set {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Windows.Forms.MouseButtons> b = value;
-                System.Type c = typeof(LayeredButton);
-                string d = "zjFMh8AEcCmrX9u3X7N";
-                // e is the MouseButtons enum type, not int.
-                System.Type e = typeof(System.Windows.Forms.MouseButtons);
-                System.Type[] a = new System.Type[1];
-                a[0] = typeof(object);
-                ShimRuntime.SetShimNonPublicStatic(((Delegate)(b)), c, d, e, a);
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Windows.Forms.MouseButtons> shim = value;
+                System.Type declaringType = typeof(LayeredButton);
+                string name = "zjFMh8AEcCmrX9u3X7N";
+                // returnType is the MouseButtons enum type, not int.
+                System.Type returnType = typeof(System.Windows.Forms.MouseButtons);
+                System.Type[] parameterTypes = new System.Type[1];
+                parameterTypes[0] = typeof(object);
+                ShimRuntime.SetShimNonPublicStatic(((Delegate)(shim)), declaringType, name, returnType, parameterTypes);
             }
         }
         
@@ -2103,15 +2103,15 @@ namespace LayeredSkin.Controls.Fakes {
                 // is needed.
                 [ShimMethod("set_AdaptImage", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_AdaptImage";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(bool);
-                    // The instance argument is null. a still lists only the bool, because the
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_AdaptImage";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(bool);
+                    // The instance argument is null. parameterTypes still lists only the bool, because the
                     // receiver arrives as the delegate's first argument.
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2130,13 +2130,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the BaseColor setter for every button.
                 [ShimMethod("set_BaseColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Color> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_BaseColor";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.Color);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Color> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_BaseColor";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Color);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2154,13 +2154,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the ControlState setter for every button.
                 [ShimMethod("set_ControlState", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.DirectUI.ControlStates> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_ControlState";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(LayeredSkin.DirectUI.ControlStates);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.DirectUI.ControlStates> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_ControlState";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(LayeredSkin.DirectUI.ControlStates);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2170,15 +2170,15 @@ namespace LayeredSkin.Controls.Fakes {
                 // with the value 36.
                 [ShimMethod("Dispose", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "Dispose";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(bool);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "Dispose";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(bool);
                     // The bool entry selects the one-parameter overload; the null instance makes
                     // the detour apply to all buttons.
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2187,13 +2187,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces DrawButton for every button.
                 [ShimMethod("DrawButton", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Graphics> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "DrawButton";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.Graphics);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Graphics> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "DrawButton";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Graphics);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2223,13 +2223,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the HaloColor setter for every button.
                 [ShimMethod("set_HaloColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Color> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_HaloColor";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.Color);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Color> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_HaloColor";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Color);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2247,13 +2247,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the HaloSize setter for every button.
                 [ShimMethod("set_HaloSize", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_HaloSize";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(int);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_HaloSize";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(int);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2271,13 +2271,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the HoverImage setter for every button.
                 [ShimMethod("set_HoverImage", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_HoverImage";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.Image);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_HoverImage";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Image);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2295,13 +2295,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the IsPureColor setter for every button.
                 [ShimMethod("set_IsPureColor", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_IsPureColor";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(bool);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_IsPureColor";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(bool);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2319,13 +2319,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the NormalImage setter for every button.
                 [ShimMethod("set_NormalImage", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_NormalImage";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.Image);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_NormalImage";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Image);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2334,13 +2334,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnFontChanged for every button.
                 [ShimMethod("OnFontChanged", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnFontChanged";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.EventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnFontChanged";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2349,13 +2349,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnForeColorChanged for every button.
                 [ShimMethod("OnForeColorChanged", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnForeColorChanged";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.EventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnForeColorChanged";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2364,13 +2364,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnGotFocus for every button.
                 [ShimMethod("OnGotFocus", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnGotFocus";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.EventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnGotFocus";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2379,13 +2379,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnLayeredPaint for every button. It takes a PaintEventArgs.
                 [ShimMethod("OnLayeredPaint", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.PaintEventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnLayeredPaint";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Windows.Forms.PaintEventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.PaintEventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnLayeredPaint";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Windows.Forms.PaintEventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2394,13 +2394,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnLostFocus for every button.
                 [ShimMethod("OnLostFocus", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnLostFocus";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.EventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnLostFocus";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2409,13 +2409,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnMouseDown for every button. It takes a MouseEventArgs.
                 [ShimMethod("OnMouseDown", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.MouseEventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnMouseDown";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Windows.Forms.MouseEventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.MouseEventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnMouseDown";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Windows.Forms.MouseEventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2424,13 +2424,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnMouseEnter for every button.
                 [ShimMethod("OnMouseEnter", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnMouseEnter";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.EventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnMouseEnter";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2439,13 +2439,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnMouseLeave for every button.
                 [ShimMethod("OnMouseLeave", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnMouseLeave";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.EventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnMouseLeave";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2454,13 +2454,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnMouseUp for every button. It takes a MouseEventArgs.
                 [ShimMethod("OnMouseUp", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.MouseEventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnMouseUp";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Windows.Forms.MouseEventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Windows.Forms.MouseEventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnMouseUp";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Windows.Forms.MouseEventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2469,13 +2469,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This replaces OnSizeChanged for every button.
                 [ShimMethod("OnSizeChanged", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "OnSizeChanged";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.EventArgs);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.EventArgs> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "OnSizeChanged";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.EventArgs);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2493,13 +2493,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the PressedImage setter for every button.
                 [ShimMethod("set_PressedImage", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_PressedImage";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.Image);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Image> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_PressedImage";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Image);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2517,13 +2517,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the Radius setter for every button.
                 [ShimMethod("set_Radius", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_Radius";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(int);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_Radius";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(int);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2541,13 +2541,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the ShowBorder setter for every button.
                 [ShimMethod("set_ShowBorder", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_ShowBorder";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(bool);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, bool> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_ShowBorder";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(bool);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2574,13 +2574,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the TextLocationOffset setter for every button.
                 [ShimMethod("set_TextLocationOffset", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Point> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_TextLocationOffset";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.Point);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Point> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_TextLocationOffset";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Point);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2598,13 +2598,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the TextRenderingHint setter for every button.
                 [ShimMethod("set_TextRenderingHint", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Text.TextRenderingHint> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_TextRenderingHint";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(System.Drawing.Text.TextRenderingHint);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, System.Drawing.Text.TextRenderingHint> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_TextRenderingHint";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(System.Drawing.Text.TextRenderingHint);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2613,13 +2613,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the Text setter for every button.
                 [ShimMethod("set_Text", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, string> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_Text";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(string);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, string> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_Text";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(string);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2637,13 +2637,13 @@ namespace LayeredSkin.Controls.Fakes {
                 // This shims the TextShowMode setter for every button.
                 [ShimMethod("set_TextShowMode", 20)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.TextShowModes> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "set_TextShowMode";
-                    System.Type e = typeof(void);
-                    System.Type[] a = new System.Type[1];
-                    a[0] = typeof(LayeredSkin.TextShowModes);
-                    ShimRuntime.SetShimPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, LayeredSkin.TextShowModes> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "set_TextShowMode";
+                    System.Type returnType = typeof(void);
+                    System.Type[] parameterTypes = new System.Type[1];
+                    parameterTypes[0] = typeof(LayeredSkin.TextShowModes);
+                    ShimRuntime.SetShimPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
@@ -2653,19 +2653,19 @@ namespace LayeredSkin.Controls.Fakes {
                 // then the five ints.
                 [ShimMethod("W1FBv0cyXH", 36)]
                 set {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int, int, int, int, int> b = value;
-                    System.Type c = typeof(LayeredButton);
-                    string d = "W1FBv0cyXH";
-                    System.Type e = typeof(void);
+                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<LayeredButton, int, int, int, int, int> shim = value;
+                    System.Type declaringType = typeof(LayeredButton);
+                    string name = "W1FBv0cyXH";
+                    System.Type returnType = typeof(void);
                     // The length is 5, because the receiver comes through the delegate and the
-                    // null instance, not through a.
-                    System.Type[] a = new System.Type[5];
-                    a[0] = typeof(int);
-                    a[1] = typeof(int);
-                    a[2] = typeof(int);
-                    a[3] = typeof(int);
-                    a[4] = typeof(int);
-                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(b)), c, null, d, e, a);
+                    // null instance, not through parameterTypes.
+                    System.Type[] parameterTypes = new System.Type[5];
+                    parameterTypes[0] = typeof(int);
+                    parameterTypes[1] = typeof(int);
+                    parameterTypes[2] = typeof(int);
+                    parameterTypes[3] = typeof(int);
+                    parameterTypes[4] = typeof(int);
+                    ShimRuntime.SetShimNonPublicInstance(((Delegate)(shim)), declaringType, null, name, returnType, parameterTypes);
                 }
             }
             
