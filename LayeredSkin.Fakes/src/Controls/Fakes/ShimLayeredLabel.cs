@@ -53,13 +53,13 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("add_AutoSizeChanged", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventHandler> temp1 = value.Uncurrify<LayeredLabel, System.EventHandler>();
+                FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value.Uncurrify<LayeredLabel, System.EventHandler>();
                 // The method name, return type and parameter type list together pick the one
                 // member to detour. They are plain strings and Type objects the compiler never
                 // checks against LayeredLabel, so a renamed or re-typed member shows up only when
                 // a test runs. Passing this.Instance limits the detour to the label this shim
                 // wraps.
-                ShimRuntime.SetShimPublicInstance(temp1, typeof(LayeredLabel), this.Instance, "add_AutoSizeChanged", typeof(void), new Type[] {
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "add_AutoSizeChanged", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -74,8 +74,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("remove_AutoSizeChanged", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventHandler> temp2 = value.Uncurrify<LayeredLabel, System.EventHandler>();
-                ShimRuntime.SetShimPublicInstance(temp2, typeof(LayeredLabel), this.Instance, "remove_AutoSizeChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value.Uncurrify<LayeredLabel, System.EventHandler>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "remove_AutoSizeChanged", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -104,8 +104,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("set_AutoSize", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, bool> temp3 = value.Uncurrify<LayeredLabel, bool>();
-                ShimRuntime.SetShimPublicInstance(temp3, typeof(LayeredLabel), this.Instance, "set_AutoSize", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, bool> shim = value.Uncurrify<LayeredLabel, bool>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "set_AutoSize", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -115,8 +115,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("add_BackgroundImageChanged", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventHandler> temp4 = value.Uncurrify<LayeredLabel, System.EventHandler>();
-                ShimRuntime.SetShimPublicInstance(temp4, typeof(LayeredLabel), this.Instance, "add_BackgroundImageChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value.Uncurrify<LayeredLabel, System.EventHandler>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "add_BackgroundImageChanged", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -126,8 +126,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("remove_BackgroundImageChanged", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventHandler> temp5 = value.Uncurrify<LayeredLabel, System.EventHandler>();
-                ShimRuntime.SetShimPublicInstance(temp5, typeof(LayeredLabel), this.Instance, "remove_BackgroundImageChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value.Uncurrify<LayeredLabel, System.EventHandler>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "remove_BackgroundImageChanged", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -146,8 +146,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("add_BackgroundImageLayoutChanged", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventHandler> temp6 = value.Uncurrify<LayeredLabel, System.EventHandler>();
-                ShimRuntime.SetShimPublicInstance(temp6, typeof(LayeredLabel), this.Instance, "add_BackgroundImageLayoutChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value.Uncurrify<LayeredLabel, System.EventHandler>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "add_BackgroundImageLayoutChanged", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -157,8 +157,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("remove_BackgroundImageLayoutChanged", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventHandler> temp7 = value.Uncurrify<LayeredLabel, System.EventHandler>();
-                ShimRuntime.SetShimPublicInstance(temp7, typeof(LayeredLabel), this.Instance, "remove_BackgroundImageLayoutChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value.Uncurrify<LayeredLabel, System.EventHandler>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "remove_BackgroundImageLayoutChanged", typeof(void), new Type[] {
                             typeof(System.EventHandler)});
             }
         }
@@ -177,8 +177,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("set_BackgroundImageLayout", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.Windows.Forms.ImageLayout> temp8 = value.Uncurrify<LayeredLabel, ImageLayout>();
-                ShimRuntime.SetShimPublicInstance(temp8, typeof(LayeredLabel), this.Instance, "set_BackgroundImageLayout", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.Windows.Forms.ImageLayout> shim = value.Uncurrify<LayeredLabel, ImageLayout>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "set_BackgroundImageLayout", typeof(void), new Type[] {
                             typeof(System.Windows.Forms.ImageLayout)});
             }
         }
@@ -188,8 +188,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("set_BackgroundImage", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.Drawing.Image> temp9 = value.Uncurrify<LayeredLabel, System.Drawing.Image>();
-                ShimRuntime.SetShimPublicInstance(temp9, typeof(LayeredLabel), this.Instance, "set_BackgroundImage", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.Drawing.Image> shim = value.Uncurrify<LayeredLabel, System.Drawing.Image>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "set_BackgroundImage", typeof(void), new Type[] {
                             typeof(System.Drawing.Image)});
             }
         }
@@ -346,11 +346,11 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("CTHJ1xIPDNh2I1cQvu9", 40)]
             set
             {
-                FakesDelegates.Func<object, System.Drawing.Color> temp10 = value;
+                FakesDelegates.Func<object, System.Drawing.Color> shim = value;
                 // The single typeof(object) has to match the target's declared parameter type
                 // exactly. A delegate with the same shape but different parameter types would not
                 // be found.
-                ShimRuntime.SetShimNonPublicStatic(temp10, typeof(LayeredLabel), "CTHJ1xIPDNh2I1cQvu9", typeof(System.Drawing.Color), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "CTHJ1xIPDNh2I1cQvu9", typeof(System.Drawing.Color), new Type[] {
                             typeof(object)});
             }
         }
@@ -379,8 +379,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("D6BVq2IoqNMUSDd7XcE", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp11 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp11, typeof(LayeredLabel), "D6BVq2IoqNMUSDd7XcE", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "D6BVq2IoqNMUSDd7XcE", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -395,8 +395,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("DL1wWEIfVRTZeTCo0Ku", 40)]
             set
             {
-                FakesDelegates.Action<object, int> temp12 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp12, typeof(LayeredLabel), "DL1wWEIfVRTZeTCo0Ku", typeof(void), new Type[] {
+                FakesDelegates.Action<object, int> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "DL1wWEIfVRTZeTCo0Ku", typeof(void), new Type[] {
                             typeof(object),
                             typeof(int)});
             }
@@ -411,8 +411,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("DMcI2HIE5fonS3vngDY", 40)]
             set
             {
-                FakesDelegates.Func<object, int> temp13 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp13, typeof(LayeredLabel), "DMcI2HIE5fonS3vngDY", typeof(int), new Type[] {
+                FakesDelegates.Func<object, int> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "DMcI2HIE5fonS3vngDY", typeof(int), new Type[] {
                             typeof(object)});
             }
         }
@@ -439,8 +439,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("Dispose", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, bool> temp14 = value.Uncurrify<LayeredLabel, bool>();
-                ShimRuntime.SetShimNonPublicInstance(temp14, typeof(LayeredLabel), this.Instance, "Dispose", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, bool> shim = value.Uncurrify<LayeredLabel, bool>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "Dispose", typeof(void), new Type[] {
                             typeof(bool)});
             }
         }
@@ -455,10 +455,10 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("GpcU3uIWokD1trisn9r", 40)]
             set
             {
-                FakesDelegates.Func<object, object, System.Drawing.Color, System.Drawing.Color, int, System.Drawing.Rectangle, object, System.Drawing.Text.TextRenderingHint, object> temp15 = value;
+                FakesDelegates.Func<object, object, System.Drawing.Color, System.Drawing.Color, int, System.Drawing.Rectangle, object, System.Drawing.Text.TextRenderingHint, object> shim = value;
                 // Color, Rectangle and TextRenderingHint are value types. They reach the delegate
                 // as copies, so changes the delegate makes to them do not flow back to the caller.
-                ShimRuntime.SetShimNonPublicStatic(temp15, typeof(LayeredLabel), "GpcU3uIWokD1trisn9r", typeof(object), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "GpcU3uIWokD1trisn9r", typeof(object), new Type[] {
                             typeof(object),
                             typeof(object),
                             typeof(System.Drawing.Color),
@@ -475,8 +475,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("GtHHV1IiXeYA0qxNC1t", 40)]
             set
             {
-                FakesDelegates.Func<object, int> temp16 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp16, typeof(LayeredLabel), "GtHHV1IiXeYA0qxNC1t", typeof(int), new Type[] {
+                FakesDelegates.Func<object, int> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "GtHHV1IiXeYA0qxNC1t", typeof(int), new Type[] {
                             typeof(object)});
             }
         }
@@ -486,8 +486,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("HZBe7YIGyZ2G7HZJvei", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp17 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp17, typeof(LayeredLabel), "HZBe7YIGyZ2G7HZJvei", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "HZBe7YIGyZ2G7HZJvei", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -507,8 +507,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("set_HaloColor", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.Drawing.Color> temp18 = value.Uncurrify<LayeredLabel, Color>();
-                ShimRuntime.SetShimPublicInstance(temp18, typeof(LayeredLabel), this.Instance, "set_HaloColor", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.Drawing.Color> shim = value.Uncurrify<LayeredLabel, Color>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "set_HaloColor", typeof(void), new Type[] {
                             typeof(System.Drawing.Color)});
             }
         }
@@ -527,8 +527,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("set_HaloSize", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, int> temp19 = value.Uncurrify<LayeredLabel, int>();
-                ShimRuntime.SetShimPublicInstance(temp19, typeof(LayeredLabel), this.Instance, "set_HaloSize", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, int> shim = value.Uncurrify<LayeredLabel, int>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "set_HaloSize", typeof(void), new Type[] {
                             typeof(int)});
             }
         }
@@ -542,8 +542,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("NOMBNbIbJRBXnCrGNi4", 40)]
             set
             {
-                FakesDelegates.Func<object, object, System.Drawing.Size> temp20 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp20, typeof(LayeredLabel), "NOMBNbIbJRBXnCrGNi4", typeof(System.Drawing.Size), new Type[] {
+                FakesDelegates.Func<object, object, System.Drawing.Size> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "NOMBNbIbJRBXnCrGNi4", typeof(System.Drawing.Size), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -554,8 +554,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("NrN6sOIpui68sn3JJEe", 40)]
             set
             {
-                FakesDelegates.Action<object> temp21 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp21, typeof(LayeredLabel), "NrN6sOIpui68sn3JJEe", typeof(void), new Type[] {
+                FakesDelegates.Action<object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "NrN6sOIpui68sn3JJEe", typeof(void), new Type[] {
                             typeof(object)});
             }
         }
@@ -570,8 +570,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("OnAutoSizeChanged", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventArgs> temp22 = value.Uncurrify<LayeredLabel, System.EventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp22, typeof(LayeredLabel), this.Instance, "OnAutoSizeChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value.Uncurrify<LayeredLabel, System.EventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "OnAutoSizeChanged", typeof(void), new Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -585,8 +585,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("OnBackColorChanged", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventArgs> temp23 = value.Uncurrify<LayeredLabel, System.EventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp23, typeof(LayeredLabel), this.Instance, "OnBackColorChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value.Uncurrify<LayeredLabel, System.EventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "OnBackColorChanged", typeof(void), new Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -596,8 +596,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("OnFontChanged", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventArgs> temp24 = value.Uncurrify<LayeredLabel, System.EventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp24, typeof(LayeredLabel), this.Instance, "OnFontChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value.Uncurrify<LayeredLabel, System.EventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "OnFontChanged", typeof(void), new Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -607,8 +607,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("OnForeColorChanged", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventArgs> temp25 = value.Uncurrify<LayeredLabel, System.EventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp25, typeof(LayeredLabel), this.Instance, "OnForeColorChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value.Uncurrify<LayeredLabel, System.EventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "OnForeColorChanged", typeof(void), new Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -622,8 +622,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("OnLayeredPaint", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.Windows.Forms.PaintEventArgs> temp26 = value.Uncurrify<LayeredLabel, PaintEventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp26, typeof(LayeredLabel), this.Instance, "OnLayeredPaint", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.Windows.Forms.PaintEventArgs> shim = value.Uncurrify<LayeredLabel, PaintEventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "OnLayeredPaint", typeof(void), new Type[] {
                             typeof(System.Windows.Forms.PaintEventArgs)});
             }
         }
@@ -636,8 +636,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("OnResize", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventArgs> temp27 = value.Uncurrify<LayeredLabel, System.EventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp27, typeof(LayeredLabel), this.Instance, "OnResize", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value.Uncurrify<LayeredLabel, System.EventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "OnResize", typeof(void), new Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -650,8 +650,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("OnTextChanged", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.EventArgs> temp28 = value.Uncurrify<LayeredLabel, System.EventArgs>();
-                ShimRuntime.SetShimNonPublicInstance(temp28, typeof(LayeredLabel), this.Instance, "OnTextChanged", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value.Uncurrify<LayeredLabel, System.EventArgs>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "OnTextChanged", typeof(void), new Type[] {
                             typeof(System.EventArgs)});
             }
         }
@@ -661,10 +661,10 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("OoCqbcIaBPL3WTQAHq3", 40)]
             set
             {
-                FakesDelegates.Action<object, bool> temp29 = value;
+                FakesDelegates.Action<object, bool> shim = value;
                 // Parameters go in order object then bool. The delegate's type arguments must be
                 // in the same order.
-                ShimRuntime.SetShimNonPublicStatic(temp29, typeof(LayeredLabel), "OoCqbcIaBPL3WTQAHq3", typeof(void), new Type[] {
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "OoCqbcIaBPL3WTQAHq3", typeof(void), new Type[] {
                             typeof(object),
                             typeof(bool)});
             }
@@ -675,8 +675,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("PJWQZjIUTVHJwcOJEwW", 40)]
             set
             {
-                FakesDelegates.Func<object, object> temp30 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp30, typeof(LayeredLabel), "PJWQZjIUTVHJwcOJEwW", typeof(object), new Type[] {
+                FakesDelegates.Func<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "PJWQZjIUTVHJwcOJEwW", typeof(object), new Type[] {
                             typeof(object)});
             }
         }
@@ -686,8 +686,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("QohdKPIK0MU4mc1jd3n", 40)]
             set
             {
-                FakesDelegates.Action<object> temp31 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp31, typeof(LayeredLabel), "QohdKPIK0MU4mc1jd3n", typeof(void), new Type[] {
+                FakesDelegates.Action<object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "QohdKPIK0MU4mc1jd3n", typeof(void), new Type[] {
                             typeof(object)});
             }
         }
@@ -728,8 +728,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("hZytDKIxl0RqEjuXWWs", 40)]
             set
             {
-                FakesDelegates.Func<object, AnchorStyles> temp32 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp32, typeof(LayeredLabel), "hZytDKIxl0RqEjuXWWs", typeof(System.Windows.Forms.AnchorStyles), new Type[] {
+                FakesDelegates.Func<object, AnchorStyles> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "hZytDKIxl0RqEjuXWWs", typeof(System.Windows.Forms.AnchorStyles), new Type[] {
                             typeof(object)});
             }
         }
@@ -742,8 +742,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("ighKyBI0KS7gQmJaKqi", 40)]
             set
             {
-                FakesDelegates.Func<System.Drawing.Color, System.Drawing.Color, bool> temp33 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp33, typeof(LayeredLabel), "ighKyBI0KS7gQmJaKqi", typeof(bool), new Type[] {
+                FakesDelegates.Func<System.Drawing.Color, System.Drawing.Color, bool> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "ighKyBI0KS7gQmJaKqi", typeof(bool), new Type[] {
                             typeof(System.Drawing.Color),
                             typeof(System.Drawing.Color)});
             }
@@ -754,8 +754,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("l0WjiGImdAj6S31XAe4", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp34 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp34, typeof(LayeredLabel), "l0WjiGImdAj6S31XAe4", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "l0WjiGImdAj6S31XAe4", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -783,8 +783,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("qeUMbweiGp", 36)]
             set
             {
-                FakesDelegates.Action<LayeredLabel> temp35 = value.Uncurrify<LayeredLabel>();
-                ShimRuntime.SetShimNonPublicInstance(temp35, typeof(LayeredLabel), this.Instance, "qeUMbweiGp", typeof(void), new Type[0]);
+                FakesDelegates.Action<LayeredLabel> shim = value.Uncurrify<LayeredLabel>();
+                ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), this.Instance, "qeUMbweiGp", typeof(void), new Type[0]);
             }
         }
         
@@ -793,8 +793,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("s2uLCBI9qvpnld4KyiR", 40)]
             set
             {
-                FakesDelegates.Func<object, bool> temp36 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp36, typeof(LayeredLabel), "s2uLCBI9qvpnld4KyiR", typeof(bool), new Type[] {
+                FakesDelegates.Func<object, bool> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "s2uLCBI9qvpnld4KyiR", typeof(bool), new Type[] {
                             typeof(object)});
             }
         }
@@ -804,8 +804,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("sNpONqIHu3CREYJ7Crt", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp37 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp37, typeof(LayeredLabel), "sNpONqIHu3CREYJ7Crt", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "sNpONqIHu3CREYJ7Crt", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -816,8 +816,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("tfp6hrIc5etU9ApsXtw", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp38 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp38, typeof(LayeredLabel), "tfp6hrIc5etU9ApsXtw", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "tfp6hrIc5etU9ApsXtw", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -828,8 +828,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("uRUa1NIVydOIFMjYBpG", 40)]
             set
             {
-                FakesDelegates.Func<object, object> temp39 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp39, typeof(LayeredLabel), "uRUa1NIVydOIFMjYBpG", typeof(object), new Type[] {
+                FakesDelegates.Func<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "uRUa1NIVydOIFMjYBpG", typeof(object), new Type[] {
                             typeof(object)});
             }
         }
@@ -839,8 +839,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("w3Fy0yIFx6OIasYy2o4", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp40 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp40, typeof(LayeredLabel), "w3Fy0yIFx6OIasYy2o4", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "w3Fy0yIFx6OIasYy2o4", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -851,8 +851,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("wDALU8Ilx7XhkIRwC7y", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp41 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp41, typeof(LayeredLabel), "wDALU8Ilx7XhkIRwC7y", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "wDALU8Ilx7XhkIRwC7y", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -867,8 +867,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("wYEoaAI1cpX3IsM2nWH", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.Text.TextRenderingHint> temp42 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp42, typeof(LayeredLabel), "wYEoaAI1cpX3IsM2nWH", typeof(void), new Type[] {
+                FakesDelegates.Action<object, System.Drawing.Text.TextRenderingHint> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "wYEoaAI1cpX3IsM2nWH", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.Drawing.Text.TextRenderingHint)});
             }
@@ -879,8 +879,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("zb06UYIuHi9dllC1YqC", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp43 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp43, typeof(LayeredLabel), "zb06UYIuHi9dllC1YqC", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "zb06UYIuHi9dllC1YqC", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -900,8 +900,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("zsVfg2Iq1l00qVafhZU", 40)]
             set
             {
-                FakesDelegates.Func<object, object> temp44 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp44, typeof(LayeredLabel), "zsVfg2Iq1l00qVafhZU", typeof(object), new Type[] {
+                FakesDelegates.Func<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "zsVfg2Iq1l00qVafhZU", typeof(object), new Type[] {
                             typeof(object)});
             }
         }
@@ -940,8 +940,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("set_TextAlign", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.Drawing.ContentAlignment> temp45 = value.Uncurrify<LayeredLabel, ContentAlignment>();
-                ShimRuntime.SetShimPublicInstance(temp45, typeof(LayeredLabel), this.Instance, "set_TextAlign", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.Drawing.ContentAlignment> shim = value.Uncurrify<LayeredLabel, ContentAlignment>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "set_TextAlign", typeof(void), new Type[] {
                             typeof(System.Drawing.ContentAlignment)});
             }
         }
@@ -960,8 +960,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("set_TextRenderMode", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, System.Drawing.Text.TextRenderingHint> temp46 = value.Uncurrify<LayeredLabel, TextRenderingHint>();
-                ShimRuntime.SetShimPublicInstance(temp46, typeof(LayeredLabel), this.Instance, "set_TextRenderMode", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, System.Drawing.Text.TextRenderingHint> shim = value.Uncurrify<LayeredLabel, TextRenderingHint>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "set_TextRenderMode", typeof(void), new Type[] {
                             typeof(System.Drawing.Text.TextRenderingHint)});
             }
         }
@@ -984,8 +984,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("set_TextShowMode", 20)]
             set
             {
-                FakesDelegates.Action<LayeredLabel, LayeredSkin.TextShowModes> temp47 = value.Uncurrify<LayeredLabel, LayeredSkin.TextShowModes>();
-                ShimRuntime.SetShimPublicInstance(temp47, typeof(LayeredLabel), this.Instance, "set_TextShowMode", typeof(void), new Type[] {
+                FakesDelegates.Action<LayeredLabel, LayeredSkin.TextShowModes> shim = value.Uncurrify<LayeredLabel, LayeredSkin.TextShowModes>();
+                ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), this.Instance, "set_TextShowMode", typeof(void), new Type[] {
                             typeof(LayeredSkin.TextShowModes)});
             }
         }
@@ -995,8 +995,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("Th0CuVINmkm7IjKnJWH", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp48 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp48, typeof(LayeredLabel), "Th0CuVINmkm7IjKnJWH", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "Th0CuVINmkm7IjKnJWH", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -1011,8 +1011,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("VIwJI6IJQw0qAZk5c2y", 40)]
             set
             {
-                FakesDelegates.Action<object, object, object, object, System.Drawing.RectangleF, object> temp49 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp49, typeof(LayeredLabel), "VIwJI6IJQw0qAZk5c2y", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object, object, object, System.Drawing.RectangleF, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "VIwJI6IJQw0qAZk5c2y", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object),
                             typeof(object),
@@ -1027,8 +1027,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("VaviKeIngHkFDsl32tO", 40)]
             set
             {
-                FakesDelegates.Func<object, bool> temp50 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp50, typeof(LayeredLabel), "VaviKeIngHkFDsl32tO", typeof(bool), new Type[] {
+                FakesDelegates.Func<object, bool> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "VaviKeIngHkFDsl32tO", typeof(bool), new Type[] {
                             typeof(object)});
             }
         }
@@ -1038,8 +1038,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("Vt9a7HI52VwlpqZRJx6", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp51 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp51, typeof(LayeredLabel), "Vt9a7HI52VwlpqZRJx6", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "Vt9a7HI52VwlpqZRJx6", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -1050,8 +1050,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("WXVLr9IB8o4WDV9uLsj", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp52 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp52, typeof(LayeredLabel), "WXVLr9IB8o4WDV9uLsj", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "WXVLr9IB8o4WDV9uLsj", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -1066,8 +1066,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("XskLIoI7oOygZrARo3W", 40)]
             set
             {
-                FakesDelegates.Action<object, object, int, int> temp53 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp53, typeof(LayeredLabel), "XskLIoI7oOygZrARo3W", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object, int, int> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "XskLIoI7oOygZrARo3W", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object),
                             typeof(int),
@@ -1080,8 +1080,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("YK2YuBIXjJB6Q8ITZkU", 40)]
             set
             {
-                FakesDelegates.Action<object, int> temp54 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp54, typeof(LayeredLabel), "YK2YuBIXjJB6Q8ITZkU", typeof(void), new Type[] {
+                FakesDelegates.Action<object, int> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "YK2YuBIXjJB6Q8ITZkU", typeof(void), new Type[] {
                             typeof(object),
                             typeof(int)});
             }
@@ -1092,8 +1092,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("a0WTuCIksvWqLY7qNqC", 40)]
             set
             {
-                FakesDelegates.Func<object, bool> temp55 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp55, typeof(LayeredLabel), "a0WTuCIksvWqLY7qNqC", typeof(bool), new Type[] {
+                FakesDelegates.Func<object, bool> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "a0WTuCIksvWqLY7qNqC", typeof(bool), new Type[] {
                             typeof(object)});
             }
         }
@@ -1103,8 +1103,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("aMxqWxI8oII5bKAZFSp", 40)]
             set
             {
-                FakesDelegates.Func<object, int> temp56 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp56, typeof(LayeredLabel), "aMxqWxI8oII5bKAZFSp", typeof(int), new Type[] {
+                FakesDelegates.Func<object, int> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "aMxqWxI8oII5bKAZFSp", typeof(int), new Type[] {
                             typeof(object)});
             }
         }
@@ -1114,8 +1114,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("aj3A7gITUs9KeUyewap", 40)]
             set
             {
-                FakesDelegates.Action<object, object> temp57 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp57, typeof(LayeredLabel), "aj3A7gITUs9KeUyewap", typeof(void), new Type[] {
+                FakesDelegates.Action<object, object> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "aj3A7gITUs9KeUyewap", typeof(void), new Type[] {
                             typeof(object),
                             typeof(object)});
             }
@@ -1130,8 +1130,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("d7dxLVIIm0CHPX7yDcJ", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.StringAlignment> temp58 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp58, typeof(LayeredLabel), "d7dxLVIIm0CHPX7yDcJ", typeof(void), new Type[] {
+                FakesDelegates.Action<object, System.Drawing.StringAlignment> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "d7dxLVIIm0CHPX7yDcJ", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.Drawing.StringAlignment)});
             }
@@ -1142,8 +1142,8 @@ namespace LayeredSkin.Controls.Fakes
             [ShimMethod("e0LwEoIgeNfUXXZhc0a", 40)]
             set
             {
-                FakesDelegates.Action<object, System.Drawing.StringAlignment> temp59 = value;
-                ShimRuntime.SetShimNonPublicStatic(temp59, typeof(LayeredLabel), "e0LwEoIgeNfUXXZhc0a", typeof(void), new Type[] {
+                FakesDelegates.Action<object, System.Drawing.StringAlignment> shim = value;
+                ShimRuntime.SetShimNonPublicStatic(shim, typeof(LayeredLabel), "e0LwEoIgeNfUXXZhc0a", typeof(void), new Type[] {
                             typeof(object),
                             typeof(System.Drawing.StringAlignment)});
             }
@@ -1165,10 +1165,10 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("add_AutoSizeChanged", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventHandler> temp1 = value;
+                    FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value;
                     // Null in the instance slot is what makes this detour apply to all labels
                     // rather than one.
-                    ShimRuntime.SetShimPublicInstance(temp1, typeof(LayeredLabel), null, "add_AutoSizeChanged", typeof(void), new Type[] {
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "add_AutoSizeChanged", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
@@ -1182,8 +1182,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("remove_AutoSizeChanged", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventHandler> temp2 = value;
-                    ShimRuntime.SetShimPublicInstance(temp2, typeof(LayeredLabel), null, "remove_AutoSizeChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "remove_AutoSizeChanged", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
@@ -1206,8 +1206,8 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // The real setter does not run for any label while this is set, so values
                     // assigned during the test are not stored unless the delegate stores them.
-                    FakesDelegates.Action<LayeredLabel, bool> temp3 = value;
-                    ShimRuntime.SetShimPublicInstance(temp3, typeof(LayeredLabel), null, "set_AutoSize", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, bool> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "set_AutoSize", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1217,8 +1217,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("add_BackgroundImageChanged", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventHandler> temp4 = value;
-                    ShimRuntime.SetShimPublicInstance(temp4, typeof(LayeredLabel), null, "add_BackgroundImageChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "add_BackgroundImageChanged", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
@@ -1228,8 +1228,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("remove_BackgroundImageChanged", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventHandler> temp5 = value;
-                    ShimRuntime.SetShimPublicInstance(temp5, typeof(LayeredLabel), null, "remove_BackgroundImageChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "remove_BackgroundImageChanged", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
@@ -1248,8 +1248,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("add_BackgroundImageLayoutChanged", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventHandler> temp6 = value;
-                    ShimRuntime.SetShimPublicInstance(temp6, typeof(LayeredLabel), null, "add_BackgroundImageLayoutChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "add_BackgroundImageLayoutChanged", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
@@ -1259,8 +1259,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("remove_BackgroundImageLayoutChanged", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventHandler> temp7 = value;
-                    ShimRuntime.SetShimPublicInstance(temp7, typeof(LayeredLabel), null, "remove_BackgroundImageLayoutChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventHandler> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "remove_BackgroundImageLayoutChanged", typeof(void), new Type[] {
                                 typeof(System.EventHandler)});
                 }
             }
@@ -1279,8 +1279,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("set_BackgroundImageLayout", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.Windows.Forms.ImageLayout> temp8 = value;
-                    ShimRuntime.SetShimPublicInstance(temp8, typeof(LayeredLabel), null, "set_BackgroundImageLayout", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.Windows.Forms.ImageLayout> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "set_BackgroundImageLayout", typeof(void), new Type[] {
                                 typeof(System.Windows.Forms.ImageLayout)});
                 }
             }
@@ -1290,8 +1290,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("set_BackgroundImage", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.Drawing.Image> temp9 = value;
-                    ShimRuntime.SetShimPublicInstance(temp9, typeof(LayeredLabel), null, "set_BackgroundImage", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.Drawing.Image> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "set_BackgroundImage", typeof(void), new Type[] {
                                 typeof(System.Drawing.Image)});
                 }
             }
@@ -1316,8 +1316,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("Dispose", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, bool> temp10 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp10, typeof(LayeredLabel), null, "Dispose", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, bool> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), null, "Dispose", typeof(void), new Type[] {
                                 typeof(bool)});
                 }
             }
@@ -1336,8 +1336,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("set_HaloColor", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.Drawing.Color> temp11 = value;
-                    ShimRuntime.SetShimPublicInstance(temp11, typeof(LayeredLabel), null, "set_HaloColor", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.Drawing.Color> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "set_HaloColor", typeof(void), new Type[] {
                                 typeof(System.Drawing.Color)});
                 }
             }
@@ -1356,8 +1356,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("set_HaloSize", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, int> temp12 = value;
-                    ShimRuntime.SetShimPublicInstance(temp12, typeof(LayeredLabel), null, "set_HaloSize", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, int> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "set_HaloSize", typeof(void), new Type[] {
                                 typeof(int)});
                 }
             }
@@ -1371,8 +1371,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("OnAutoSizeChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventArgs> temp13 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp13, typeof(LayeredLabel), null, "OnAutoSizeChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), null, "OnAutoSizeChanged", typeof(void), new Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -1382,8 +1382,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("OnBackColorChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventArgs> temp14 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp14, typeof(LayeredLabel), null, "OnBackColorChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), null, "OnBackColorChanged", typeof(void), new Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -1393,8 +1393,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("OnFontChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventArgs> temp15 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp15, typeof(LayeredLabel), null, "OnFontChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), null, "OnFontChanged", typeof(void), new Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -1404,8 +1404,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("OnForeColorChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventArgs> temp16 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp16, typeof(LayeredLabel), null, "OnForeColorChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), null, "OnForeColorChanged", typeof(void), new Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -1419,8 +1419,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("OnLayeredPaint", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.Windows.Forms.PaintEventArgs> temp17 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp17, typeof(LayeredLabel), null, "OnLayeredPaint", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.Windows.Forms.PaintEventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), null, "OnLayeredPaint", typeof(void), new Type[] {
                                 typeof(System.Windows.Forms.PaintEventArgs)});
                 }
             }
@@ -1433,8 +1433,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("OnResize", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventArgs> temp18 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp18, typeof(LayeredLabel), null, "OnResize", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), null, "OnResize", typeof(void), new Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -1447,8 +1447,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("OnTextChanged", 36)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.EventArgs> temp19 = value;
-                    ShimRuntime.SetShimNonPublicInstance(temp19, typeof(LayeredLabel), null, "OnTextChanged", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.EventArgs> shim = value;
+                    ShimRuntime.SetShimNonPublicInstance(shim, typeof(LayeredLabel), null, "OnTextChanged", typeof(void), new Type[] {
                                 typeof(System.EventArgs)});
                 }
             }
@@ -1467,8 +1467,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("set_TextAlign", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.Drawing.ContentAlignment> temp20 = value;
-                    ShimRuntime.SetShimPublicInstance(temp20, typeof(LayeredLabel), null, "set_TextAlign", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.Drawing.ContentAlignment> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "set_TextAlign", typeof(void), new Type[] {
                                 typeof(System.Drawing.ContentAlignment)});
                 }
             }
@@ -1487,8 +1487,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("set_TextRenderMode", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, System.Drawing.Text.TextRenderingHint> temp21 = value;
-                    ShimRuntime.SetShimPublicInstance(temp21, typeof(LayeredLabel), null, "set_TextRenderMode", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, System.Drawing.Text.TextRenderingHint> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "set_TextRenderMode", typeof(void), new Type[] {
                                 typeof(System.Drawing.Text.TextRenderingHint)});
                 }
             }
@@ -1507,8 +1507,8 @@ namespace LayeredSkin.Controls.Fakes
                 [ShimMethod("set_TextShowMode", 20)]
                 set
                 {
-                    FakesDelegates.Action<LayeredLabel, LayeredSkin.TextShowModes> temp22 = value;
-                    ShimRuntime.SetShimPublicInstance(temp22, typeof(LayeredLabel), null, "set_TextShowMode", typeof(void), new Type[] {
+                    FakesDelegates.Action<LayeredLabel, LayeredSkin.TextShowModes> shim = value;
+                    ShimRuntime.SetShimPublicInstance(shim, typeof(LayeredLabel), null, "set_TextShowMode", typeof(void), new Type[] {
                                 typeof(LayeredSkin.TextShowModes)});
                 }
             }
