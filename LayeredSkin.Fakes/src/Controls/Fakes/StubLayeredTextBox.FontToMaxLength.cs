@@ -30,20 +30,20 @@ namespace LayeredSkin.Controls.Fakes {
                 // the current one; see InstanceObserver.
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Font> d_observer;
+                    FakesDelegates.Func<System.Drawing.Font> observerDelegate;
                     // The true flag binds the getter of Font as declared on LayeredTextBox. The
                     // observer receives this delegate together with the call record.
-                    d_observer = ((FakesDelegates.Func<System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Font", true, typeof(System.Drawing.Font))));
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTextBox), d_observer);
+                    observerDelegate = ((FakesDelegates.Func<System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Font", true, typeof(System.Drawing.Font))));
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTextBox), observerDelegate);
                 }
                 // The field is copied to a local once, so it cannot become null between the check
                 // and the call.
-                FakesDelegates.Func<System.Drawing.Font> d_impl;
-                d_impl = this.FontGet;
-                if ((d_impl != null)) {
+                FakesDelegates.Func<System.Drawing.Font> hook;
+                hook = this.FontGet;
+                if ((hook != null)) {
                     // A configured getter fully replaces the property, and ___callBase is not
                     // consulted.
-                    return d_impl();
+                    return hook();
                 }
                 // The real control is reached only when no FontGet delegate is set.
                 if (this.___callBase) {
@@ -60,19 +60,19 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToFont();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Font> d_observer;
+                    FakesDelegates.Action<System.Drawing.Font> observerDelegate;
                     // The false flag binds the setter, and the observer is also given the assigned
                     // value.
-                    d_observer = ((FakesDelegates.Action<System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Font", false, typeof(System.Drawing.Font))));
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTextBox), d_observer, value);
+                    observerDelegate = ((FakesDelegates.Action<System.Drawing.Font>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(global::LayeredSkin.Controls.LayeredTextBox), "Font", false, typeof(System.Drawing.Font))));
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTextBox), observerDelegate, value);
                 }
-                FakesDelegates.Action<System.Drawing.Font> d_impl;
-                d_impl = this.FontSetFont;
-                if ((d_impl != null)) {
+                FakesDelegates.Action<System.Drawing.Font> hook;
+                hook = this.FontSetFont;
+                if ((hook != null)) {
                     // The setter and getter delegates are independent. A value passed to
                     // FontSetFont is not seen by later reads unless FontGet or the base path
                     // returns it.
-                    d_impl(value);
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -94,14 +94,14 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToForeColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Drawing.Color> d_observer;
-                    d_observer = ((FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::LayeredSkin.Controls.LayeredTextBox), "ForeColor", true, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTextBox), d_observer);
+                    FakesDelegates.Func<System.Drawing.Color> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Func<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(global::LayeredSkin.Controls.LayeredTextBox), "ForeColor", true, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTextBox), observerDelegate);
                 }
-                FakesDelegates.Func<System.Drawing.Color> d_impl;
-                d_impl = this.ForeColorGet;
-                if ((d_impl != null)) {
-                    return d_impl();
+                FakesDelegates.Func<System.Drawing.Color> hook;
+                hook = this.ForeColorGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.ForeColor;
@@ -114,16 +114,16 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToForeColor();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<System.Drawing.Color> d_observer;
-                    d_observer = ((FakesDelegates.Action<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(global::LayeredSkin.Controls.LayeredTextBox), "ForeColor", false, typeof(System.Drawing.Color))));
-                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTextBox), d_observer, value);
+                    FakesDelegates.Action<System.Drawing.Color> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Action<System.Drawing.Color>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(global::LayeredSkin.Controls.LayeredTextBox), "ForeColor", false, typeof(System.Drawing.Color))));
+                    observer.Enter(typeof(global::LayeredSkin.Controls.LayeredTextBox), observerDelegate, value);
                 }
-                FakesDelegates.Action<System.Drawing.Color> d_impl;
+                FakesDelegates.Action<System.Drawing.Color> hook;
                 // With ForeColorSetColor set, base.ForeColor keeps its old value even when
                 // ___callBase is true.
-                d_impl = this.ForeColorSetColor;
-                if ((d_impl != null)) {
-                    d_impl(value);
+                hook = this.ForeColorSetColor;
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -139,21 +139,21 @@ namespace LayeredSkin.Controls.Fakes {
         {
             // The observer delegate is created only when an observer exists, so unobserved calls
             // allocate nothing.
-            FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> d_observer;
+            FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
                 // The delegate targets this override. Invoking it from the observer goes back
                 // through the stub, including a second observer notification.
-                d_observer = new FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject>(this.GetAccessibilityObjectById);
+                observerDelegate = new FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject>(this.GetAccessibilityObjectById);
                 // The type recorded with the call differs per member: Control here, TextBoxBase,
                 // TextBox or Component elsewhere. A test that filters observed calls by type must
                 // match it.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), d_observer, objectId);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, objectId);
             }
-            FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> d_impl;
-            d_impl = this.GetAccessibilityObjectByIdInt32;
-            if ((d_impl != null)) {
-                return d_impl(objectId);
+            FakesDelegates.Func<int, global::System.Windows.Forms.AccessibleObject> hook;
+            hook = this.GetAccessibilityObjectByIdInt32;
+            if ((hook != null)) {
+                return hook(objectId);
             }
             if (this.___callBase) {
                 return base.GetAccessibilityObjectById(objectId);
@@ -166,19 +166,19 @@ namespace LayeredSkin.Controls.Fakes {
         
         public override char GetCharFromPosition(System.Drawing.Point pt)
         {
-            FakesDelegates.Func<global::System.Drawing.Point, char> d_observer;
+            FakesDelegates.Func<global::System.Drawing.Point, char> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<global::System.Drawing.Point, char>(this.GetCharFromPosition);
+                observerDelegate = new FakesDelegates.Func<global::System.Drawing.Point, char>(this.GetCharFromPosition);
                 // This is recorded against TextBoxBase rather than LayeredTextBox.
-                observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), d_observer, pt);
+                observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), observerDelegate, pt);
             }
-            FakesDelegates.Func<global::System.Drawing.Point, char> d_impl;
-            d_impl = this.GetCharFromPositionPoint;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<global::System.Drawing.Point, char> hook;
+            hook = this.GetCharFromPositionPoint;
+            if ((hook != null)) {
                 // The point is passed through unchanged, and no bounds check happens on the
                 // delegate path.
-                return d_impl(pt);
+                return hook(pt);
             }
             if (this.___callBase) {
                 return base.GetCharFromPosition(pt);
@@ -189,18 +189,18 @@ namespace LayeredSkin.Controls.Fakes {
         
         public override int GetCharIndexFromPosition(System.Drawing.Point pt)
         {
-            FakesDelegates.Func<global::System.Drawing.Point, int> d_observer;
+            FakesDelegates.Func<global::System.Drawing.Point, int> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<global::System.Drawing.Point, int>(this.GetCharIndexFromPosition);
-                observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), d_observer, pt);
+                observerDelegate = new FakesDelegates.Func<global::System.Drawing.Point, int>(this.GetCharIndexFromPosition);
+                observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), observerDelegate, pt);
             }
-            FakesDelegates.Func<global::System.Drawing.Point, int> d_impl;
-            d_impl = this.GetCharIndexFromPositionPoint;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<global::System.Drawing.Point, int> hook;
+            hook = this.GetCharIndexFromPositionPoint;
+            if ((hook != null)) {
                 // A delegate may return any int. The base path is the only one that derives the
                 // index from the real text layout.
-                return d_impl(pt);
+                return hook(pt);
             }
             if (this.___callBase) {
                 return base.GetCharIndexFromPosition(pt);
@@ -211,18 +211,18 @@ namespace LayeredSkin.Controls.Fakes {
         
         public override int GetLineFromCharIndex(int index)
         {
-            FakesDelegates.Func<int, int> d_observer;
+            FakesDelegates.Func<int, int> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<int, int>(this.GetLineFromCharIndex);
-                observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), d_observer, index);
+                observerDelegate = new FakesDelegates.Func<int, int>(this.GetLineFromCharIndex);
+                observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), observerDelegate, index);
             }
-            FakesDelegates.Func<int, int> d_impl;
-            d_impl = this.GetLineFromCharIndexInt32;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<int, int> hook;
+            hook = this.GetLineFromCharIndexInt32;
+            if ((hook != null)) {
                 // The index is handed over unchecked. Range handling for negative or oversized
                 // values exists only in the base implementation.
-                return d_impl(index);
+                return hook(index);
             }
             if (this.___callBase) {
                 return base.GetLineFromCharIndex(index);
@@ -233,17 +233,17 @@ namespace LayeredSkin.Controls.Fakes {
         
         public override System.Drawing.Point GetPositionFromCharIndex(int index)
         {
-            FakesDelegates.Func<int, global::System.Drawing.Point> d_observer;
+            FakesDelegates.Func<int, global::System.Drawing.Point> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<int, global::System.Drawing.Point>(this.GetPositionFromCharIndex);
-                observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), d_observer, index);
+                observerDelegate = new FakesDelegates.Func<int, global::System.Drawing.Point>(this.GetPositionFromCharIndex);
+                observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), observerDelegate, index);
             }
-            FakesDelegates.Func<int, global::System.Drawing.Point> d_impl;
-            d_impl = this.GetPositionFromCharIndexInt32;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<int, global::System.Drawing.Point> hook;
+            hook = this.GetPositionFromCharIndexInt32;
+            if ((hook != null)) {
                 // Same as for GetLineFromCharIndex: a delegate sees the raw index.
-                return d_impl(index);
+                return hook(index);
             }
             if (this.___callBase) {
                 return base.GetPositionFromCharIndex(index);
@@ -254,20 +254,20 @@ namespace LayeredSkin.Controls.Fakes {
         
         public override System.Drawing.Size GetPreferredSize(System.Drawing.Size proposedSize)
         {
-            FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> d_observer;
+            FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.GetPreferredSize);
+                observerDelegate = new FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.GetPreferredSize);
                 // The proposed size is recorded as given, before any delegate or base call can
                 // react to it.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), d_observer, proposedSize);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, proposedSize);
             }
-            FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> d_impl;
-            d_impl = this.GetPreferredSizeSize;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size> hook;
+            hook = this.GetPreferredSizeSize;
+            if ((hook != null)) {
                 // This replaces the control's own measurement. Layout code that calls
                 // GetPreferredSize will use whatever size the test returns.
-                return d_impl(proposedSize);
+                return hook(proposedSize);
             }
             if (this.___callBase) {
                 return base.GetPreferredSize(proposedSize);
@@ -278,20 +278,20 @@ namespace LayeredSkin.Controls.Fakes {
         
         protected override System.Drawing.Rectangle GetScaledBounds(System.Drawing.Rectangle bounds, System.Drawing.SizeF factor, System.Windows.Forms.BoundsSpecified specified)
         {
-            FakesDelegates.Func<global::System.Drawing.Rectangle, System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified, System.Drawing.Rectangle> d_observer;
+            FakesDelegates.Func<global::System.Drawing.Rectangle, System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified, System.Drawing.Rectangle> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<global::System.Drawing.Rectangle, System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified, System.Drawing.Rectangle>(this.GetScaledBounds);
+                observerDelegate = new FakesDelegates.Func<global::System.Drawing.Rectangle, System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified, System.Drawing.Rectangle>(this.GetScaledBounds);
                 // All three arguments are recorded, so a test can check which BoundsSpecified
                 // flags scaling asked for.
-                observer.Enter(typeof(global::System.Windows.Forms.Control), d_observer, bounds, factor, specified);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, bounds, factor, specified);
             }
-            FakesDelegates.Func<global::System.Drawing.Rectangle, System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified, System.Drawing.Rectangle> d_impl;
-            d_impl = this.GetScaledBoundsRectangleSizeFBoundsSpecified;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<global::System.Drawing.Rectangle, System.Drawing.SizeF, System.Windows.Forms.BoundsSpecified, System.Drawing.Rectangle> hook;
+            hook = this.GetScaledBoundsRectangleSizeFBoundsSpecified;
+            if ((hook != null)) {
                 // The delegate receives bounds, factor and specified in the same order as the
                 // override.
-                return d_impl(bounds, factor, specified);
+                return hook(bounds, factor, specified);
             }
             if (this.___callBase) {
                 return base.GetScaledBounds(bounds, factor, specified);
@@ -302,18 +302,18 @@ namespace LayeredSkin.Controls.Fakes {
         
         protected override object GetService(Type service)
         {
-            FakesDelegates.Func<Type, Object> d_observer;
+            FakesDelegates.Func<Type, Object> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<Type, Object>(this.GetService);
+                observerDelegate = new FakesDelegates.Func<Type, Object>(this.GetService);
                 // This is recorded against Component, where GetService is declared.
-                observer.Enter(typeof(global::System.ComponentModel.Component), d_observer, service);
+                observer.Enter(typeof(global::System.ComponentModel.Component), observerDelegate, service);
             }
-            FakesDelegates.Func<Type, Object> d_impl;
-            d_impl = this.GetServiceType;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<Type, Object> hook;
+            hook = this.GetServiceType;
+            if ((hook != null)) {
                 // A delegate lets a test supply services without siting the control.
-                return d_impl(service);
+                return hook(service);
             }
             if (this.___callBase) {
                 // The base implementation returns null when the component has no site.
@@ -332,14 +332,14 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToImeModeBase();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<global::System.Windows.Forms.ImeMode> d_observer;
-                    d_observer = ((FakesDelegates.Func<global::System.Windows.Forms.ImeMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.ImeMode>), this, typeof(global::System.Windows.Forms.TextBoxBase), "ImeModeBase", true, typeof(global::System.Windows.Forms.ImeMode))));
-                    observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), d_observer);
+                    FakesDelegates.Func<global::System.Windows.Forms.ImeMode> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Func<global::System.Windows.Forms.ImeMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.ImeMode>), this, typeof(global::System.Windows.Forms.TextBoxBase), "ImeModeBase", true, typeof(global::System.Windows.Forms.ImeMode))));
+                    observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), observerDelegate);
                 }
-                FakesDelegates.Func<global::System.Windows.Forms.ImeMode> d_impl;
-                d_impl = this.ImeModeBaseGet;
-                if ((d_impl != null)) {
-                    return d_impl();
+                FakesDelegates.Func<global::System.Windows.Forms.ImeMode> hook;
+                hook = this.ImeModeBaseGet;
+                if ((hook != null)) {
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.ImeModeBase;
@@ -353,16 +353,16 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToImeModeBase();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<global::System.Windows.Forms.ImeMode> d_observer;
-                    d_observer = ((FakesDelegates.Action<global::System.Windows.Forms.ImeMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.ImeMode>), this, typeof(global::System.Windows.Forms.TextBoxBase), "ImeModeBase", false, typeof(global::System.Windows.Forms.ImeMode))));
-                    observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), d_observer, value);
+                    FakesDelegates.Action<global::System.Windows.Forms.ImeMode> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Action<global::System.Windows.Forms.ImeMode>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.ImeMode>), this, typeof(global::System.Windows.Forms.TextBoxBase), "ImeModeBase", false, typeof(global::System.Windows.Forms.ImeMode))));
+                    observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), observerDelegate, value);
                 }
-                FakesDelegates.Action<global::System.Windows.Forms.ImeMode> d_impl;
-                d_impl = this.ImeModeBaseSetImeMode;
+                FakesDelegates.Action<global::System.Windows.Forms.ImeMode> hook;
+                hook = this.ImeModeBaseSetImeMode;
                 // The real TextBoxBase IME state is left untouched when this delegate handles the
                 // write.
-                if ((d_impl != null)) {
-                    d_impl(value);
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
@@ -376,18 +376,18 @@ namespace LayeredSkin.Controls.Fakes {
         
         protected override void InitLayout()
         {
-            FakesDelegates.Action d_observer;
+            FakesDelegates.Action observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Action(this.InitLayout);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), d_observer);
+                observerDelegate = new FakesDelegates.Action(this.InitLayout);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
             }
-            FakesDelegates.Action d_impl;
+            FakesDelegates.Action hook;
             // The delegate keeps its name InitLayout01 as it stands. When set, the base InitLayout
             // does not run.
-            d_impl = this.InitLayout01;
-            if ((d_impl != null)) {
-                d_impl();
+            hook = this.InitLayout01;
+            if ((hook != null)) {
+                hook();
                 return;
             }
             if (this.___callBase) {
@@ -439,18 +439,18 @@ namespace LayeredSkin.Controls.Fakes {
         
         protected override bool IsInputChar(char charCode)
         {
-            FakesDelegates.Func<char, bool> d_observer;
+            FakesDelegates.Func<char, bool> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<char, bool>(this.IsInputChar);
-                observer.Enter(typeof(global::System.Windows.Forms.Control), d_observer, charCode);
+                observerDelegate = new FakesDelegates.Func<char, bool>(this.IsInputChar);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate, charCode);
             }
-            FakesDelegates.Func<char, bool> d_impl;
-            d_impl = this.IsInputCharChar;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<char, bool> hook;
+            hook = this.IsInputCharChar;
+            if ((hook != null)) {
                 // Returning true from the delegate makes the control treat the character as input,
                 // whatever the real TextBox logic says.
-                return d_impl(charCode);
+                return hook(charCode);
             }
             if (this.___callBase) {
                 return base.IsInputChar(charCode);
@@ -461,19 +461,19 @@ namespace LayeredSkin.Controls.Fakes {
         
         protected override bool IsInputKey(global::System.Windows.Forms.Keys keyData)
         {
-            FakesDelegates.Func<global::System.Windows.Forms.Keys, bool> d_observer;
+            FakesDelegates.Func<global::System.Windows.Forms.Keys, bool> observerDelegate;
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
             if ((observer != null)) {
-                d_observer = new FakesDelegates.Func<global::System.Windows.Forms.Keys, bool>(this.IsInputKey);
+                observerDelegate = new FakesDelegates.Func<global::System.Windows.Forms.Keys, bool>(this.IsInputKey);
                 // This is recorded against TextBox, not TextBoxBase, unlike most members of this
                 // stub.
-                observer.Enter(typeof(global::System.Windows.Forms.TextBox), d_observer, keyData);
+                observer.Enter(typeof(global::System.Windows.Forms.TextBox), observerDelegate, keyData);
             }
-            FakesDelegates.Func<global::System.Windows.Forms.Keys, bool> d_impl;
-            d_impl = this.IsInputKeyKeys;
-            if ((d_impl != null)) {
+            FakesDelegates.Func<global::System.Windows.Forms.Keys, bool> hook;
+            hook = this.IsInputKeyKeys;
+            if ((hook != null)) {
                 // Key routing in tests can be forced here; the real IsInputKey is bypassed.
-                return d_impl(keyData);
+                return hook(keyData);
             }
             if (this.___callBase) {
                 return base.IsInputKey(keyData);
@@ -492,16 +492,16 @@ namespace LayeredSkin.Controls.Fakes {
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> d_observer;
-                    d_observer = ((FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>), this, typeof(global::System.Windows.Forms.Control), "LayoutEngine", true, typeof(System.Windows.Forms.Layout.LayoutEngine))));
-                    observer.Enter(typeof(global::System.Windows.Forms.Control), d_observer);
+                    FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>), this, typeof(global::System.Windows.Forms.Control), "LayoutEngine", true, typeof(System.Windows.Forms.Layout.LayoutEngine))));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observerDelegate);
                 }
-                FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> d_impl;
-                d_impl = this.LayoutEngineGet;
-                if ((d_impl != null)) {
+                FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> hook;
+                hook = this.LayoutEngineGet;
+                if ((hook != null)) {
                     // A supplied engine is returned to any caller, including the control's own
                     // layout pass.
-                    return d_impl();
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.LayoutEngine;
@@ -519,16 +519,16 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToMaxLength();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Func<int> d_observer;
-                    d_observer = ((FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::System.Windows.Forms.TextBoxBase), "MaxLength", true, typeof(int))));
-                    observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), d_observer);
+                    FakesDelegates.Func<int> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Func<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Func<int>), this, typeof(global::System.Windows.Forms.TextBoxBase), "MaxLength", true, typeof(int))));
+                    observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), observerDelegate);
                 }
-                FakesDelegates.Func<int> d_impl;
-                d_impl = this.MaxLengthGet;
-                if ((d_impl != null)) {
+                FakesDelegates.Func<int> hook;
+                hook = this.MaxLengthGet;
+                if ((hook != null)) {
                     // The getter may report a limit that differs from what the real control
                     // enforces, because the base value is not updated by the delegates.
-                    return d_impl();
+                    return hook();
                 }
                 if (this.___callBase) {
                     return base.MaxLength;
@@ -541,15 +541,15 @@ namespace LayeredSkin.Controls.Fakes {
                 this.AttachBackingFieldToMaxLength();
                 global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
                 if ((observer != null)) {
-                    FakesDelegates.Action<int> d_observer;
-                    d_observer = ((FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::System.Windows.Forms.TextBoxBase), "MaxLength", false, typeof(int))));
-                    observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), d_observer, value);
+                    FakesDelegates.Action<int> observerDelegate;
+                    observerDelegate = ((FakesDelegates.Action<int>)(global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(FakesDelegates.Action<int>), this, typeof(global::System.Windows.Forms.TextBoxBase), "MaxLength", false, typeof(int))));
+                    observer.Enter(typeof(global::System.Windows.Forms.TextBoxBase), observerDelegate, value);
                 }
-                FakesDelegates.Action<int> d_impl;
-                d_impl = this.MaxLengthSetInt32;
+                FakesDelegates.Action<int> hook;
+                hook = this.MaxLengthSetInt32;
                 // The delegate accepts any int, including negatives, with no validation.
-                if ((d_impl != null)) {
-                    d_impl(value);
+                if ((hook != null)) {
+                    hook(value);
                     return;
                 }
                 if (this.___callBase) {
