@@ -99,11 +99,11 @@ namespace LayeredSkin.Controls.Fakes
                 // One holder backs both delegates, so a value written through
                 // AnchorSetAnchorStyles is what AnchorGet returns next. It starts at the
                 // behavior's default.
-                var v = new StubValueHolder<global::System.Windows.Forms.AnchorStyles>(defaultValue);
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.AnchorStyles>(defaultValue);
                 // From here on, turning ___callBase on no longer reaches base.Anchor, because the
                 // delegates are checked before it.
-                this.AnchorGet = v.GetGetter();
-                this.AnchorSetAnchorStyles = v.GetSetter();
+                this.AnchorGet = stubValueHolder.GetGetter();
+                this.AnchorSetAnchorStyles = stubValueHolder.GetSetter();
             }
         }
 
@@ -118,9 +118,9 @@ namespace LayeredSkin.Controls.Fakes
             if (this.AllowDropGet == null && this.AllowDropSetBoolean == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
                 // Getter and setter share this holder, so a bool written is the bool read back.
-                var v = new StubValueHolder<bool>(defaultValue);
-                this.AllowDropGet = v.GetGetter();
-                this.AllowDropSetBoolean = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<bool>(defaultValue);
+                this.AllowDropGet = stubValueHolder.GetGetter();
+                this.AllowDropSetBoolean = stubValueHolder.GetSetter();
             }
         }
 
@@ -134,9 +134,9 @@ namespace LayeredSkin.Controls.Fakes
             // ___callBase is false, and the behavior offers a Point.
             if (this.AutoScrollOffsetGet == null && this.AutoScrollOffsetSetPoint == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Drawing.Point>(defaultValue);
-                this.AutoScrollOffsetGet = v.GetGetter();
-                this.AutoScrollOffsetSetPoint = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Drawing.Point>(defaultValue);
+                this.AutoScrollOffsetGet = stubValueHolder.GetGetter();
+                this.AutoScrollOffsetSetPoint = stubValueHolder.GetSetter();
             }
         }
 
@@ -209,9 +209,9 @@ namespace LayeredSkin.Controls.Fakes
             // to block the shared holder.
             if (this.AutoSizeGet == null && this.AutoSizeSetBoolean == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<bool>(defaultValue);
-                this.AutoSizeGet = v.GetGetter();
-                this.AutoSizeSetBoolean = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<bool>(defaultValue);
+                this.AutoSizeGet = stubValueHolder.GetGetter();
+                this.AutoSizeSetBoolean = stubValueHolder.GetSetter();
             }
         }
 
@@ -279,9 +279,9 @@ namespace LayeredSkin.Controls.Fakes
             // false, and the behavior yields a Color.
             if (this.BackColorGet == null && this.BackColorSetColor == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Drawing.Color>(defaultValue);
-                this.BackColorGet = v.GetGetter();
-                this.BackColorSetColor = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Drawing.Color>(defaultValue);
+                this.BackColorGet = stubValueHolder.GetGetter();
+                this.BackColorSetColor = stubValueHolder.GetSetter();
             }
         }
 
@@ -352,9 +352,9 @@ namespace LayeredSkin.Controls.Fakes
             // BackgroundImage delegate is assigned.
             if (this.BackgroundImageGet == null && this.BackgroundImageSetImage == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Drawing.Image>(defaultValue);
-                this.BackgroundImageGet = v.GetGetter();
-                this.BackgroundImageSetImage = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Drawing.Image>(defaultValue);
+                this.BackgroundImageGet = stubValueHolder.GetGetter();
+                this.BackgroundImageSetImage = stubValueHolder.GetSetter();
             }
         }
 
@@ -368,9 +368,9 @@ namespace LayeredSkin.Controls.Fakes
             // own holder and its own gate.
             if (this.BackgroundImageLayoutGet == null && this.BackgroundImageLayoutSetImageLayout == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Windows.Forms.ImageLayout>(defaultValue);
-                this.BackgroundImageLayoutGet = v.GetGetter();
-                this.BackgroundImageLayoutSetImageLayout = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.ImageLayout>(defaultValue);
+                this.BackgroundImageLayoutGet = stubValueHolder.GetGetter();
+                this.BackgroundImageLayoutSetImageLayout = stubValueHolder.GetSetter();
             }
         }
 
@@ -383,9 +383,9 @@ namespace LayeredSkin.Controls.Fakes
             // A BindingContext from the behavior becomes the starting value of the shared holder.
             if (this.BindingContextGet == null && this.BindingContextSetBindingContext == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Windows.Forms.BindingContext>(defaultValue);
-                this.BindingContextGet = v.GetGetter();
-                this.BindingContextSetBindingContext = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.BindingContext>(defaultValue);
+                this.BindingContextGet = stubValueHolder.GetGetter();
+                this.BindingContextSetBindingContext = stubValueHolder.GetSetter();
             }
         }
 
@@ -399,9 +399,9 @@ namespace LayeredSkin.Controls.Fakes
             // ___callBase, keeps the holder from being attached.
             if (this.CanvasGet == null && this.CanvasSetBitmap == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Drawing.Bitmap>(defaultValue);
-                this.CanvasGet = v.GetGetter();
-                this.CanvasSetBitmap = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Drawing.Bitmap>(defaultValue);
+                this.CanvasGet = stubValueHolder.GetGetter();
+                this.CanvasSetBitmap = stubValueHolder.GetSetter();
             }
         }
 
@@ -415,9 +415,9 @@ namespace LayeredSkin.Controls.Fakes
             // changes the other's held value.
             if (this.ContextMenuGet == null && this.ContextMenuSetContextMenu == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Windows.Forms.ContextMenu>(defaultValue);
-                this.ContextMenuGet = v.GetGetter();
-                this.ContextMenuSetContextMenu = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.ContextMenu>(defaultValue);
+                this.ContextMenuGet = stubValueHolder.GetGetter();
+                this.ContextMenuSetContextMenu = stubValueHolder.GetSetter();
             }
         }
 
@@ -430,9 +430,9 @@ namespace LayeredSkin.Controls.Fakes
             // The holder starts at whatever ContextMenuStrip the behavior supplies for this type.
             if (this.ContextMenuStripGet == null && this.ContextMenuStripSetContextMenuStrip == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(defaultValue);
-                this.ContextMenuStripGet = v.GetGetter();
-                this.ContextMenuStripSetContextMenuStrip = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.ContextMenuStrip>(defaultValue);
+                this.ContextMenuStripGet = stubValueHolder.GetGetter();
+                this.ContextMenuStripSetContextMenuStrip = stubValueHolder.GetSetter();
             }
         }
 
@@ -446,9 +446,9 @@ namespace LayeredSkin.Controls.Fakes
             // stay null.
             if (this.CursorGet == null && this.CursorSetCursor == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Windows.Forms.Cursor>(defaultValue);
-                this.CursorGet = v.GetGetter();
-                this.CursorSetCursor = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.Cursor>(defaultValue);
+                this.CursorGet = stubValueHolder.GetGetter();
+                this.CursorSetCursor = stubValueHolder.GetSetter();
             }
         }
 
@@ -461,9 +461,9 @@ namespace LayeredSkin.Controls.Fakes
             // The gate is the same, and a single assigned Dock delegate blocks the holder.
             if (this.DockGet == null && this.DockSetDockStyle == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Windows.Forms.DockStyle>(defaultValue);
-                this.DockGet = v.GetGetter();
-                this.DockSetDockStyle = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.DockStyle>(defaultValue);
+                this.DockGet = stubValueHolder.GetGetter();
+                this.DockSetDockStyle = stubValueHolder.GetSetter();
             }
         }
 
@@ -477,9 +477,9 @@ namespace LayeredSkin.Controls.Fakes
             // later reads.
             if (this.DoubleBufferedGet == null && this.DoubleBufferedSetBoolean == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<bool>(defaultValue);
-                this.DoubleBufferedGet = v.GetGetter();
-                this.DoubleBufferedSetBoolean = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<bool>(defaultValue);
+                this.DoubleBufferedGet = stubValueHolder.GetGetter();
+                this.DoubleBufferedSetBoolean = stubValueHolder.GetSetter();
             }
         }
 
@@ -493,9 +493,9 @@ namespace LayeredSkin.Controls.Fakes
             // prevents it.
             if (this.FontGet == null && this.FontSetFont == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Drawing.Font>(defaultValue);
-                this.FontGet = v.GetGetter();
-                this.FontSetFont = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Drawing.Font>(defaultValue);
+                this.FontGet = stubValueHolder.GetGetter();
+                this.FontSetFont = stubValueHolder.GetSetter();
             }
         }
 
@@ -508,9 +508,9 @@ namespace LayeredSkin.Controls.Fakes
             // ForeColor is attached separately from BackColor. Each Color has its own holder.
             if (this.ForeColorGet == null && this.ForeColorSetColor == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Drawing.Color>(defaultValue);
-                this.ForeColorGet = v.GetGetter();
-                this.ForeColorSetColor = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Drawing.Color>(defaultValue);
+                this.ForeColorGet = stubValueHolder.GetGetter();
+                this.ForeColorSetColor = stubValueHolder.GetSetter();
             }
         }
 
@@ -524,9 +524,9 @@ namespace LayeredSkin.Controls.Fakes
             // ___callBase is false.
             if (this.ImeModeBaseGet == null && this.ImeModeBaseSetImeMode == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Windows.Forms.ImeMode>(defaultValue);
-                this.ImeModeBaseGet = v.GetGetter();
-                this.ImeModeBaseSetImeMode = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.ImeMode>(defaultValue);
+                this.ImeModeBaseGet = stubValueHolder.GetGetter();
+                this.ImeModeBaseSetImeMode = stubValueHolder.GetSetter();
             }
         }
 
@@ -540,9 +540,9 @@ namespace LayeredSkin.Controls.Fakes
             // minimum at or below the held maximum.
             if (this.MaximumSizeGet == null && this.MaximumSizeSetSize == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Drawing.Size>(defaultValue);
-                this.MaximumSizeGet = v.GetGetter();
-                this.MaximumSizeSetSize = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Drawing.Size>(defaultValue);
+                this.MaximumSizeGet = stubValueHolder.GetGetter();
+                this.MaximumSizeSetSize = stubValueHolder.GetSetter();
             }
         }
 
@@ -555,9 +555,9 @@ namespace LayeredSkin.Controls.Fakes
             // This is a separate holder from MaximumSize and starts at the behavior's Size.
             if (this.MinimumSizeGet == null && this.MinimumSizeSetSize == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Drawing.Size>(defaultValue);
-                this.MinimumSizeGet = v.GetGetter();
-                this.MinimumSizeSetSize = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Drawing.Size>(defaultValue);
+                this.MinimumSizeGet = stubValueHolder.GetGetter();
+                this.MinimumSizeSetSize = stubValueHolder.GetSetter();
             }
         }
 
@@ -571,9 +571,9 @@ namespace LayeredSkin.Controls.Fakes
             // does not affect the other.
             if (this.RightToLeftGet == null && this.RightToLeftSetRightToLeft == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.Windows.Forms.RightToLeft>(defaultValue);
-                this.RightToLeftGet = v.GetGetter();
-                this.RightToLeftSetRightToLeft = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.Windows.Forms.RightToLeft>(defaultValue);
+                this.RightToLeftGet = stubValueHolder.GetGetter();
+                this.RightToLeftSetRightToLeft = stubValueHolder.GetSetter();
             }
         }
 
@@ -587,9 +587,9 @@ namespace LayeredSkin.Controls.Fakes
             // nothing.
             if (this.RightToLeftLayoutGet == null && this.RightToLeftLayoutSetBoolean == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<bool>(defaultValue);
-                this.RightToLeftLayoutGet = v.GetGetter();
-                this.RightToLeftLayoutSetBoolean = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<bool>(defaultValue);
+                this.RightToLeftLayoutGet = stubValueHolder.GetGetter();
+                this.RightToLeftLayoutSetBoolean = stubValueHolder.GetSetter();
             }
         }
 
@@ -603,9 +603,9 @@ namespace LayeredSkin.Controls.Fakes
             // SiteSetISite prevents the attach.
             if (this.SiteGet == null && this.SiteSetISite == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<global::System.ComponentModel.ISite>(defaultValue);
-                this.SiteGet = v.GetGetter();
-                this.SiteSetISite = v.GetSetter();
+                var stubValueHolder = new StubValueHolder<global::System.ComponentModel.ISite>(defaultValue);
+                this.SiteGet = stubValueHolder.GetGetter();
+                this.SiteSetISite = stubValueHolder.GetSetter();
             }
         }
 
@@ -619,10 +619,10 @@ namespace LayeredSkin.Controls.Fakes
             // both Text delegates are null and ___callBase is false.
             if (this.TextGet == null && this.TextSetString == null && !___callBase && behavior.TryGetValue(this, out defaultValue))
             {
-                var v = new StubValueHolder<string>(defaultValue);
-                this.TextGet = v.GetGetter();
+                var stubValueHolder = new StubValueHolder<string>(defaultValue);
+                this.TextGet = stubValueHolder.GetGetter();
                 // After this, TextGet returns whatever was last passed to TextSetString.
-                this.TextSetString = v.GetSetter();
+                this.TextSetString = stubValueHolder.GetSetter();
             }
         }
     }
