@@ -30,10 +30,10 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // Bound through the property name with true for the getter, so the observer
                     // sees the get accessor; the final argument is the property type.
-                    FakesDelegates.Func<System.Drawing.Font> @delegate = (FakesDelegates.Func<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(LayeredTabControl), "Font", true, typeof(Font));
+                    FakesDelegates.Func<System.Drawing.Font> observerDelegate = (FakesDelegates.Func<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(LayeredTabControl), "Font", true, typeof(Font));
                     // Reported against LayeredTabControl, whereas members inherited from Control
                     // report Control.
-                    observer.Enter(typeof(LayeredTabControl), @delegate);
+                    observer.Enter(typeof(LayeredTabControl), observerDelegate);
                 }
                 // Read once into a local, so the delegate checked for null is the same one
                 // invoked.
@@ -60,8 +60,8 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // False selects the set accessor; the value is passed on to the observer as
                     // the call's argument.
-                    FakesDelegates.Action<System.Drawing.Font> @delegate = (FakesDelegates.Action<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(LayeredTabControl), "Font", false, typeof(System.Drawing.Font));
-                    observer.Enter(typeof(LayeredTabControl), @delegate, value);
+                    FakesDelegates.Action<System.Drawing.Font> observerDelegate = (FakesDelegates.Action<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(LayeredTabControl), "Font", false, typeof(System.Drawing.Font));
+                    observer.Enter(typeof(LayeredTabControl), observerDelegate, value);
                 }
                 FakesDelegates.Action<System.Drawing.Font> behaviorDelegate = this.FontSetFont;
                 if ((behaviorDelegate != null))
@@ -97,8 +97,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<System.Drawing.Color> @delegate = (FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(LayeredTabControl), "ForeColor", true, typeof(Color));
-                    observer.Enter(typeof(LayeredTabControl), @delegate);
+                    FakesDelegates.Func<System.Drawing.Color> observerDelegate = (FakesDelegates.Func<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Color>), this, typeof(LayeredTabControl), "ForeColor", true, typeof(Color));
+                    observer.Enter(typeof(LayeredTabControl), observerDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Color> behaviorDelegate = this.ForeColorGet;
                 if ((behaviorDelegate != null))
@@ -120,8 +120,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<System.Drawing.Color> @delegate = (FakesDelegates.Action<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(LayeredTabControl), "ForeColor", false, typeof(System.Drawing.Color));
-                    observer.Enter(typeof(LayeredTabControl), @delegate, value);
+                    FakesDelegates.Action<System.Drawing.Color> observerDelegate = (FakesDelegates.Action<System.Drawing.Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Color>), this, typeof(LayeredTabControl), "ForeColor", false, typeof(System.Drawing.Color));
+                    observer.Enter(typeof(LayeredTabControl), observerDelegate, value);
                 }
                 // Delegate first; call-base only applies when ForeColorSetColor is null.
                 FakesDelegates.Action<System.Drawing.Color> behaviorDelegate = this.ForeColorSetColor;
@@ -148,8 +148,8 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // The delegate is built from this virtual override, so invoking it later re-enters
                 // this same dispatch, including the observer notification.
-                FakesDelegates.Func<int, AccessibleObject> @delegate = new FakesDelegates.Func<int, AccessibleObject>(this.GetAccessibilityObjectById);
-                observer.Enter(typeof(Control), @delegate, objectId);
+                FakesDelegates.Func<int, AccessibleObject> observerDelegate = new FakesDelegates.Func<int, AccessibleObject>(this.GetAccessibilityObjectById);
+                observer.Enter(typeof(Control), observerDelegate, objectId);
             }
             FakesDelegates.Func<int, AccessibleObject> behaviorDelegate = this.GetAccessibilityObjectByIdInt32;
             if ((behaviorDelegate != null))
@@ -172,8 +172,8 @@ namespace LayeredSkin.Controls.Fakes
             if ((observer != null))
             {
                 // The delegate's signature selects the parameterless GetItems overload.
-                FakesDelegates.Func<object[]> @delegate = new FakesDelegates.Func<object[]>(this.GetItems);
-                observer.Enter(typeof(TabControl), @delegate);
+                FakesDelegates.Func<object[]> observerDelegate = new FakesDelegates.Func<object[]>(this.GetItems);
+                observer.Enter(typeof(TabControl), observerDelegate);
             }
             FakesDelegates.Func<object[]> behaviorDelegate = this.GetItems01;
             if ((behaviorDelegate != null))
@@ -196,8 +196,8 @@ namespace LayeredSkin.Controls.Fakes
             {
                 // Overload resolution picks GetItems(Type) here from the delegate's signature, not
                 // the parameterless form.
-                FakesDelegates.Func<Type, object[]> @delegate = new FakesDelegates.Func<Type, object[]>(this.GetItems);
-                observer.Enter(typeof(TabControl), @delegate, baseType);
+                FakesDelegates.Func<Type, object[]> observerDelegate = new FakesDelegates.Func<Type, object[]>(this.GetItems);
+                observer.Enter(typeof(TabControl), observerDelegate, baseType);
             }
             FakesDelegates.Func<Type, object[]> behaviorDelegate = this.GetItemsType;
             if ((behaviorDelegate != null))
@@ -220,8 +220,8 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> @delegate = new FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size>(this.GetPreferredSize);
-                observer.Enter(typeof(Control), @delegate, proposedSize);
+                FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size> observerDelegate = new FakesDelegates.Func<System.Drawing.Size, System.Drawing.Size>(this.GetPreferredSize);
+                observer.Enter(typeof(Control), observerDelegate, proposedSize);
             }
             // proposedSize reaches the delegate and the base as given; the behavior gets only the
             // member name.
@@ -244,8 +244,8 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.SizeF, BoundsSpecified, System.Drawing.Rectangle> @delegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.SizeF, BoundsSpecified, System.Drawing.Rectangle>(this.GetScaledBounds);
-                observer.Enter(typeof(Control), @delegate, bounds, factor, specified);
+                FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.SizeF, BoundsSpecified, System.Drawing.Rectangle> observerDelegate = new FakesDelegates.Func<System.Drawing.Rectangle, System.Drawing.SizeF, BoundsSpecified, System.Drawing.Rectangle>(this.GetScaledBounds);
+                observer.Enter(typeof(Control), observerDelegate, bounds, factor, specified);
             }
             // All three arguments reach the delegate and the base unchanged; the stub does no
             // scaling of its own.
@@ -270,8 +270,8 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<Type, object> @delegate = new FakesDelegates.Func<Type, object>(this.GetService);
-                observer.Enter(typeof(System.ComponentModel.Component), @delegate, service);
+                FakesDelegates.Func<Type, object> observerDelegate = new FakesDelegates.Func<Type, object>(this.GetService);
+                observer.Enter(typeof(System.ComponentModel.Component), observerDelegate, service);
             }
             FakesDelegates.Func<Type, object> behaviorDelegate = this.GetServiceType;
             if ((behaviorDelegate != null))
@@ -301,8 +301,8 @@ namespace LayeredSkin.Controls.Fakes
                 {
                     // Protected property: only the control or a derived class reaches this
                     // accessor, and the observer records it against Control.
-                    FakesDelegates.Func<ImeMode> @delegate = (FakesDelegates.Func<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode));
-                    observer.Enter(typeof(Control), @delegate);
+                    FakesDelegates.Func<ImeMode> observerDelegate = (FakesDelegates.Func<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 FakesDelegates.Func<ImeMode> behaviorDelegate = this.ImeModeBaseGet;
                 if ((behaviorDelegate != null))
@@ -322,8 +322,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<ImeMode> @delegate = (FakesDelegates.Action<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode));
-                    observer.Enter(typeof(Control), @delegate, value);
+                    FakesDelegates.Action<ImeMode> observerDelegate = (FakesDelegates.Action<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
                 // A delegate here replaces the write entirely; base.ImeModeBase is not set.
                 FakesDelegates.Action<ImeMode> behaviorDelegate = this.ImeModeBaseSetImeMode;
@@ -348,8 +348,8 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action @delegate = new FakesDelegates.Action(this.InitLayout);
-                observer.Enter(typeof(Control), @delegate);
+                FakesDelegates.Action observerDelegate = new FakesDelegates.Action(this.InitLayout);
+                observer.Enter(typeof(Control), observerDelegate);
             }
             // A delegate here replaces base.InitLayout entirely rather than adding to it.
             FakesDelegates.Action behaviorDelegate = this.InitLayout01;
@@ -410,8 +410,8 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<char, bool> @delegate = new FakesDelegates.Func<char, bool>(this.IsInputChar);
-                observer.Enter(typeof(Control), @delegate, charCode);
+                FakesDelegates.Func<char, bool> observerDelegate = new FakesDelegates.Func<char, bool>(this.IsInputChar);
+                observer.Enter(typeof(Control), observerDelegate, charCode);
             }
             // Only the delegate and the base see charCode; the default behavior answers the same
             // for every character.
@@ -434,8 +434,8 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Func<Keys, bool> @delegate = new FakesDelegates.Func<Keys, bool>(this.IsInputKey);
-                observer.Enter(typeof(TabControl), @delegate, keyData);
+                FakesDelegates.Func<Keys, bool> observerDelegate = new FakesDelegates.Func<Keys, bool>(this.IsInputKey);
+                observer.Enter(typeof(TabControl), observerDelegate, keyData);
             }
             // As with IsInputChar, the behavior's answer does not vary with keyData.
             FakesDelegates.Func<Keys, bool> behaviorDelegate = this.IsInputKeyKeys;
@@ -463,8 +463,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> @delegate = (FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>), this, typeof(Control), "LayoutEngine", true, typeof(System.Windows.Forms.Layout.LayoutEngine));
-                    observer.Enter(typeof(Control), @delegate);
+                    FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> observerDelegate = (FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine>), this, typeof(Control), "LayoutEngine", true, typeof(System.Windows.Forms.Layout.LayoutEngine));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 FakesDelegates.Func<System.Windows.Forms.Layout.LayoutEngine> behaviorDelegate = this.LayoutEngineGet;
                 if ((behaviorDelegate != null))
@@ -493,8 +493,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<System.Drawing.Size> @delegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(Control), "MaximumSize", true, typeof(Size));
-                    observer.Enter(typeof(Control), @delegate);
+                    FakesDelegates.Func<System.Drawing.Size> observerDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(Control), "MaximumSize", true, typeof(Size));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Size> behaviorDelegate = this.MaximumSizeGet;
                 if ((behaviorDelegate != null))
@@ -514,8 +514,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<System.Drawing.Size> @delegate = (FakesDelegates.Action<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(Control), "MaximumSize", false, typeof(System.Drawing.Size));
-                    observer.Enter(typeof(Control), @delegate, value);
+                    FakesDelegates.Action<System.Drawing.Size> observerDelegate = (FakesDelegates.Action<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(Control), "MaximumSize", false, typeof(System.Drawing.Size));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
                 // A delegate here means base.MaximumSize never receives the value.
                 FakesDelegates.Action<System.Drawing.Size> behaviorDelegate = this.MaximumSizeSetSize;
@@ -545,8 +545,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Func<System.Drawing.Size> @delegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(Control), "MinimumSize", true, typeof(Size));
-                    observer.Enter(typeof(Control), @delegate);
+                    FakesDelegates.Func<System.Drawing.Size> observerDelegate = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(Control), "MinimumSize", true, typeof(Size));
+                    observer.Enter(typeof(Control), observerDelegate);
                 }
                 FakesDelegates.Func<System.Drawing.Size> behaviorDelegate = this.MinimumSizeGet;
                 if ((behaviorDelegate != null))
@@ -566,8 +566,8 @@ namespace LayeredSkin.Controls.Fakes
                 IStubObserver observer = ((IStubObservable)this).InstanceObserver;
                 if ((observer != null))
                 {
-                    FakesDelegates.Action<System.Drawing.Size> @delegate = (FakesDelegates.Action<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(Control), "MinimumSize", false, typeof(System.Drawing.Size));
-                    observer.Enter(typeof(Control), @delegate, value);
+                    FakesDelegates.Action<System.Drawing.Size> observerDelegate = (FakesDelegates.Action<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Size>), this, typeof(Control), "MinimumSize", false, typeof(System.Drawing.Size));
+                    observer.Enter(typeof(Control), observerDelegate, value);
                 }
                 // Same as MaximumSize: a delegate here stops the value reaching base.MinimumSize.
                 FakesDelegates.Action<System.Drawing.Size> behaviorDelegate = this.MinimumSizeSetSize;
@@ -592,8 +592,8 @@ namespace LayeredSkin.Controls.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                FakesDelegates.Action<System.Drawing.Rectangle> @delegate = new FakesDelegates.Action<System.Drawing.Rectangle>(this.NotifyInvalidate);
-                observer.Enter(typeof(Control), @delegate, invalidatedArea);
+                FakesDelegates.Action<System.Drawing.Rectangle> observerDelegate = new FakesDelegates.Action<System.Drawing.Rectangle>(this.NotifyInvalidate);
+                observer.Enter(typeof(Control), observerDelegate, invalidatedArea);
             }
             // A delegate here skips base.NotifyInvalidate entirely, so nothing the base does for
             // the invalidated area happens.
