@@ -1484,14 +1484,14 @@ namespace LayeredSkin.DirectUI.Fakes
         {
             // This takes no arguments and returns nothing. A delegate assigned here replaces the
             // call entirely, so whatever the member does is skipped.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("UuQC2eLducxWYughXFf", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("uuQC2eLducxWYughXFf", 40)]
             set
             {
                 // The string passed below is the one used for matching.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(
                     ((global::System.Delegate)(value)),
                     typeof(global::LayeredSkin.DirectUI.DuiChar),
-                    "UuQC2eLducxWYughXFf",
+                    "uuQC2eLducxWYughXFf",
                     typeof(void),
                     new System.Type[] {
                     });
@@ -1631,14 +1631,14 @@ namespace LayeredSkin.DirectUI.Fakes
         {
             // This takes no arguments and returns bool. Its signature is the same as the member at
             // leCLdWLZ6B1p7yi6FOC, so only the name string distinguishes them.
-            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("JpYPt5LDj1QHWrrxlfS", 40)]
+            [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethodAttribute("jpYPt5LDj1QHWrrxlfS", 40)]
             set
             {
                 // The string passed below is the one used for matching.
                 Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicStatic(
                     ((global::System.Delegate)(value)),
                     typeof(global::LayeredSkin.DirectUI.DuiChar),
-                    "JpYPt5LDj1QHWrrxlfS",
+                    "jpYPt5LDj1QHWrrxlfS",
                     typeof(bool),
                     new System.Type[] {
                     });
